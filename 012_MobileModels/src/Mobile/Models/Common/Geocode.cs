@@ -1,0 +1,6 @@
+namespace Mobile.Models.Common
+{
+    public class Geocode
+    {
+    }
+}
