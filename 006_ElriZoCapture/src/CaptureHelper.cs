@@ -1,0 +1,10 @@
+namespace ElriZo.Capture
+{
+	public static class CaptureHelper
+	{
+		/// <summary>
+		/// The handle of the client that was opened last.
+		/// </summary>
+		public static int ClientHandle { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+namespace ElriZo.Capture
+{
+	/// <summary>
+	/// A Capture client or device interface, as given with an event.
+	/// </summary>
+	public interface ICaptureDevice
+	{
+	}
+}

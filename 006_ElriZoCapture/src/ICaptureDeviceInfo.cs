@@ -1,0 +1,11 @@
+using System;
+
+namespace ElriZo.Capture
+{
+	public interface ICaptureDeviceInfo
+	{
+		String Guid { get; }
+		String Name { get; }
+		int Type { get; }
+	}
+}

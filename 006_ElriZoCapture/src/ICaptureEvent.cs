@@ -1,0 +1,7 @@
+namespace ElriZo.Capture
+{
+	public interface ICaptureEvent
+	{
+		int EventID { get; }
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace ElriZo.Capture
+{
+	public class PropertyResult
+	{
+		public long Result;
+		public String Message;
+		public ICaptureProperty Property;
+	}
+}

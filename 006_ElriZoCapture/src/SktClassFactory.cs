@@ -1,0 +1,10 @@
+namespace ElriZo.Capture
+{
+	public static class SktClassFactory
+	{
+		public static ICaptureProperty createCaptureProperty()
+		{
+			return new CaptureProperty();
+		}
+	}
+}
