@@ -67,7 +67,7 @@ namespace ElriZo.Capture
 		public SktDataSource _DataSource = new SktDataSource();
 		public SktVersion _Version = new SktVersion();
 
-		public int ID { get { return _ID; } }
+		public int ID { get { return _ID; } set { _ID = value; } }
 		public int Type { get { return _Type; } set { _Type = (byte)value; } }
 		public byte Byte { get { return _Byte; } set { _Byte = value; } }
 		public int Ulong { get { return _Ulong; } set { _Ulong = value; } }
