@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using Android.Runtime;
 using Java.Interop;
 
@@ -93,12 +94,18 @@ namespace StandIn
 				var handler = TypeManager.Connector (peer.GetType (), name, signature);
 				if (handler != null) {
 					var invokeArgs = new object [] { IntPtr.Zero, self }.Concat (args).ToArray ();
-					return Coerce (handler.DynamicInvoke (invokeArgs), Return (signature));
+					try {
+						return Coerce (handler.DynamicInvoke (invokeArgs), Return (signature));
+					} catch (TargetInvocationException e) when (e.InnerException != null) {
+						ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+						throw;
+					}
 				}
 			}
 			Func<JavaCall, object> body = null;
+			var chain = ClassChain (className, self).ToList ();
 			lock (gate) {
-				foreach (var c in ClassChain (className, self))
+				foreach (var c in chain)
 					if (bodies.TryGetValue (c + "." + name + signature, out body))
 						break;
 			}
