@@ -1,0 +1,214 @@
+// Stand-in for the BrateMex back end: a small HTTP server on 127.0.0.1 that serves only the
+// calls the app makes, from a JSON file of users, locations, work orders, bill-tos and documents,
+// and keeps the client actions posted to it.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using BrateMex.API.Models;
+using BrateMex.API.Responses;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace BrateMexServer
+{
+    public sealed class Server : IDisposable
+    {
+        readonly HttpListener Listener = new HttpListener();
+        readonly JObject Data;
+        readonly Dictionary<string, JToken> Sessions = new Dictionary<string, JToken>();
+
+        /// <summary>The address to give the app, e.g. http://127.0.0.1:5080/.</summary>
+        public string Url { get; }
+
+        /// <summary>The client actions taken, in the order they came: type name and body.</summary>
+        public List<(string Type, JObject Action)> Posted { get; } = new List<(string, JObject)>();
+
+        Server(JObject data, int port)
+        {
+            Data = data;
+
+            if (port == 0)
+            {
+                var probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+            }
+
+            Url = $"http://127.0.0.1:{port}/";
+            Listener.Prefixes.Add(Url);
+            Listener.Start();
+            _ = Task.Run(AcceptLoop);
+        }
+
+        /// <summary>Starts serving the data file on the port, or on a free port when it is 0.</summary>
+        public static Server Start(string dataFile, int port = 0)
+        {
+            return new Server(JObject.Parse(File.ReadAllText(dataFile)), port);
+        }
+
+        public static Server Start(JObject data, int port = 0)
+        {
+            return new Server(data, port);
+        }
+
+        public void Stop()
+        {
+            if (Listener.IsListening)
+                Listener.Stop();
+
+            Listener.Close();
+        }
+
+        public void Dispose() => Stop();
+
+        async Task AcceptLoop()
+        {
+            while (Listener.IsListening)
+            {
+                HttpListenerContext context;
+                try
+                {
+                    context = await Listener.GetContextAsync();
+                }
+                catch (Exception) when (!Listener.IsListening)
+                {
+                    return;
+                }
+                catch (ObjectDisposedException)
+                {
+                    return;
+                }
+
+                _ = Task.Run(() => Handle(context));
+            }
+        }
+
+        void Handle(HttpListenerContext context)
+        {
+            var request = context.Request;
+            var path = request.Url.AbsolutePath.Trim('/').Split('/');
+            string body;
+            using (var reader = new StreamReader(request.InputStream, Encoding.UTF8))
+                body = reader.ReadToEnd();
+
+            int status = 200;
+            object answer;
+            try
+            {
+                answer = (request.HttpMethod, path.Length, path.ElementAtOrDefault(1), path.ElementAtOrDefault(2)) switch
+                {
+                    ("POST", 2, "login", _) => Login(JObject.Parse(body)),
+                    ("POST", 3, "login", "complete") => CompleteLogin(JsonConvert.DeserializeObject<CompleteLoginRequest>(body)),
+                    ("GET", 4, "download", "workorder") => DownloadWorkOrder(int.Parse(path[3])),
+                    ("GET", 4, "download", "location") => DownloadLocation(int.Parse(path[3])),
+                    ("GET", 3, "documents", _) => Data["Documents"]?[path[2]] ?? throw new KeyNotFoundException($"No document {path[2]}."),
+                    ("POST", 3, "clientactions", _) => Take(path[2], JObject.Parse(body)),
+                    _ => throw new KeyNotFoundException($"No call {request.HttpMethod} {request.Url.AbsolutePath}.")
+                };
+            }
+            catch (KeyNotFoundException e)
+            {
+                (status, answer) = (404, new { Message = e.Message });
+            }
+            catch (UnauthorizedAccessException e)
+            {
+                (status, answer) = (401, new { Message = e.Message });
+            }
+            catch (Exception e) when (e is JsonException || e is FormatException)
+            {
+                (status, answer) = (400, new { Message = e.Message });
+            }
+
+            var bytes = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(answer));
+            context.Response.StatusCode = status;
+            context.Response.ContentType = "application/json";
+            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            context.Response.Close();
+        }
+
+        /// <summary>Checks the user's password and opens a session for the user's tenant.</summary>
+        LoginResponse Login(JObject credentials)
+        {
+            var user = Users().FirstOrDefault(u => string.Equals((string)u["Username"], (string)credentials["Username"], StringComparison.OrdinalIgnoreCase));
+
+            if (user == null || (string)user["Password"] != (string)credentials["Password"])
+                return new LoginResponse { Success = false, ErrorMessage = "The username or password is incorrect." };
+
+            var sessionId = Guid.NewGuid().ToString();
+            lock (Sessions)
+                Sessions[sessionId] = user;
+
+            return new LoginResponse
+            {
+                Success = true,
+                SessionId = sessionId,
+                AuthorizedTenants = new[]
+                {
+                    new AuthenticatedEmployee
+                    {
+                        EmployeeId = (string)user["Profile"]["EmployeeId"],
+                        TenantId = (string)user["TenantId"],
+                        TenantDescription = (string)user["TenantDescription"]
+                    }
+                }
+            };
+        }
+
+        /// <summary>Gives the profile of a session that Login opened, for its own tenant and employee.</summary>
+        CompleteLoginResponse CompleteLogin(CompleteLoginRequest request)
+        {
+            JToken user = null;
+            lock (Sessions)
+                Sessions.TryGetValue(request.SessionId ?? "", out user);
+
+            if (user == null || (string)user["TenantId"] != request.TenantId || (string)user["Profile"]["EmployeeId"] != request.EmployeeId)
+                throw new UnauthorizedAccessException("The session is not valid for this tenant and employee.");
+
+            return user["Profile"].ToObject<CompleteLoginResponse>();
+        }
+
+        /// <summary>The work order with its location and their bill-tos.</summary>
+        object DownloadWorkOrder(int workOrderId)
+        {
+            var order = Find("WorkOrders", "WorkOrderId", workOrderId);
+            var location = Find("Locations", "LocationId", (int)order["LocationId"]);
+
+            return Download(new[] { order }, location);
+        }
+
+        object DownloadLocation(int locationId)
+        {
+            return Download(new JToken[0], Find("Locations", "LocationId", locationId));
+        }
+
+        object Download(JToken[] orders, JToken location)
+        {
+            var billToIds = orders.Append(location).Select(t => (int?)t["BillToId"]).ToList();
+            var billTos = (Data["BillTos"] ?? new JArray()).Where(b => billToIds.Contains((int?)b["BillToId"])).ToArray();
+
+            return new { Orders = orders, Locations = new[] { location }, BillTos = billTos };
+        }
+
+        object Take(string type, JObject action)
+        {
+            lock (Posted)
+                Posted.Add((type, action));
+
+            return new { };
+        }
+
+        IEnumerable<JToken> Users() => Data["Users"] ?? new JArray();
+
+        JToken Find(string list, string key, int id)
+        {
+            return (Data[list] ?? new JArray()).FirstOrDefault(t => (int?)t[key] == id)
+                ?? throw new KeyNotFoundException($"No {key} {id}.");
+        }
+    }
+}
