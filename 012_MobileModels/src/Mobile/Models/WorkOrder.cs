@@ -1,6 +1,11 @@
+using Mobile.Core.BL.Contracts;
+
 namespace Mobile.Models
 {
-    public class WorkOrder
+    public class WorkOrder : IBusinessEntity
     {
+        public int WorkOrderId { get; set; }
+        public int LocationId { get; set; }
+        public int BillToId { get; set; }
     }
 }

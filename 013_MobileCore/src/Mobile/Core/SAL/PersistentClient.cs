@@ -78,7 +78,7 @@ namespace Mobile.Core.SAL
                     try
                     {
                         var content = new StringContent(message.Body ?? message.MpFormDataContent ?? "", Encoding.UTF8, "application/json");
-                        var response = await Http.PostAsync(Configuration.BaseUrl.TrimEnd('/') + "/" + message.Url, content);
+                        var response = await Http.PostAsync(JsonClient.Url(Configuration.BaseUrl, message.Url), content);
 
                         if (!response.IsSuccessStatusCode)
                             throw new HttpRequestException($"{(int)response.StatusCode} {response.ReasonPhrase}: {await response.Content.ReadAsStringAsync()}");

@@ -1,0 +1,39 @@
+using System.Threading.Tasks;
+using Mobile.Core.DL;
+using Mobile.Core.SAL;
+using Mobile.Core.Utilities;
+
+namespace PP.Mobile.Common
+{
+    /// <summary>
+    /// The company's reference documents (materials, targets, conditions, ...), one of each type,
+    /// kept in the local store under the type's name.
+    /// </summary>
+    public class DocumentManager
+    {
+        readonly DatabaseProxy Db;
+        readonly IConfiguration Configuration;
+
+        public DocumentManager(DatabaseProxy db, IConfiguration configuration)
+        {
+            Db = db;
+            Configuration = configuration;
+        }
+
+        /// <summary>The kept document of the type, or null when it was never downloaded.</summary>
+        public T GetDocument<T>() where T : class => Db.Get<T>(typeof(T).Name);
+
+        public async Task<T> GetOrDownloadDocumentAsync<T>() where T : class
+        {
+            var document = await Task.Run(GetDocument<T>);
+
+            if (document != null)
+                return document;
+
+            document = await JsonClient.GetAsync<T>(JsonClient.Url(Configuration.BaseUrl, "api/documents/" + typeof(T).Name));
+            Db.Save(typeof(T).Name, document);
+
+            return document;
+        }
+    }
+}

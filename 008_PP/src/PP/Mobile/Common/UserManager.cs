@@ -1,0 +1,94 @@
+using System.Linq;
+using System.Threading.Tasks;
+using BrateMex.API.Models;
+using BrateMex.API.Responses;
+using Mobile.Core.DL;
+using Mobile.Core.SAL;
+using Mobile.Core.Utilities;
+using Mobile.Models;
+
+namespace PP.Mobile.Common
+{
+    /// <summary>
+    /// The signed-in user's session, kept through the secure store under the key that
+    /// Configuration reads its server address from.
+    /// </summary>
+    public class UserManager
+    {
+        public const string SessionKey = "BrateMexMobileUserSession";
+        const string LastUserKey = "BrateMexMobileLastUser";
+
+        readonly ISecureStore SecureStore;
+        SessionInfo CurrentSession;
+        (string MobileUrl, string Username, string SessionId) PendingLogin;
+
+        public UserManager(ISecureStore secureStore)
+        {
+            SecureStore = secureStore;
+        }
+
+        /// <summary>
+        /// First step of sign-in at the given server address: the server checks the password and
+        /// names the tenants the user may pick; a refusal comes back with the server's message.
+        /// </summary>
+        public async Task<LoginResponse> LoginAsync(string mobileUrl, string username, string password)
+        {
+            var response = await JsonClient.PostAsync<LoginResponse>(JsonClient.Url(mobileUrl, "api/login"), new { Username = username, Password = password });
+
+            if (response.Success)
+                PendingLogin = (mobileUrl, username, response.SessionId);
+
+            return response;
+        }
+
+        /// <summary>
+        /// Second step, for the tenant the user picked (the only one when there is one): the
+        /// profile the server gives is stored as the current session.
+        /// </summary>
+        public async Task<SessionInfo> CompleteLoginAsync(AuthenticatedEmployee employee)
+        {
+            var request = new CompleteLoginRequest { TenantId = employee.TenantId, EmployeeId = employee.EmployeeId, SessionId = PendingLogin.SessionId };
+            var session = await JsonClient.PostAsync<SessionInfo>(JsonClient.Url(PendingLogin.MobileUrl, "api/login/complete"), request);
+
+            session.SessionId = PendingLogin.SessionId;
+            session.TenantId = employee.TenantId;
+            session.MobileUrl = PendingLogin.MobileUrl;
+            session.Email = PendingLogin.Username;
+
+            SecureStore.Store(SessionKey, session);
+            SecureStore.Store(LastUserKey, session);
+            CurrentSession = session;
+
+            return session;
+        }
+
+        /// <summary>
+        /// The stored session, or null when none; with cached, the copy read last time serves
+        /// when there is one.
+        /// </summary>
+        public SessionInfo GetCurrentSession(bool cached = false)
+        {
+            if (!cached || CurrentSession == null)
+                CurrentSession = SecureStore.Retrieve<SessionInfo>(SessionKey);
+
+            return CurrentSession;
+        }
+
+        public bool HasCurrentSession() => GetCurrentSession() != null;
+
+        public void DeleteCurrentSession()
+        {
+            SecureStore.Delete(SessionKey);
+            CurrentSession = null;
+        }
+
+        public AccessRights GetAccessRights() => GetCurrentSession(true)?.AccessRights;
+
+        public string GetEmployeeName() => GetCurrentSession(true)?.Name;
+
+        public Company GetCompany() => GetCurrentSession(true)?.Company;
+
+        /// <summary>The last user who signed in on this device; kept after the session ends.</summary>
+        public SessionInfo GetLastLoggedInUser() => SecureStore.Retrieve<SessionInfo>(LastUserKey);
+    }
+}
