@@ -65,12 +65,15 @@ namespace TinyIoC
             return Registrations.ContainsKey(type) || (type.IsClass && !type.IsAbstract && type != typeof(string));
         }
 
-        /// <summary>Fills every writable [Inject] property of the object from the container.</summary>
+        /// <summary>
+        /// Fills every writable [Inject] property whose type is registered; the others are left
+        /// as they are.
+        /// </summary>
         public void BuildUp(object input)
         {
             var properties = input.GetType()
                 .GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-                .Where(p => p.CanWrite && p.GetCustomAttribute<InjectAttribute>() != null);
+                .Where(p => p.CanWrite && p.GetCustomAttribute<InjectAttribute>() != null && Registrations.ContainsKey(p.PropertyType));
 
             foreach (var property in properties)
                 property.SetValue(input, Resolve(property.PropertyType));

@@ -48,6 +48,10 @@ namespace PP.Mobile.Tests.DataCore
 
         public void StartServer() => Server = Server.Start(JObject.Parse(Data), Port);
 
-        public void Dispose() => Server.Stop();
+        public void Dispose()
+        {
+            Server.Stop();
+            Directory.Delete(Folder, true);
+        }
     }
 }

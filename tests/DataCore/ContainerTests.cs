@@ -13,6 +13,7 @@ namespace PP.Mobile.Tests.DataCore
         {
             [Inject] public IGreeter Greeter { get; set; }
             [Inject] public BusManager Bus { get; set; }
+            [Inject] public Screen NotRegistered { get; set; }
             public IGreeter NotInjected { get; set; }
         }
 
@@ -35,6 +36,7 @@ namespace PP.Mobile.Tests.DataCore
             Assert.IsType<Greeter>(screen.Greeter);
             Assert.Same(container.Resolve<IGreeter>(), screen.Greeter);
             Assert.Same(bus, screen.Bus);
+            Assert.Null(screen.NotRegistered);
             Assert.Null(screen.NotInjected);
         }
 
