@@ -1,12 +1,15 @@
 // Part of the plain Android stand-in: android.content.Context.
 using System;
 using Android.Runtime;
+using StandIn;
 
 namespace Android.Content
 {
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public abstract class Context : Java.Lang.Object
 	{
+		public const string NotificationService = "notification";
+
 		protected Context ()
 		{
 		}
@@ -14,5 +17,13 @@ namespace Android.Content
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		/// <summary>The host creates the activity that the intent names (on its main queue).</summary>
+		public virtual void StartActivity (Intent intent) => AndroidHost.StartActivity (this, intent);
+
+		public virtual Java.Lang.Object GetSystemService (string name) => AndroidHost.GetSystemService (name);
+
+		/// <summary>Granted or Denied as the host's permission state has it.</summary>
+		public virtual PM.Permission CheckSelfPermission (string permission) => AndroidHost.CheckPermission (permission);
 	}
 }

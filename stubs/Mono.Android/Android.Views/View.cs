@@ -1,14 +1,52 @@
 // Part of the plain Android stand-in: android.view.View.
 using System;
+using Android.Content;
 using Android.Runtime;
 
 namespace Android.Views
 {
+	/// <summary>A view keeps its state and raises Click when something clicks it.</summary>
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public class View : Java.Lang.Object
 	{
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public View (Context context)
+		{
+			Context = context;
+		}
+
+		public Context Context { get; }
+
+		public virtual int Id { get; set; } = -1;
+
+		public ViewGroup Parent { get; internal set; }
+
+		public virtual ViewStates Visibility { get; set; } = ViewStates.Visible;
+
+		public virtual bool Enabled { get; set; } = true;
+
+		/// <summary>The last colour given; the screen print does not show it.</summary>
+		public Graphics.Color? BackgroundColor { get; private set; }
+
+		public event EventHandler Click;
+
+		public virtual bool PerformClick ()
+		{
+			if (!Enabled || Click == null)
+				return false;
+			Click (this, EventArgs.Empty);
+			return true;
+		}
+
+		public virtual void SetBackgroundColor (Graphics.Color color) => BackgroundColor = color;
+
+		public View FindViewById (int id) => Find (id);
+
+		public T FindViewById<T> (int id) where T : View => Find (id) as T;
+
+		internal virtual View Find (int id) => Id == id ? this : null;
 	}
 }

@@ -1,5 +1,7 @@
 // Part of the plain Android stand-in: android.view.ViewGroup.
 using System;
+using System.Collections.Generic;
+using Android.Content;
 using Android.Runtime;
 
 namespace Android.Views
@@ -7,8 +9,48 @@ namespace Android.Views
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
 	public class ViewGroup : View
 	{
+		readonly List<View> children = new List<View> ();
+
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		public ViewGroup (Context context) : base (context)
+		{
+		}
+
+		public int ChildCount => children.Count;
+
+		public View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
+
+		public virtual void AddView (View child)
+		{
+			child.Parent?.RemoveView (child);
+			children.Add (child);
+			child.Parent = this;
+		}
+
+		public virtual void RemoveView (View child)
+		{
+			if (children.Remove (child))
+				child.Parent = null;
+		}
+
+		public virtual void RemoveAllViews ()
+		{
+			foreach (var child in children)
+				child.Parent = null;
+			children.Clear ();
+		}
+
+		internal override View Find (int id)
+		{
+			if (Id == id)
+				return this;
+			foreach (var child in children)
+				if (child.Find (id) is View found)
+					return found;
+			return null;
 		}
 	}
 }

@@ -1,5 +1,6 @@
 // Part of the plain Android stand-in: android.widget.ImageView.
 using System;
+using Android.Content;
 using Android.Runtime;
 
 namespace Android.Widget
@@ -8,6 +9,10 @@ namespace Android.Widget
 	public class ImageView : Android.Views.View
 	{
 		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public ImageView (Context context) : base (context)
 		{
 		}
 	}

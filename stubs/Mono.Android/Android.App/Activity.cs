@@ -1,0 +1,138 @@
+// Part of the plain Android stand-in: android.app.Activity.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.Content.PM;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using StandIn;
+
+namespace Android.App
+{
+	/// <summary>
+	/// The host (StandIn.AndroidHost) creates an activity for an intent and runs its lifecycle;
+	/// its window holds the views that SetContentView inflates.
+	/// </summary>
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public class Activity : Android.Content.Context
+	{
+		Window window;
+
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public Activity ()
+		{
+		}
+
+		public virtual Intent Intent { get; set; }
+
+		public Window Window => window ??= new Window (this);
+
+		public virtual bool IsFinishing { get; internal set; }
+
+		public virtual bool IsDestroyed { get; internal set; }
+
+		/// <summary>True when this is the first activity of its task.</summary>
+		public virtual bool IsTaskRoot => AndroidHost.IsTaskRoot (this);
+
+		public Application Application => AndroidHost.Application;
+
+		public LayoutInflater LayoutInflater => LayoutInflater.From (this);
+
+		/// <summary>The options menu the host made with OnCreateOptionsMenu, for the screen print.</summary>
+		internal IMenu OptionsMenu { get; set; }
+
+		internal Result ResultCode { get; set; } = Result.Canceled;
+
+		protected virtual void OnCreate (Bundle savedInstanceState)
+		{
+		}
+
+		protected virtual void OnStart ()
+		{
+		}
+
+		protected virtual void OnRestart ()
+		{
+		}
+
+		protected virtual void OnResume ()
+		{
+		}
+
+		protected virtual void OnPause ()
+		{
+		}
+
+		protected virtual void OnStop ()
+		{
+		}
+
+		protected virtual void OnDestroy ()
+		{
+		}
+
+		protected virtual void OnActivityResult (int requestCode, Result resultCode, Intent data)
+		{
+		}
+
+		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, Permission [] grantResults)
+		{
+		}
+
+		public virtual bool OnCreateOptionsMenu (IMenu menu) => true;
+
+		public virtual bool OnOptionsItemSelected (IMenuItem item) => false;
+
+		public virtual void OnBackPressed () => Finish ();
+
+		public virtual void SetContentView (int layoutResID)
+		{
+			Window.Content.RemoveAllViews ();
+			LayoutInflater.Inflate (layoutResID, Window.Content, true);
+		}
+
+		public virtual void SetContentView (View view)
+		{
+			Window.Content.RemoveAllViews ();
+			Window.Content.AddView (view);
+		}
+
+		public View FindViewById (int id) => Window.DecorView.FindViewById (id);
+
+		public T FindViewById<T> (int id) where T : View => Window.DecorView.FindViewById<T> (id);
+
+		public virtual void Finish () => AndroidHost.Finish (this);
+
+		/// <summary>Finishes this activity and all below it in its task.</summary>
+		public virtual void FinishAffinity () => AndroidHost.FinishAffinity (this);
+
+		public virtual void StartActivityForResult (Intent intent, int requestCode) => AndroidHost.StartActivity (this, intent, requestCode);
+
+		public void SetResult (Result resultCode) => ResultCode = resultCode;
+
+		/// <summary>Runs at once on the main thread, else posts to its queue.</summary>
+		public void RunOnUiThread (Action action)
+		{
+			if (Looper.MyLooper () == Looper.MainLooper)
+				action ();
+			else
+				new Handler (Looper.MainLooper).Post (action);
+		}
+
+		/// <summary>The host asks the user (its permission answers) and calls OnRequestPermissionsResult back.</summary>
+		public void RequestPermissions (string [] permissions, int requestCode) => AndroidHost.RequestPermissions (this, permissions, requestCode);
+
+		internal void PerformCreate (Bundle state) => OnCreate (state);
+		internal void PerformStart () => OnStart ();
+		internal void PerformRestart () => OnRestart ();
+		internal void PerformResume () => OnResume ();
+		internal void PerformPause () => OnPause ();
+		internal void PerformStop () => OnStop ();
+		internal void PerformDestroy () => OnDestroy ();
+		internal void PerformActivityResult (int requestCode, Result resultCode, Intent data) => OnActivityResult (requestCode, resultCode, data);
+	}
+}

@@ -1,0 +1,9 @@
+// Part of the plain Android stand-in: an activity's result code.
+namespace Android.App
+{
+	public enum Result
+	{
+		Canceled = 0,
+		Ok = -1,
+	}
+}

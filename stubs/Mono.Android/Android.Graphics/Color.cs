@@ -1,0 +1,15 @@
+// Part of the plain Android stand-in: android.graphics.Color as an ARGB value.
+namespace Android.Graphics
+{
+	public struct Color
+	{
+		public Color (int argb)
+		{
+			ToArgb = argb;
+		}
+
+		public int ToArgb { get; }
+
+		public override string ToString () => "#" + ToArgb.ToString ("x8");
+	}
+}

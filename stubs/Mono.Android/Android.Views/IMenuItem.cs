@@ -1,0 +1,15 @@
+// Part of the plain Android stand-in: android.view.MenuItem.
+using Android.Runtime;
+
+namespace Android.Views
+{
+	[Register ("android/view/MenuItem", DoNotGenerateAcw = true)]
+	public interface IMenuItem : IJavaObject
+	{
+		int ItemId { get; }
+
+		string TitleFormatted { get; }
+
+		bool IsVisible { get; }
+	}
+}

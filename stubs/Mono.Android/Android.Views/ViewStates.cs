@@ -1,0 +1,10 @@
+// Part of the plain Android stand-in: a view's visibility.
+namespace Android.Views
+{
+	public enum ViewStates
+	{
+		Visible = 0,
+		Invisible = 4,
+		Gone = 8,
+	}
+}

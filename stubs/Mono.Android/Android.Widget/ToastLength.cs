@@ -1,0 +1,9 @@
+// Part of the plain Android stand-in: how long a toast stays.
+namespace Android.Widget
+{
+	public enum ToastLength
+	{
+		Short = 0,
+		Long = 1,
+	}
+}

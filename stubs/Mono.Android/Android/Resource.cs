@@ -1,0 +1,12 @@
+// Part of the plain Android stand-in: android.R, the platform's own resource ids.
+namespace Android
+{
+	public sealed class Resource
+	{
+		public sealed class Id
+		{
+			public const int Content = 0x01020002;
+			public const int Home = 0x0102002c;
+		}
+	}
+}
