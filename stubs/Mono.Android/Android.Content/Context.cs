@@ -24,6 +24,9 @@ namespace Android.Content
 		public virtual Java.Lang.Object GetSystemService (string name) => AndroidHost.GetSystemService (name);
 
 		/// <summary>Granted or Denied as the host's permission state has it.</summary>
+		/// <summary>The app's private folder (the host's FilesDir).</summary>
+		public virtual Java.IO.File FilesDir => new Java.IO.File (AndroidHost.FilesDir);
+
 		public virtual PM.Permission CheckSelfPermission (string permission) => AndroidHost.CheckPermission (permission);
 	}
 }

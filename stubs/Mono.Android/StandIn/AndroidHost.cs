@@ -50,6 +50,9 @@ namespace StandIn
 		/// <summary>The service intents the app started.</summary>
 		public static List<Intent> StartedServices { get; } = new List<Intent> ();
 
+		/// <summary>The app's private folder on this machine (Context.FilesDir).</summary>
+		public static string FilesDir { get; set; } = System.IO.Path.Combine (System.IO.Path.GetTempPath (), "standin-app-files");
+
 		public static NotificationManager NotificationManager { get; private set; } = new NotificationManager ();
 
 		/// <summary>Raised on the main queue each time an activity comes to the top (resumes).</summary>
@@ -63,6 +66,7 @@ namespace StandIn
 		{
 			Stop ();
 			ResourceTable.Use (appAssembly);
+			System.IO.Directory.CreateDirectory (FilesDir);
 			var appType = appAssembly.GetTypes ().Single (t => t.IsDefined (typeof (ApplicationAttribute)) && typeof (Application).IsAssignableFrom (t));
 			var mainType = appAssembly.GetTypes ().Single (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true);
 			OnMainThread (() => {

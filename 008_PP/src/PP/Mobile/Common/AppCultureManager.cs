@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.Linq;
+using Mobile.Core.DL;
+using Mobile.Core.Utilities;
+
+namespace PP.Mobile.Common
+{
+    /// <summary>
+    /// The language and date format the user picked among those the app offers; the first of
+    /// each serves until the user picks one.
+    /// </summary>
+    public class AppCultureManager
+    {
+        const string LanguageKey = "AppLanguage";
+        const string DateFormatKey = "AppDateFormat";
+
+        readonly ISecureStore SecureStore;
+
+        public AppCultureManager(ISecureStore secureStore)
+        {
+            SecureStore = secureStore;
+        }
+
+        public List<Language> Languages { get; private set; } = new List<Language>();
+        public List<AppDateFormat> DateFormats { get; private set; } = new List<AppDateFormat>();
+
+        public void Init(List<Language> languages, List<AppDateFormat> dateFormats)
+        {
+            Languages = languages;
+            DateFormats = dateFormats;
+        }
+
+        public Language GetLanguage()
+        {
+            var stored = SecureStore.Retrieve<string>(LanguageKey);
+
+            return Languages.FirstOrDefault(l => l.ISOCode == stored) ?? Languages.FirstOrDefault();
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Mobile.Models
+{
+    /// <summary>A scheduled visit for a work order.</summary>
+    public class Appointment
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Mobile.Core.Utilities
+{
+    public interface IConnectivityStatus
+    {
+        bool IsConnected();
+    }
+}
