@@ -82,7 +82,10 @@ namespace StandIn
 			return Application;
 		}
 
-		/// <summary>Ends the running app: destroys its activities and drops its queue and state.</summary>
+		/// <summary>
+		/// Ends the running app: destroys its activities and drops its queue and state. The
+		/// device's settings (FilesDir, granted permissions, the user's answers, Resumed) stay.
+		/// </summary>
 		public static void Stop ()
 		{
 			Looper.MainLooper.Clear ();
@@ -91,11 +94,8 @@ namespace StandIn
 			stack.Clear ();
 			shown.Clear ();
 			startedCount = 0;
-			GrantedPermissions.Clear ();
 			AskedPermissions.Clear ();
 			StartedServices.Clear ();
-			AnswerPermission = p => true;
-			Resumed = null;
 			NotificationManager = new NotificationManager ();
 			ProcessLifecycleOwner.Get ().Lifecycle.Clear ();
 			Application = null;

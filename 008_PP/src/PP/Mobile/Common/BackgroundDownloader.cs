@@ -7,8 +7,6 @@ namespace PP.Mobile.Common
     {
         readonly ConcurrentQueue<int> Pending = new ConcurrentQueue<int>();
 
-        public int QueueCount => Pending.Count;
-
         /// <summary>Drops every download still waiting (as the user signs out).</summary>
         public void ClearQueue() => Pending.Clear();
     }

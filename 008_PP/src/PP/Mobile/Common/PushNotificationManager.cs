@@ -11,7 +11,9 @@ namespace PP.Mobile.Common
     {
         public enum SyncReason
         {
-            OnResume
+            OnResume,
+            /// <summary>The fallback timer's sync, when no push came.</summary>
+            FallBack
         }
 
         readonly ILogger Logger;

@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.App;
+using Android.Content.PM;
+using Android.Widget;
+using AndroidX.Core.Content;
+
+namespace PP.Mobile.Droid
+{
+    /// <summary>
+    /// Runs an action that needs permissions: at once when all are granted, else after asking the
+    /// user for the missing ones (telling why), with onGranted or onDenied by the answer.
+    /// </summary>
+    public class AndroidPermission
+    {
+        readonly Dictionary<int, (Action Granted, Action Denied)> Pending = new Dictionary<int, (Action, Action)>();
+
+        public void StartActionOrAskForPermissions(Activity activity, List<string> permissions, int requestCode, string message, Action onGranted, Action onDenied)
+        {
+            var missing = permissions.Where(p => ContextCompat.CheckSelfPermission(activity, p) != Permission.Granted).ToArray();
+
+            if (missing.Length == 0)
+            {
+                onGranted?.Invoke();
+                return;
+            }
+
+            Pending[requestCode] = (onGranted, onDenied);
+            Toast.MakeText(activity, message, ToastLength.Short).Show();
+            activity.RequestPermissions(missing, requestCode);
+        }
+
+        /// <summary>The activity's answer from the user, for a request made above.</summary>
+        public void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults)
+        {
+            if (!Pending.Remove(requestCode, out var actions))
+                return;
+
+            if (grantResults.All(r => r == Permission.Granted))
+                actions.Granted?.Invoke();
+            else
+                actions.Denied?.Invoke();
+        }
+    }
+}

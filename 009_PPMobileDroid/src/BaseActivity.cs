@@ -1,0 +1,127 @@
+using System;
+using System.Reactive.Disposables;
+using System.Threading.Tasks;
+using Android.Content.PM;
+using Android.OS;
+using Android.Views;
+using AndroidX.AppCompat.App;
+using Mobile.Core.Bus;
+using Mobile.Core.Utilities;
+using PP.Mobile.Common;
+using TinyIoC;
+using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
+
+namespace PP.Mobile.Droid
+{
+    /// <summary>
+    /// The base of the app's screens: fills the [Inject] services, shows LayoutResource with its
+    /// toolbar (if the layout has one) as the action bar, drops the screen's bus subscriptions on
+    /// pause and its Disposables on destroy, and hands permission answers to AndroidPermission.
+    /// </summary>
+    public abstract class BaseActivity : AppCompatActivity
+    {
+        [Inject]
+        public BusManager BusManager { get; set; }
+
+        [Inject]
+        public ILogger Logger { get; set; }
+
+        [Inject]
+        public UserManager UserManager { get; set; }
+
+        [Inject]
+        public AndroidPermission AndroidPermission { get; set; }
+
+        [Inject]
+        public IConfiguration Configuration { get; set; }
+
+        [Inject]
+        public AppCultureManager AppCultureManager { get; set; }
+
+        [Inject]
+        public IConnectivityStatus ConnectivityStatus { get; set; }
+
+        public CompositeDisposable Disposables { get; } = new CompositeDisposable();
+
+        public Toolbar Toolbar { get; private set; }
+
+        protected abstract int LayoutResource { get; }
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+
+            TinyIoCContainer.Current.BuildUp(this);
+
+            SetContentView(LayoutResource);
+
+            Toolbar = FindViewById<Toolbar>(Resource.Id.toolbar);
+
+            if (Toolbar != null)
+                SetSupportActionBar(Toolbar);
+        }
+
+        /// <summary>Subclasses subscribe to the bus again in OnResume.</summary>
+        protected override void OnPause()
+        {
+            BusManager.UnsubscribeAll(this);
+
+            base.OnPause();
+        }
+
+        protected override void OnDestroy()
+        {
+            Disposables.Dispose();
+
+            base.OnDestroy();
+        }
+
+        public override void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults)
+        {
+            AndroidPermission.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+
+            base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+        }
+
+        /// <summary>Leaves the screen; screens with unsaved work override it.</summary>
+        public virtual void GoBack()
+        {
+            Finish();
+        }
+
+        public override void OnBackPressed()
+        {
+            GoBack();
+        }
+
+        /// <summary>The toolbar's up arrow goes back.</summary>
+        public override bool OnOptionsItemSelected(IMenuItem item)
+        {
+            if (item.ItemId == Android.Resource.Id.Home)
+            {
+                GoBack();
+                return true;
+            }
+
+            return base.OnOptionsItemSelected(item);
+        }
+
+        /// <summary>
+        /// Shows the message in a dialog that cannot be cancelled while the task runs, and takes it
+        /// down however the task ends; the task's exception goes to the caller.
+        /// </summary>
+        public async Task RunWithProgressDialog(string message, Func<Task> task)
+        {
+            var progressDialog = new AlertDialog.Builder(this).SetMessage(message).SetCancelable(false).Show();
+
+            try
+            {
+                await task.Invoke();
+            }
+            finally
+            {
+                RunOnUiThread(() => progressDialog.Dismiss());
+            }
+        }
+    }
+}

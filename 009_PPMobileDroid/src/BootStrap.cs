@@ -1,0 +1,53 @@
+using System.IO;
+using Android.Content;
+using Mobile.Core.Bus;
+using Mobile.Core.Common.Droid;
+using Mobile.Core.DL;
+using Mobile.Core.SAL;
+using Mobile.Core.Scanning.Droid;
+using Mobile.Core.Utilities;
+using PP.Mobile.Common;
+using TinyIoC;
+
+namespace PP.Mobile.Droid
+{
+    /// <summary>Registers the app's services in the container, each one instance for the app.</summary>
+    public static class BootStrap
+    {
+        /// <summary>
+        /// Registers every service that an [Inject] property asks for; the app's files live in the
+        /// context's private folder. Calling it again starts every service afresh.
+        /// </summary>
+        public static void BuckleUp(Context context)
+        {
+            var container = TinyIoCContainer.Current;
+            var folder = context.FilesDir.AbsolutePath;
+
+            container.Register<ILogger>(new AndroidLogger("BrateMex"));
+            container.Register<ISecureStore>(new SecureStore(folder));
+            container.Register(new DatabaseProxy(Path.Combine(folder, "BrateMexMobile.db3")));
+            container.Register(new BusManager(new TinyMessengerHub()));
+            container.Register<IPathUtility>(new AndroidPathUtility(folder));
+            container.Register<IConfiguration, Configuration>();
+            container.Register<IConnectivityStatus, AndroidConnectivityStatus>();
+            container.Register<IRayGun, RayGun>();
+            container.Register<IAnalytics, Analytics>();
+            container.Register<IAppEventLogger, AppEventLogger>();
+            container.Register<UserManager>();
+            container.Register<DownloadManager>();
+            container.Register<DocumentManager>();
+            container.Register<PersistentClient>();
+            container.Register<BackgroundDownloader>();
+            container.Register<BarcodeScanner>();
+            container.Register<BarcodeScannerV2>();
+            container.Register<NotificationMobileManager>();
+            container.Register<ClientBoundMessageProcessorPoll>();
+            container.Register<LocationListener>();
+            container.Register<BreakProcessor>();
+            container.Register<PushNotificationManager>();
+            container.Register<AppCultureManager>();
+            container.Register<LanguageUtility>();
+            container.Register<AndroidPermission>();
+        }
+    }
+}
