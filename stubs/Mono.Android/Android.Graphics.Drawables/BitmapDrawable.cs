@@ -1,0 +1,14 @@
+// Part of the plain Android stand-in: android.graphics.drawable.BitmapDrawable.
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics.Drawables
+{
+	[Register ("android/graphics/drawable/BitmapDrawable", DoNotGenerateAcw = true)]
+	public class BitmapDrawable : Java.Lang.Object
+	{
+		protected BitmapDrawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

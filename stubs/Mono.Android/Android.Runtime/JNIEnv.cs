@@ -1,0 +1,65 @@
+// Part of the plain Android stand-in: the JNI calls of bindings, made on the stand-in JVM.
+using System;
+using System.Linq;
+using StandIn;
+
+namespace Android.Runtime
+{
+	/// <summary>
+	/// Method calls through a method ID are Java calls on the object: an implementor peer gets
+	/// them through its connector. References are the stand-in JVM's handles; deleting one is a
+	/// no-op.
+	/// </summary>
+	public static unsafe class JNIEnv
+	{
+		public static IntPtr NewString (string text) => StandInJvm.NewString (text);
+
+		public static string GetString (IntPtr value, JniHandleOwnership transfer) => StandInJvm.GetString (value);
+
+		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
+
+		public static void DeleteGlobalRef (IntPtr jobject) { }
+
+		public static void DeleteLocalRef (IntPtr jobject) { }
+
+		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
+
+		public static IntPtr GetObjectClass (IntPtr jobject) => StandInJvm.FindClass (StandInJvm.ClassOf (jobject));
+
+		public static string GetClassNameFromInstance (IntPtr jobject) => StandInJvm.ClassOf (jobject);
+
+		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => StandInJvm.IsInstanceOf (obj, StandInJvm.ClassName (clazz));
+
+		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => StandInJvm.MethodId (name, signature);
+
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);
+
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => StandInJvm.InvokeById (jobject, jmethod, IntPtr.Zero);
+
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => (IntPtr) StandInJvm.InvokeById (jobject, jmethod, IntPtr.Zero);
+
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) StandInJvm.InvokeById (jobject, jmethod, IntPtr.Zero);
+
+		/// <summary>Makes an object of the Java class (an implementor's own class) for its constructor.</summary>
+		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue[] constructorParameters) =>
+			StandInJvm.NewObject (jniClassName);
+
+		public static void FinishCreateInstance (IntPtr instance, string signature, params JValue[] constructorParameters)
+		{
+			fixed (JValue* p = constructorParameters)
+				StandInJvm.Invoke (StandInJvm.ClassOf (instance), instance, "<init>", signature, StandInJvm.Arguments (signature, (IntPtr) p), false);
+		}
+
+		/// <summary>The items of a Java array as a managed array of the element type.</summary>
+		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
+		{
+			var items = StandInJvm.GetItems (array_ptr);
+			if (items == null)
+				return null;
+			var result = Array.CreateInstance (element_type, items.Count);
+			for (int i = 0; i < items.Count; i++)
+				result.SetValue (StandInJvm.ToManaged (items [i], element_type), i);
+			return result;
+		}
+	}
+}

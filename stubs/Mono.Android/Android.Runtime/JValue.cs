@@ -1,0 +1,13 @@
+// Part of the plain Android stand-in: one JNI argument of JNIEnv calls, eight bytes read by the stand-in JVM through the signature.
+using System;
+
+namespace Android.Runtime
+{
+	public struct JValue
+	{
+		readonly long raw;
+
+		public JValue (IntPtr value) { raw = (long) value; }
+		public JValue (IJavaObject value) { raw = value == null ? 0 : (long) value.Handle; }
+	}
+}

@@ -1,0 +1,14 @@
+// Part of the plain Android stand-in: android.widget.ImageView.
+using System;
+using Android.Runtime;
+
+namespace Android.Widget
+{
+	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]
+	public class ImageView : Android.Views.View
+	{
+		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

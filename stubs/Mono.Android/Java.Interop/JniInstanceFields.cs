@@ -1,0 +1,19 @@
+// Part of the plain Android stand-in: instance fields of a bound Java class, kept on the stand-in JVM's object.
+using System;
+using StandIn;
+
+namespace Java.Interop
+{
+	public sealed class JniInstanceFields
+	{
+		internal JniInstanceFields (JniPeerMembers members)
+		{
+		}
+
+		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) =>
+			new JniObjectReference ((IntPtr) (StandInJvm.GetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0]) ?? IntPtr.Zero));
+
+		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) =>
+			StandInJvm.SetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0], value.Handle);
+	}
+}

@@ -1,0 +1,51 @@
+// Part of the plain Android stand-in: instance methods and constructors of a bound Java class.
+using System;
+using Android.Runtime;
+using StandIn;
+
+namespace Java.Interop
+{
+	/// <summary>
+	/// A call from the binding runs the Java method of the bound class in the stand-in JVM (its
+	/// body, or its default); virtual and nonvirtual calls are alike here.
+	/// </summary>
+	public sealed unsafe class JniInstanceMethods
+	{
+		readonly JniPeerMembers members;
+
+		internal JniInstanceMethods (JniPeerMembers members)
+		{
+			this.members = members;
+		}
+
+		/// <summary>Makes the Java object: of the bound class, or of the Java class of a managed subclass.</summary>
+		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
+		{
+			var cls = declaringType == members.ManagedPeerType ? members.JniPeerTypeName : TypeManager.JavaNameOf (declaringType);
+			return new JniObjectReference (StandInJvm.NewObject (cls));
+		}
+
+		/// <summary>Runs the Java constructor ("&lt;init&gt;") on the object made by StartCreateInstance.</summary>
+		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			Invoke ("<init>." + constructorSignature, self, parameters);
+		}
+
+		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters);
+
+		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+			new JniObjectReference ((IntPtr) Invoke (encodedMember, self, parameters));
+
+		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters);
+
+		public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+			new JniObjectReference ((IntPtr) Invoke (encodedMember, self, parameters));
+
+		object Invoke (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			var m = JniPeerMembers.Split (encodedMember);
+			return StandInJvm.Invoke (members.JniPeerTypeName, self.PeerReference.Handle, m [0], m [1],
+					StandInJvm.Arguments (m [1], (IntPtr) parameters), false);
+		}
+	}
+}
