@@ -1,6 +1,7 @@
 // Part of the plain Android stand-in: the JNI calls of bindings, made on the stand-in JVM.
 using System;
 using System.Linq;
+using Java.Interop;
 using StandIn;
 
 namespace Android.Runtime
@@ -39,6 +40,67 @@ namespace Android.Runtime
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => (IntPtr) StandInJvm.InvokeById (jobject, jmethod, IntPtr.Zero);
 
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) StandInJvm.InvokeById (jobject, jmethod, IntPtr.Zero);
+
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (IntPtr) StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);
+
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);
+
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) StandInJvm.InvokeById (jobject, jmethod, IntPtr.Zero);
+
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);
+
+		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) StandInJvm.InvokeById (jobject, jmethod, IntPtr.Zero);
+
+		// Nonvirtual calls run the Java class's own method: never the managed override of an implementor.
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => StandInJvm.InvokeNonvirtualById (jobject, jclass, jmethod, IntPtr.Zero);
+
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => StandInJvm.InvokeNonvirtualById (jobject, jclass, jmethod, (IntPtr) parms);
+
+		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (IntPtr) StandInJvm.InvokeNonvirtualById (jobject, jclass, jmethod, (IntPtr) parms);
+
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (int) StandInJvm.InvokeNonvirtualById (jobject, jclass, jmethod, IntPtr.Zero);
+
+		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (bool) StandInJvm.InvokeNonvirtualById (jobject, jclass, jmethod, IntPtr.Zero);
+
+		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) StandInJvm.InvokeNonvirtualById (jobject, jclass, jmethod, (IntPtr) parms);
+
+		/// <summary>Makes an object of the Java class of a managed type (its [Register] name) for its constructor.</summary>
+		public static IntPtr StartCreateInstance (Type type, string signature, params JValue[] constructorParameters) =>
+			StandInJvm.NewObject (TypeManager.JavaNameOf (type));
+
+		/// <summary>Makes an object of the class (a class object's handle) for the constructor of that method ID.</summary>
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) =>
+			StandInJvm.NewObject (StandInJvm.ClassName (jclass));
+
+		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters)
+		{
+			fixed (JValue* p = constructorParameters)
+				StandInJvm.InvokeNonvirtualById (instance, jclass, constructorId, (IntPtr) p);
+		}
+
+		/// <summary>A new Java array holding the items (a byte[] becomes a "[B", a string[] a "[Ljava/lang/String;").</summary>
+		public static IntPtr NewArray<T> (T[] array) =>
+			array == null ? IntPtr.Zero : StandInJvm.NewList ("[" + StandInJvm.Descriptor (typeof (T)), array.Select (i => ToJavaItem (i)));
+
+		/// <summary>Copies the items of a Java array into a managed array.</summary>
+		public static void CopyArray<T> (IntPtr src, T[] dest)
+		{
+			var items = StandInJvm.GetItems (src);
+			for (int i = 0; i < dest.Length && i < items.Count; i++)
+				dest [i] = items [i] is sbyte b && typeof (T) == typeof (byte) ? (T) (object) unchecked ((byte) b) : (T) StandInJvm.ToManaged (items [i], typeof (T));
+		}
+
+		/// <summary>Copies a managed array into the items of a Java array.</summary>
+		public static void CopyArray<T> (T[] src, IntPtr dest)
+		{
+			var items = StandInJvm.GetItems (dest);
+			for (int i = 0; i < src.Length && i < items.Count; i++)
+				items [i] = ToJavaItem (src [i]);
+		}
+
+		// A Java byte is signed: a managed byte keeps its bits.
+		static object ToJavaItem<T> (T item) =>
+			item is byte b ? unchecked ((sbyte) b) : StandInJvm.ToJava (item, StandInJvm.Descriptor (typeof (T)));
 
 		/// <summary>Makes an object of the Java class (an implementor's own class) for its constructor.</summary>
 		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue[] constructorParameters) =>

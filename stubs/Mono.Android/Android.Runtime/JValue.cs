@@ -7,6 +7,7 @@ namespace Android.Runtime
 	{
 		readonly long raw;
 
+		public JValue (bool value) { raw = value ? 1 : 0; }
 		public JValue (IntPtr value) { raw = (long) value; }
 		public JValue (IJavaObject value) { raw = value == null ? 0 : (long) value.Handle; }
 	}

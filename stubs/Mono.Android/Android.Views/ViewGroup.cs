@@ -10,5 +10,10 @@ namespace Android.Views
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		/// <summary>Lays out the children; the stand-in draws nothing, so there is nothing to place.</summary>
+		protected virtual void OnLayout (bool changed, int l, int t, int r, int b)
+		{
+		}
 	}
 }

@@ -11,5 +11,11 @@ namespace Java.Interop
 		{
 			Handle = handle;
 		}
+
+		/// <summary>A reference of the given kind; all kinds are one handle in the stand-in JVM.</summary>
+		public JniObjectReference (IntPtr handle, JniObjectReferenceType type)
+		{
+			Handle = handle;
+		}
 	}
 }

@@ -18,6 +18,10 @@ namespace Java.Interop
 		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) =>
 			new JniObjectReference ((IntPtr) Invoke (encodedMember, parameters));
 
+		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => (bool) Invoke (encodedMember, parameters);
+
+		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => (int) Invoke (encodedMember, parameters);
+
 		object Invoke (string encodedMember, JniArgumentValue* parameters)
 		{
 			var m = JniPeerMembers.Split (encodedMember);

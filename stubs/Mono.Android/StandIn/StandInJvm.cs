@@ -211,6 +211,8 @@ namespace StandIn
 				return GetString ((IntPtr) value);
 			if (typeof (IJavaObject).IsAssignableFrom (type))
 				return GetPeer ((IntPtr) value, type);
+			if (type == typeof (object))	// an untyped item: a string, the peer of an object, or a primitive as it is
+				return value is IntPtr h ? (h == IntPtr.Zero ? null : ClassOf (h) == "java/lang/String" ? GetString (h) : GetPeer (h, typeof (Java.Lang.Object))) : value;
 			return Convert.ChangeType (value, type);
 		}
 
@@ -250,6 +252,30 @@ namespace StandIn
 			lock (gate)
 				m = methodIds [methodId];
 			return Invoke (ClassOf (self), self, m [0], m [1], Arguments (m [1], args), true);
+		}
+
+		/// <summary>A call on the Java class's own method (a nonvirtual call or a constructor): never to the implementor's override.</summary>
+		internal static object InvokeNonvirtualById (IntPtr self, IntPtr classHandle, IntPtr methodId, IntPtr args)
+		{
+			string[] m;
+			lock (gate)
+				m = methodIds [methodId];
+			return Invoke (ClassName (classHandle), self, m [0], m [1], Arguments (m [1], args), false);
+		}
+
+		/// <summary>The JNI type descriptor of a managed element type (an object for any peer type).</summary>
+		internal static string Descriptor (Type type)
+		{
+			if (type == typeof (bool)) return "Z";
+			if (type == typeof (byte) || type == typeof (sbyte)) return "B";
+			if (type == typeof (char)) return "C";
+			if (type == typeof (short)) return "S";
+			if (type == typeof (int)) return "I";
+			if (type == typeof (long)) return "J";
+			if (type == typeof (float)) return "F";
+			if (type == typeof (double)) return "D";
+			if (type == typeof (string)) return "Ljava/lang/String;";
+			return "L" + (typeof (IJavaObject).IsAssignableFrom (type) ? TypeManager.JavaNameOf (type) : "java/lang/Object") + ";";
 		}
 
 		internal static object GetStaticField (string className, string name, string type)

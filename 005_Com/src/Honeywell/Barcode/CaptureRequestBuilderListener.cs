@@ -133,7 +133,7 @@ namespace Com.Honeywell.Barcode {
 			global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/honeywell/barcode/CaptureRequestBuilderListenerImplementor", "()V"),
 			JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Interop.IJavaPeerable) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle, "()V");
 			this.sender = sender;
 		}
 

@@ -46,7 +46,7 @@ namespace Com.Elrizo.Capture.Client {
     /// <see cref="M:Com.Elrizo.Capture.Client.CaptureClient.IsUsingEmbeddedCapture"/> to check if the device is currently using Embedded Capture.
     /// </summary>
     [Register("com/elrizo/capture/client/CaptureClient", DoNotGenerateAcw=true)]
-    public sealed class CaptureClient : Java.Lang.Object, DeviceClient.IStateListener, Rpc.IRpcClient.IListener, Java.Util.IEventListener
+    public sealed unsafe class CaptureClient : Java.Lang.Object, DeviceClient.IStateListener, Rpc.IRpcClient.IListener, Java.Util.IEventListener
     {
         /// <summary>
         /// Holds the discovery implementor weakly, so this object does not root it. The implementor

@@ -9,7 +9,7 @@ namespace Com.Elrizo.Capture.Socketcam.Zxing.Scanner
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.elrizo.capture.socketcam.zxing.scanner']/class[@name='BarcodeResult']"
     [global::Android.Runtime.Register("com/elrizo/capture/socketcam/zxing/scanner/BarcodeResult", DoNotGenerateAcw = true)]
-    public class BarcodeResult : global::Java.Lang.Object
+    public unsafe class BarcodeResult : global::Java.Lang.Object
     {
         /// <summary>
         /// Every method and field lookup below goes through this one member table. The class name

@@ -8,7 +8,7 @@ namespace Com.Elrizo.Capture.Socketcam.Zxing.Scanner {
 	/// </summary>
 	/// <java-name>com/elrizo/capture/socketcam/zxing/scanner/DefaultDecoderFactory</java-name>
 	[global::Android.Runtime.Register ("com/elrizo/capture/socketcam/zxing/scanner/DefaultDecoderFactory", DoNotGenerateAcw=true)]
-	public class DefaultDecoderFactory : global::Java.Lang.Object, global::Com.Elrizo.Capture.Socketcam.Zxing.Scanner.IDecoderFactory {
+	public unsafe class DefaultDecoderFactory : global::Java.Lang.Object, global::Com.Elrizo.Capture.Socketcam.Zxing.Scanner.IDecoderFactory {
 		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
@@ -27,7 +27,7 @@ namespace Com.Elrizo.Capture.Socketcam.Zxing.Scanner {
 			// gets its own Java class instantiated; the local reference is handed over to the
 			// peer.
 			SetHandle (
-					_members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null),
+					_members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null).Handle,
 					JniHandleOwnership.TransferLocalRef);
 			// The Java "()V" constructor runs only after the handle is set, so any callback into
 			// this peer during construction can find it.

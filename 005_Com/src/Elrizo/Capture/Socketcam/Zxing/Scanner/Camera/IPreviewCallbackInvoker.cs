@@ -138,7 +138,7 @@ namespace Com.Elrizo.Capture.Socketcam.Zxing.Scanner.Camera
 			if (id_onPreviewError_Ljava_lang_Exception_ == IntPtr.Zero)
 				id_onPreviewError_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onPreviewError", "(Ljava/lang/Exception;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			JNIEnv.CallVoidMethod (Handle, id_onPreviewError_Ljava_lang_Exception_, __args);
 		}
 

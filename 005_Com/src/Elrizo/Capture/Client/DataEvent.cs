@@ -1,0 +1,30 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Elrizo.Capture.Client {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.elrizo.capture.client']/class[@name='DataEvent']"
+	[global::Android.Runtime.Register ("com/elrizo/capture/client/DataEvent", DoNotGenerateAcw=true)]
+	public class DataEvent : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/elrizo/capture/client/DataEvent", typeof (DataEvent));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected DataEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

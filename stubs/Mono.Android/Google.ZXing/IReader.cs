@@ -1,0 +1,12 @@
+// Part of the plain Android stand-in: com.google.zxing.Reader.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Google.ZXing
+{
+	[Register ("com/google/zxing/Reader", "", "Google.ZXing.IReaderInvoker")]
+	public interface IReader : IJavaObject, IDisposable, IJavaPeerable
+	{
+	}
+}

@@ -1,0 +1,12 @@
+// Part of the plain Android stand-in: java.util.EventListener.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Util
+{
+	[Register ("java/util/EventListener", "", "Java.Util.IEventListenerInvoker")]
+	public interface IEventListener : IJavaObject, IDisposable, IJavaPeerable
+	{
+	}
+}
