@@ -87,7 +87,7 @@ namespace Android.Runtime
 		{
 			var items = StandInJvm.GetItems (src);
 			for (int i = 0; i < dest.Length && i < items.Count; i++)
-				dest [i] = items [i] is sbyte b && typeof (T) == typeof (byte) ? (T) (object) unchecked ((byte) b) : (T) StandInJvm.ToManaged (items [i], typeof (T));
+				dest [i] = (T) StandInJvm.ToManaged (items [i], typeof (T));
 		}
 
 		/// <summary>Copies a managed array into the items of a Java array.</summary>

@@ -211,6 +211,8 @@ namespace StandIn
 				return GetString ((IntPtr) value);
 			if (typeof (IJavaObject).IsAssignableFrom (type))
 				return GetPeer ((IntPtr) value, type);
+			if (value is sbyte b && type == typeof (byte))	// a Java byte is signed: the managed byte keeps its bits
+				return unchecked ((byte) b);
 			if (type == typeof (object))	// an untyped item: a string, the peer of an object, or a primitive as it is
 				return value is IntPtr h ? (h == IntPtr.Zero ? null : ClassOf (h) == "java/lang/String" ? GetString (h) : GetPeer (h, typeof (Java.Lang.Object))) : value;
 			return Convert.ChangeType (value, type);
