@@ -7,7 +7,7 @@ namespace Android.OS
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
 	public sealed class Bundle : Java.Lang.Object
 	{
-		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		public Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -40,6 +40,14 @@ namespace Android.Runtime
 
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) StandInJvm.InvokeById (jobject, jmethod, IntPtr.Zero);
 
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (IntPtr) StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);
+
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);
+
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);
+
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);
+
 		/// <summary>Makes an object of the Java class (an implementor's own class) for its constructor.</summary>
 		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue[] constructorParameters) =>
 			StandInJvm.NewObject (jniClassName);

@@ -7,6 +7,9 @@ namespace Android.Runtime
 	{
 		readonly long raw;
 
+		public JValue (bool value) { raw = value ? 1 : 0; }
+		public JValue (int value) { raw = value; }
+		public JValue (float value) { raw = BitConverter.SingleToInt32Bits (value); }
 		public JValue (IntPtr value) { raw = (long) value; }
 		public JValue (IJavaObject value) { raw = value == null ? 0 : (long) value.Handle; }
 	}

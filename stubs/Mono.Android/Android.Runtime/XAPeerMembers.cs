@@ -9,5 +9,10 @@ namespace Android.Runtime
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType)
 		{
 		}
+
+		/// <summary>The members of a Java interface (static fields and methods an interface declares).</summary>
+		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType)
+		{
+		}
 	}
 }

@@ -1,4 +1,4 @@
-// Part of the plain Android stand-in: the attribute that keeps a Java member's generic type parameters.
+// Part of the plain Android stand-in: the Java type parameters of a bound generic type or method.
 using System;
 
 namespace Java.Interop

@@ -13,6 +13,12 @@ namespace Java.Interop
 		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) =>
 			new JniObjectReference ((IntPtr) (StandInJvm.GetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0]) ?? IntPtr.Zero));
 
+		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) =>
+			StandInJvm.GetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0]) is bool value && value;
+
+		public void SetValue (string encodedMember, IJavaPeerable self, bool value) =>
+			StandInJvm.SetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0], value);
+
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) =>
 			StandInJvm.SetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0], value.Handle);
 	}

@@ -5,9 +5,9 @@ using Android.Runtime;
 namespace Java.Lang
 {
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
-	public sealed class Boolean : Java.Lang.Object
+	public sealed class Boolean : Object
 	{
-		internal Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		public Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

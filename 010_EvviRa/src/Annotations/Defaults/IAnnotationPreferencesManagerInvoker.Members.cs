@@ -488,6 +488,16 @@ namespace EvviRa.Annotations.Defaults {
 		IntPtr id_getOverlayText_Lcom_evvira_ui_special_mode_controller_AnnotationTool_;
 
 		static Delegate cb_getOverlayText_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_;
+#pragma warning disable 0169
+		static IntPtr n_GetOverlayText_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::EvviRa.Annotations.Defaults.IAnnotationPreferencesManager __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Defaults.IAnnotationPreferencesManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::EvviRa.UI.SpecialMode.Controller.AnnotationTool? p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::EvviRa.UI.SpecialMode.Controller.AnnotationToolVariant? p1 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationToolVariant> (native_p1, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.GetOverlayText (p0, p1));
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getOverlayText_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_;
 		public unsafe string GetOverlayText (global::EvviRa.UI.SpecialMode.Controller.AnnotationTool? p0, global::EvviRa.UI.SpecialMode.Controller.AnnotationToolVariant? p1)
 		{
