@@ -42,9 +42,9 @@ namespace SyriNo.Scanner
 			// Throws if Metadata1 is not valid Base64; any missing keys below fall back to empty
 			// strings.
 			Dictionary<DataKey, string> metadata = Utils.parseMetadata(new List<byte>(Convert.FromBase64String(device.Metadata1)));
-			if (!metadata.TryGetValue(DataKey.BOARD_HW, out var hardware)) hardware = string.Empty;
-			if (!metadata.TryGetValue(DataKey.BOARD_FW, out var firmware)) firmware = string.Empty;
-			if (!metadata.TryGetValue(DataKey.DEVICE_MANUFACTURED_DATE, out var batchNo)) batchNo = string.Empty;
+			if (!metadata.TryGetValue(DataKey.HardwareVersion, out var hardware)) hardware = string.Empty;
+			if (!metadata.TryGetValue(DataKey.FirmwareVersion, out var firmware)) firmware = string.Empty;
+			if (!metadata.TryGetValue(DataKey.ManufactureDate, out var batchNo)) batchNo = string.Empty;
 
 			HardwareVersion = hardware;
 			FirmwareVersion = firmware;
@@ -52,7 +52,7 @@ namespace SyriNo.Scanner
 			// non-numeric or impossible date throws.
 			if (batchNo != string.Empty)
 			{
-				Manufactured = new DateTime(2000 + int.Parse(metadata[DataKey.DEVICE_MANUFACTURED_DATE].Substring(0, 2)), int.Parse(metadata[DataKey.DEVICE_MANUFACTURED_DATE].Substring(2, 2)), int.Parse(metadata[DataKey.DEVICE_MANUFACTURED_DATE].Substring(4, 2)));
+				Manufactured = new DateTime(2000 + int.Parse(metadata[DataKey.ManufactureDate].Substring(0, 2)), int.Parse(metadata[DataKey.ManufactureDate].Substring(2, 2)), int.Parse(metadata[DataKey.ManufactureDate].Substring(4, 2)));
 			}
 		}
 	}
