@@ -28,7 +28,6 @@ namespace BellSdk
 
 		static BellSdkJava ()
 		{
-			StandInJvm.Define (Sdk, "setListener", "(Lca/bradatro/syrino/scanner/BellSDKListener;)V", c => { StandInJvm.SetField (c.This, "listener", c.Args [0]); return null; });
 			StandInJvm.Define (Sdk, "startScan", "(Ljava/util/List;)V", StartScan);
 			StandInJvm.Define (Sdk, "addDevice", "(Lca/bradatro/syrino/scanner/models/BellDevice;Ljava/lang/String;Ljava/util/ArrayList;)V", AddDevice);
 			StandInJvm.Define (Sdk, "removeDevice", "(Lca/bradatro/syrino/scanner/models/BellDevice;Ljava/lang/String;)V", RemoveDevice);
@@ -130,12 +129,15 @@ namespace BellSdk
 			return false;
 		}
 
-		/// <summary>Calls the SDK's listener back, as the SDK does.</summary>
+		/// <summary>
+		/// Calls the SDK's listener back, as the SDK does: the listener last given to this SDK
+		/// object's setListener (read from the stand-in JVM's call log, so it needs no body).
+		/// </summary>
 		static void Answer (IntPtr sdk, string name, string signature, params object[] args)
 		{
-			var listener = StandInJvm.GetField (sdk, "listener");
-			if (listener is IntPtr h && h != IntPtr.Zero)
-				StandInJvm.Call (h, name, signature, args);
+			var set = StandInJvm.Calls.LastOrDefault (c => c.This == sdk && c.Name == "setListener");
+			if (set != null && (IntPtr) set.Args [0] != IntPtr.Zero)
+				StandInJvm.Call ((IntPtr) set.Args [0], name, signature, args);
 		}
 
 		/// <summary>The trap's Java BellDevice object (one per trap).</summary>
