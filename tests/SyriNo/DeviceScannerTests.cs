@@ -10,7 +10,17 @@ using JavaModels = CA.Bradatro.Syrino.Scanner.Models;
 
 namespace PP.Mobile.Tests.SyriNo
 {
+	/// <summary>
+	/// The one DeviceScanner of the process and its BellSDK object are shared, so these tests run
+	/// apart from the others (which may give the Java BellSDK bodies of their own).
+	/// </summary>
+	[CollectionDefinition (nameof (DeviceScannerTests), DisableParallelization = true)]
+	public class DeviceScannerCollection
+	{
+	}
+
 	/// <summary>DeviceScanner's jobs against the Bell SDK stand-in, which answers at once.</summary>
+	[Collection (nameof (DeviceScannerTests))]
 	public class DeviceScannerTests
 	{
 		static readonly DateTime Reference = new DateTime (2026, 3, 1, 8, 0, 0, DateTimeKind.Utc);
