@@ -1,4 +1,4 @@
-// Part of the plain Android stand-in: a managed list handed to Java as a java.util.ArrayList.
+// Part of the plain Android stand-in: a managed list handed to Java as a java.util.ArrayList, and a Java list seen as a list (here a copy of its items).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,5 +10,8 @@ namespace Android.Runtime
 	{
 		public static IntPtr ToLocalJniHandle (IList<T> items) =>
 			items == null ? IntPtr.Zero : StandInJvm.NewList ("java/util/ArrayList", items.Select (i => StandInJvm.ToJava (i)));
+
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+			JNIEnv.GetArray (handle, transfer, typeof (T)) is T[] items ? new List<T> (items) : null;
 	}
 }
