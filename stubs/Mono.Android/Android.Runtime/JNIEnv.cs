@@ -44,6 +44,8 @@ namespace Android.Runtime
 
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);
 
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) StandInJvm.InvokeById (jobject, jmethod, IntPtr.Zero);
+
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);
 
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);

@@ -1,14 +1,11 @@
-// Part of the plain Android stand-in: the event helper of bindings (one implementor per Java listener slot).
+// Part of the plain Android stand-in: the events of a binding, kept on one listener implementor that is set on the Java object once.
 using System;
 
 namespace Java.Interop
 {
-	/// <summary>
-	/// A C# event of a binding is backed by one implementor (a Java listener written in C#): the
-	/// first handler creates it and sets it as the Java listener; the last one removed unsets it.
-	/// </summary>
 	public static class EventHelper
 	{
+		/// <summary>Adds a handler: the first makes the implementor and sets it as the Java listener.</summary>
 		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
 			where TImplementor : Java.Lang.Object, TInterface
 		{
@@ -20,6 +17,7 @@ namespace Java.Interop
 			add (impl);
 		}
 
+		/// <summary>Removes a handler: when none is left, the Java listener is unset.</summary>
 		public static void RemoveEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
 			where TImplementor : Java.Lang.Object, TInterface
 		{
@@ -27,8 +25,7 @@ namespace Java.Interop
 				return;
 			remove (impl);
 			if (empty (impl)) {
-				unsetListener (impl);
-				impl.Dispose ();
+				unsetListener (default);
 				implementor = null;
 			}
 		}

@@ -14,9 +14,15 @@ namespace Java.Interop
 			new JniObjectReference ((IntPtr) (StandInJvm.GetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0]) ?? IntPtr.Zero));
 
 		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) =>
-			StandInJvm.GetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0]) is bool value && value;
+			(bool) (StandInJvm.GetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0]) ?? false);
+
+		public int GetInt32Value (string encodedMember, IJavaPeerable self) =>
+			(int) (StandInJvm.GetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0]) ?? 0);
 
 		public void SetValue (string encodedMember, IJavaPeerable self, bool value) =>
+			StandInJvm.SetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0], value);
+
+		public void SetValue (string encodedMember, IJavaPeerable self, int value) =>
 			StandInJvm.SetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0], value);
 
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) =>
