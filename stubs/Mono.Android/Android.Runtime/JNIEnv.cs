@@ -49,6 +49,8 @@ namespace Android.Runtime
 
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);
 
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);
+
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) StandInJvm.InvokeById (jobject, jmethod, IntPtr.Zero);
 
 		// Nonvirtual calls run the Java class's own method: never the managed override of an implementor.

@@ -1,4 +1,4 @@
-// Part of the plain Android stand-in: a managed list handed to Java as a java.util.ArrayList.
+// Part of the plain Android stand-in: a managed list handed to Java as a java.util.ArrayList, and a Java list seen as a list (here a copy of its items).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,10 +18,10 @@ namespace Android.Runtime
 
 	public static class JavaList<T>
 	{
-		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
-			handle == IntPtr.Zero ? null : StandInJvm.GetItems (handle).Select (i => (T) StandInJvm.ToManaged (i, typeof (T))).ToList ();
-
 		public static IntPtr ToLocalJniHandle (IList<T> items) =>
 			items == null ? IntPtr.Zero : StandInJvm.NewList ("java/util/ArrayList", items.Select (i => StandInJvm.ToJava (i)));
+
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+			JNIEnv.GetArray (handle, transfer, typeof (T)) is T[] items ? new List<T> (items) : null;
 	}
 }
