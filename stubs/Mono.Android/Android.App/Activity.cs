@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Android.App
 {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
-	public class Activity : Android.Content.Context
+	public class Activity : Java.Lang.Object
 	{
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

@@ -1,4 +1,4 @@
-// Part of the plain Android stand-in: a Java collection seen as a managed collection (here a copy of its items), and one handed to Java.
+// Part of the plain Android stand-in: a managed collection handed to Java as a java.util.ArrayList, and a Java collection seen as a collection (here a copy of its items).
 using System;
 using System.Collections.Generic;
 using System.Linq;

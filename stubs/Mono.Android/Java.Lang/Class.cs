@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Lang
 {
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
-	public sealed class Class : Object
+	public sealed class Class : Java.Lang.Object
 	{
 		public Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

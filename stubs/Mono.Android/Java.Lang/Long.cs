@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Lang
 {
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
-	public sealed class Long : Object
+	public sealed class Long : Number
 	{
 		public Long (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
