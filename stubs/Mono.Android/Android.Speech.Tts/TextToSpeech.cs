@@ -12,7 +12,7 @@ namespace Android.Speech.Tts
 		{
 		}
 
-		[Register ("android/speech/tts/TextToSpeech$OnInitListener", "", "Android.Speech.Tts.TextToSpeech/IOnInitListenerInvoker")]
+		[Register ("android/speech/tts/TextToSpeech$OnInitListener", "", "")]
 		public interface IOnInitListener : IJavaObject, IDisposable, IJavaPeerable
 		{
 		}

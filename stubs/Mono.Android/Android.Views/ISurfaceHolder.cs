@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Android.Views
 {
-	[Register ("android/view/SurfaceHolder", "", "Android.Views.ISurfaceHolderInvoker")]
+	[Register ("android/view/SurfaceHolder", "", "")]
 	public interface ISurfaceHolder : IJavaObject, IDisposable, IJavaPeerable
 	{
 	}

@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Google.ZXing
 {
-	[Register ("com/google/zxing/Reader", "", "Google.ZXing.IReaderInvoker")]
+	[Register ("com/google/zxing/Reader", "", "")]
 	public interface IReader : IJavaObject, IDisposable, IJavaPeerable
 	{
 	}

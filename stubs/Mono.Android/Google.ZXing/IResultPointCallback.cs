@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Google.ZXing
 {
-	[Register ("com/google/zxing/ResultPointCallback", "", "Google.ZXing.IResultPointCallbackInvoker")]
+	[Register ("com/google/zxing/ResultPointCallback", "", "")]
 	public interface IResultPointCallback : IJavaObject, IDisposable, IJavaPeerable
 	{
 	}

@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Java.Util
 {
-	[Register ("java/util/EventListener", "", "Java.Util.IEventListenerInvoker")]
+	[Register ("java/util/EventListener", "", "")]
 	public interface IEventListener : IJavaObject, IDisposable, IJavaPeerable
 	{
 	}

@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Square.OkHttp3
 {
-	[Register ("okhttp3/Call", "", "Square.OkHttp3.ICallInvoker")]
+	[Register ("okhttp3/Call", "", "")]
 	public interface ICall : IJavaObject, IDisposable, IJavaPeerable
 	{
 	}
