@@ -1,4 +1,4 @@
-// Part of the plain Android stand-in: android.app.Application, which the host creates first and tells of every activity's lifecycle.
+// Part of the plain Android stand-in: android.app.Application, whose Context is the application's context; the host creates it first and tells it of every activity's lifecycle.
 using System;
 using System.Collections.Generic;
 using Android.OS;
@@ -19,8 +19,13 @@ namespace Android.App
 		{
 		}
 
-		/// <summary>The running application (the host sets it when it creates the app).</summary>
-		public static Android.Content.Context Context { get; internal set; }
+		static Android.Content.Context context;
+
+		/// <summary>The application's context: the running Application (made on first use when none runs).</summary>
+		public static Android.Content.Context Context {
+			get { return context ??= new Application (); }
+			internal set { context = value; }
+		}
 
 		public virtual void OnCreate ()
 		{

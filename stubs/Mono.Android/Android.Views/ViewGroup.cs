@@ -43,6 +43,11 @@ namespace Android.Views
 			children.Clear ();
 		}
 
+		/// <summary>Lays out the children; the stand-in draws nothing, so there is nothing to place.</summary>
+		protected virtual void OnLayout (bool changed, int l, int t, int r, int b)
+		{
+		}
+
 		internal override View Find (int id)
 		{
 			if (Id == id)
