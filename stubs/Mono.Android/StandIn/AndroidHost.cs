@@ -295,7 +295,8 @@ namespace StandIn
 			var sb = new StringBuilder ();
 			if (top == null)
 				return "(no activity)\n";
-			sb.AppendLine ("== " + top.GetType ().Name);
+			var label = ResourceTable.Text (top.GetType ().GetCustomAttribute<ActivityAttribute> ()?.Label);
+			sb.AppendLine ("== " + top.GetType ().Name + (label != null ? $" ({label})" : ""));
 			var content = top.Window.DecorView.FindViewById<ViewGroup> (Android.Resource.Id.Content);
 			for (int i = 0; i < content.ChildCount; i++)
 				Print (sb, content.GetChildAt (i), 1);
