@@ -236,7 +236,7 @@ namespace StandIn
 				Pause (record);
 				stack.Remove (record);
 				var top = stack.LastOrDefault ();
-				if (wasTop && top != null) {
+				if (wasTop && top != null && !top.Activity.IsFinishing) {
 					if (record.RequestCode >= 0 && record.Caller == top.Activity)
 						top.Activity.PerformActivityResult (record.RequestCode, activity.ResultCode, null);
 					StartAndResume (top, true);
@@ -246,9 +246,12 @@ namespace StandIn
 			});
 		}
 
+		/// <summary>Finishes the activity and those below it at once: none of them comes back on top.</summary>
 		internal static void FinishAffinity (Activity activity)
 		{
 			var index = stack.FindIndex (r => r.Activity == activity);
+			foreach (var r in stack.Take (index + 1))
+				r.Activity.IsFinishing = true;
 			foreach (var r in stack.Take (index + 1).Reverse ())
 				Finish (r.Activity);
 		}

@@ -1,0 +1,73 @@
+using System;
+using System.IO;
+using System.Linq;
+using Android;
+using Resource = PP.Mobile.Droid.Resource;
+using Android.Widget;
+using BrateMexServer;
+using Newtonsoft.Json.Linq;
+using PP.Mobile.Tests.DataCore;
+using PP.Mobile.Droid;
+using StandIn;
+
+namespace PP.Mobile.Tests.App
+{
+    /// <summary>PP.Mobile.Droid started afresh on the Android host, in a folder of its own.</summary>
+    sealed class AppOnHost : IDisposable
+    {
+        public static readonly string[] AllPermissions = typeof(Manifest.Permission).GetFields().Select(f => (string)f.GetValue(null)).ToArray();
+
+        readonly string folder = Path.Combine(Path.GetTempPath(), "app-" + Guid.NewGuid().ToString("N"));
+
+        public MainApplication Application { get; }
+
+        /// <summary>Starts the app on a device where the user has granted these permissions and grants what is asked as answer says.</summary>
+        public AppOnHost(string[] granted, Func<string, bool> answer)
+        {
+            AndroidHost.FilesDir = folder;
+            AndroidHost.GrantedPermissions.Clear();
+            AndroidHost.GrantedPermissions.UnionWith(granted);
+            AndroidHost.AnswerPermission = answer;
+            Application = (MainApplication)AndroidHost.Start(typeof(MainApplication).Assembly);
+        }
+
+        public AppOnHost() : this(AllPermissions, p => true)
+        {
+        }
+
+        /// <summary>The server stand-in with the data core's user, whose profile grants the default rights.</summary>
+        public static Server StartServer()
+        {
+            var data = JObject.Parse(Backend.Data);
+            data["Users"][0]["Profile"]["AccessRights"] = new JObject();
+            return Server.Start(data);
+        }
+
+        public LoginActivity WaitForLogin()
+        {
+            AndroidHost.PumpUntil(() => AndroidHost.TopActivity is LoginActivity);
+            return AndroidHost.TopActivity as LoginActivity;
+        }
+
+        /// <summary>Signs in on the login screen as a user would, and waits for the answer.</summary>
+        public LoginActivity SignIn(string serverUrl, string user, string password)
+        {
+            var login = WaitForLogin();
+            AndroidHost.OnMainThread(() =>
+            {
+                login.FindViewById<EditText>(Resource.Id.serverAddress).Text = serverUrl;
+                login.FindViewById<EditText>(Resource.Id.username).Text = user;
+                login.FindViewById<EditText>(Resource.Id.password).Text = password;
+                login.FindViewById<Button>(Resource.Id.signIn).PerformClick();
+            });
+            AndroidHost.PumpUntil(() => Application.UserManager.HasCurrentSession() || login.FindViewById<TextView>(Resource.Id.errorMessage).Text != "");
+            return login;
+        }
+
+        public void Dispose()
+        {
+            AndroidHost.Stop();
+            Directory.Delete(folder, true);
+        }
+    }
+}

@@ -1,0 +1,113 @@
+using System.Linq;
+using System.Reflection;
+using Android;
+using Resource = PP.Mobile.Droid.Resource;
+using Android.Content;
+using Android.Widget;
+using PP.Mobile.Common;
+using PP.Mobile.Common.Resources;
+using PP.Mobile.Droid;
+using StandIn;
+using TinyIoC;
+using Xunit;
+
+namespace PP.Mobile.Tests.App
+{
+    // The host, the JVM and the container are static: the app's tests run one after another.
+    [Collection("App")]
+    public class AppStartTests
+    {
+        [Fact]
+        public void TheStartFillsEveryInjectPropertyAndReachesTheLoginScreen()
+        {
+            using var app = new AppOnHost();
+
+            var empty = typeof(MainApplication).GetProperties()
+                .Where(p => p.IsDefined(typeof(InjectAttribute)) && p.GetValue(app.Application) == null)
+                .Select(p => p.Name);
+
+            Assert.Empty(empty);
+            Assert.NotNull(app.WaitForLogin());
+            Assert.Equal(new[] { typeof(LoginActivity) }, AndroidHost.Activities.Select(a => a.GetType()));
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void WithFineLocationDeniedTheSplashAsksForItAndGoesOnToLogin(bool userGrants)
+        {
+            using var app = new AppOnHost(AppOnHost.AllPermissions.Where(p => p != Manifest.Permission.AccessFineLocation).ToArray(), p => userGrants);
+            var rationale = AndroidHost.Dialogs.Single();
+            Assert.Equal(AppStrings.attention, rationale.Title);
+
+            AndroidHost.OnMainThread(() => rationale.GetButton((int)DialogButtonType.Positive).PerformClick());
+
+            Assert.NotNull(app.WaitForLogin());
+            Assert.Contains(Manifest.Permission.AccessFineLocation, AndroidHost.AskedPermissions);
+            Assert.Equal(userGrants, AndroidHost.GrantedPermissions.Contains(Manifest.Permission.AccessFineLocation));
+        }
+
+        [Fact]
+        public void SigningInAgainstTheServerStoresTheSession()
+        {
+            var server = AppOnHost.StartServer();
+            try
+            {
+                using var app = new AppOnHost();
+
+                app.SignIn(server.Url, "tech@example.com", "right-one");
+
+                var session = app.Application.UserManager.GetCurrentSession();
+                Assert.Equal("Sam Field", session.Name);
+                Assert.Equal(server.Url, session.MobileUrl);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void AWrongPasswordShowsTheServersMessageOnTheLoginScreen()
+        {
+            var server = AppOnHost.StartServer();
+            try
+            {
+                using var app = new AppOnHost();
+
+                var login = app.SignIn(server.Url, "tech@example.com", "wrong-one");
+
+                Assert.Equal("The username or password is incorrect.", login.FindViewById<TextView>(Resource.Id.errorMessage).Text);
+                Assert.Same(login, AndroidHost.TopActivity);
+                Assert.False(app.Application.UserManager.HasCurrentSession());
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void AForceLogoutEventDeletesTheSessionAndBringsTheLoginScreenBack()
+        {
+            var server = AppOnHost.StartServer();
+            try
+            {
+                using var app = new AppOnHost();
+                var login = app.SignIn(server.Url, "tech@example.com", "right-one");
+                AndroidHost.OnMainThread(() => login.StartActivity(new Intent(login, typeof(NotificationScreen))));
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is NotificationScreen));
+
+                app.Application.BusManager.Publish(new ForceLogoutEvent(this));
+
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is LoginActivity back && back.Intent.GetBooleanExtra(ExtraId.LOGOUT, false)));
+                Assert.False(app.Application.UserManager.HasCurrentSession());
+                Assert.Single(AndroidHost.Activities);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+    }
+}
