@@ -6,15 +6,16 @@ using Android.Runtime;
 namespace Android.OS
 {
 	/// <summary>
-	/// Work posted to a looper runs on the host's main queue when the host pumps it; while no host
-	/// runs (no main thread), it runs on a pool thread once its delay has passed.
+	/// Work posted to the main looper (given, or the current thread's when that is the host's main
+	/// thread) runs on the host's main queue when the host pumps it; otherwise, or while no host
+	/// runs, it runs on a pool thread once its delay has passed.
 	/// </summary>
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
 	public class Handler : Java.Lang.Object
 	{
 		readonly Looper looper;
 
-		public Handler () : this (Looper.MyLooper () ?? Looper.MainLooper)
+		public Handler () : this (Looper.MyLooper ())
 		{
 		}
 
@@ -27,7 +28,7 @@ namespace Android.OS
 
 		public bool PostDelayed (Action action, long delayMillis)
 		{
-			if (looper.Thread != null)
+			if (looper?.Thread != null)
 				looper.Enqueue (action, delayMillis);
 			else
 				Task.Delay (TimeSpan.FromMilliseconds (delayMillis)).ContinueWith (_ => action ());

@@ -89,6 +89,7 @@ namespace StandIn
 		public static void Stop ()
 		{
 			Looper.MainLooper.Clear ();
+			Looper.MainLooper.Thread = null;
 			foreach (var r in stack.ToArray ().Reverse ())
 				r.Activity.IsDestroyed = r.Activity.IsFinishing = true;
 			stack.Clear ();
