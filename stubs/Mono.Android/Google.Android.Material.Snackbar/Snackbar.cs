@@ -33,13 +33,19 @@ namespace Google.Android.Material.Snackbar
 
 		public int Duration { get; private set; }
 
+		/// <summary>Shown until its action is clicked (the stand-in lets no time run out).</summary>
+		public bool IsShown { get; private set; }
+
 		public static Snackbar Make (View view, string text, int duration) => new Snackbar (view, text, duration);
 
 		public Snackbar SetAction (string text, Action<View> clickHandler)
 		{
 			action.Text = text;
 			action.Visibility = ViewStates.Visible;
-			action.Click += (s, e) => clickHandler (action);
+			action.Click += (s, e) => {
+				IsShown = false;
+				clickHandler (action);
+			};
 			return this;
 		}
 
@@ -55,6 +61,10 @@ namespace Google.Android.Material.Snackbar
 			return this;
 		}
 
-		public void Show () => AndroidHost.Show (this);
+		public void Show ()
+		{
+			IsShown = true;
+			AndroidHost.Show (this);
+		}
 	}
 }

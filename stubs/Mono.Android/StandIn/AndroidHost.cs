@@ -316,7 +316,7 @@ namespace StandIn
 						sb.AppendLine ($"    - {it}");
 				} else if (item is Toast t)
 					sb.AppendLine ("  [toast] " + t.Text);
-				else if (item is Google.Android.Material.Snackbar.Snackbar s)
+				else if (item is Google.Android.Material.Snackbar.Snackbar s && s.IsShown)
 					Print (sb.Append ("  [snackbar]\n"), s.View, 2);
 			}
 			return sb.ToString ();
