@@ -93,7 +93,8 @@ namespace StandIn
 			foreach (var r in stack.ToArray ().Reverse ())
 				r.Activity.IsDestroyed = r.Activity.IsFinishing = true;
 			stack.Clear ();
-			shown.Clear ();
+			lock (shown)
+				shown.Clear ();
 			startedCount = 0;
 			AskedPermissions.Clear ();
 			StartedServices.Clear ();
@@ -281,16 +282,25 @@ namespace StandIn
 		internal static void StartService (Intent service) => StartedServices.Add (service);
 
 		/// <summary>A dialog, toast or snackbar on show, kept with the activity on top.</summary>
-		internal static void Show (object item) =>
-			shown.Add (((item as AndroidX.AppCompat.App.AlertDialog)?.Context as Activity ?? TopActivity, item));
+		internal static void Show (object item)
+		{
+			lock (shown)
+				shown.Add (((item as AndroidX.AppCompat.App.AlertDialog)?.Context as Activity ?? TopActivity, item));
+		}
+
+		static List<object> ShownOver (Activity activity)
+		{
+			lock (shown)
+				return shown.Where (s => s.Owner == activity).Select (s => s.Item).ToList ();
+		}
 
 		/// <summary>The dialogs on show over the top activity, the last one in front.</summary>
 		public static IReadOnlyList<AndroidX.AppCompat.App.AlertDialog> Dialogs =>
-			shown.Where (s => s.Owner == TopActivity).Select (s => s.Item).OfType<AndroidX.AppCompat.App.AlertDialog> ().Where (d => d.IsShowing).ToList ();
+			ShownOver (TopActivity).OfType<AndroidX.AppCompat.App.AlertDialog> ().Where (d => d.IsShowing).ToList ();
 
 		/// <summary>The texts of the toasts shown over the top activity.</summary>
 		public static IReadOnlyList<string> Toasts =>
-			shown.Where (s => s.Owner == TopActivity).Select (s => s.Item).OfType<Toast> ().Select (t => t.Text).ToList ();
+			ShownOver (TopActivity).OfType<Toast> ().Select (t => t.Text).ToList ();
 
 		/// <summary>The screen: the top activity's views with their ids, texts and state, then its dialogs, toasts and snackbars.</summary>
 		public static string Screen ()
@@ -306,7 +316,7 @@ namespace StandIn
 				Print (sb, content.GetChildAt (i), 1);
 			for (int i = 0; i < (top.OptionsMenu?.Size () ?? 0); i++)
 				sb.AppendLine ("  [menu] " + top.OptionsMenu.GetItem (i).TitleFormatted);
-			foreach (var (owner, item) in shown.Where (s => s.Owner == top)) {
+			foreach (var item in ShownOver (top)) {
 				if (item is AndroidX.AppCompat.App.AlertDialog d && d.IsShowing) {
 					sb.AppendLine ($"  [dialog] {d.Title}: {d.Message}");
 					foreach (var which in new [] { DialogButtonType.Negative, DialogButtonType.Positive })
