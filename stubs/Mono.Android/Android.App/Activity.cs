@@ -47,6 +47,11 @@ namespace Android.App
 
 		internal Result ResultCode { get; set; } = Result.Canceled;
 
+		internal Intent ResultData { get; set; }
+
+		/// <summary>The callbacks of the result launchers started from this activity, by request code.</summary>
+		internal Dictionary<int, Action<Result, Intent>> ResultCallbacks { get; } = new Dictionary<int, Action<Result, Intent>> ();
+
 		protected virtual void OnCreate (Bundle savedInstanceState)
 		{
 		}
@@ -114,6 +119,12 @@ namespace Android.App
 
 		public void SetResult (Result resultCode) => ResultCode = resultCode;
 
+		public void SetResult (Result resultCode, Intent data)
+		{
+			ResultCode = resultCode;
+			ResultData = data;
+		}
+
 		/// <summary>Runs at once on the main thread, else posts to its queue.</summary>
 		public void RunOnUiThread (Action action)
 		{
@@ -126,13 +137,56 @@ namespace Android.App
 		/// <summary>The host asks the user (its permission answers) and calls OnRequestPermissionsResult back.</summary>
 		public void RequestPermissions (string [] permissions, int requestCode) => AndroidHost.RequestPermissions (this, permissions, requestCode);
 
-		internal void PerformCreate (Bundle state) => OnCreate (state);
-		internal void PerformStart () => OnStart ();
+		/// <summary>The fragments of a FragmentActivity follow its state (1 created, 2 started, 3 resumed, 0 destroyed).</summary>
+		internal virtual void DispatchFragments (int state)
+		{
+		}
+
+		internal void PerformCreate (Bundle state)
+		{
+			OnCreate (state);
+			DispatchFragments (1);
+		}
+
+		internal void PerformStart ()
+		{
+			OnStart ();
+			DispatchFragments (2);
+		}
+
 		internal void PerformRestart () => OnRestart ();
-		internal void PerformResume () => OnResume ();
-		internal void PerformPause () => OnPause ();
-		internal void PerformStop () => OnStop ();
-		internal void PerformDestroy () => OnDestroy ();
-		internal void PerformActivityResult (int requestCode, Result resultCode, Intent data) => OnActivityResult (requestCode, resultCode, data);
+
+		internal void PerformResume ()
+		{
+			OnResume ();
+			DispatchFragments (3);
+		}
+
+		internal void PerformPause ()
+		{
+			DispatchFragments (2);
+			OnPause ();
+		}
+
+		internal void PerformStop ()
+		{
+			DispatchFragments (1);
+			OnStop ();
+		}
+
+		internal void PerformDestroy ()
+		{
+			DispatchFragments (0);
+			OnDestroy ();
+		}
+
+		/// <summary>A result for a launcher goes to its callback; any other to OnActivityResult.</summary>
+		internal void PerformActivityResult (int requestCode, Result resultCode, Intent data)
+		{
+			if (ResultCallbacks.Remove (requestCode, out var callback))
+				callback (resultCode, data);
+			else
+				OnActivityResult (requestCode, resultCode, data);
+		}
 	}
 }

@@ -9,6 +9,9 @@ namespace Android.Content
 	public abstract class Context : Java.Lang.Object
 	{
 		public const string NotificationService = "notification";
+		public const string BluetoothService = "bluetooth";
+
+		Res.Resources resources;
 
 		protected Context ()
 		{
@@ -23,10 +26,14 @@ namespace Android.Content
 
 		public virtual Java.Lang.Object GetSystemService (string name) => AndroidHost.GetSystemService (name);
 
-		/// <summary>Granted or Denied as the host's permission state has it.</summary>
+		public virtual Res.Resources Resources => resources ??= new Res.Resources ();
+
+		public string GetString (int resId) => Resources.GetString (resId);
+
 		/// <summary>The app's private folder (the host's FilesDir).</summary>
 		public virtual Java.IO.File FilesDir => new Java.IO.File (AndroidHost.FilesDir);
 
+		/// <summary>Granted or Denied as the host's permission state has it.</summary>
 		public virtual PM.Permission CheckSelfPermission (string permission) => AndroidHost.CheckPermission (permission);
 	}
 }

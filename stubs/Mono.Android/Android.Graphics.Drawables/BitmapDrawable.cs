@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Android.Graphics.Drawables
 {
 	[Register ("android/graphics/drawable/BitmapDrawable", DoNotGenerateAcw = true)]
-	public class BitmapDrawable : Java.Lang.Object
+	public class BitmapDrawable : Drawable
 	{
 		protected BitmapDrawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

@@ -28,6 +28,18 @@ namespace Android.Views
 
 		public virtual bool Enabled { get; set; } = true;
 
+		public virtual bool Focusable { get; set; } = true;
+
+		public virtual float Alpha { get; set; } = 1f;
+
+		/// <summary>Visible, and so are all the views it is in.</summary>
+		public bool IsShown => Visibility == ViewStates.Visible && (Parent == null || Parent.IsShown);
+
+		/// <summary>The last animation started on it.</summary>
+		public Animations.Animation Animation { get; private set; }
+
+		public void StartAnimation (Animations.Animation animation) => Animation = animation;
+
 		/// <summary>The last colour given; the screen print does not show it.</summary>
 		public Graphics.Color? BackgroundColor { get; private set; }
 

@@ -15,5 +15,10 @@ namespace Android.Widget
 		public ImageView (Context context) : base (context)
 		{
 		}
+
+		/// <summary>The drawable shown.</summary>
+		public Android.Graphics.Drawables.Drawable Drawable { get; private set; }
+
+		public virtual void SetImageDrawable (Android.Graphics.Drawables.Drawable drawable) => Drawable = drawable;
 	}
 }

@@ -21,6 +21,9 @@ namespace Android.Widget
 
 		public virtual string Hint { get; set; }
 
+		/// <summary>The error shown on the field, or null.</summary>
+		public virtual string Error { get; set; }
+
 		public Color? TextColor { get; private set; }
 
 		public TypefaceStyle TypefaceStyle { get; private set; }

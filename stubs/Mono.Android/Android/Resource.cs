@@ -7,6 +7,13 @@ namespace Android
 		{
 			public const int Content = 0x01020002;
 			public const int Home = 0x0102002c;
+			public const int Text1 = 0x01020014;
+		}
+
+		public sealed class Layout
+		{
+			public const int SimpleSpinnerItem = 0x01090008;
+			public const int SimpleSpinnerDropDownItem = 0x01090009;
 		}
 	}
 }

@@ -101,6 +101,12 @@ namespace AndroidX.AppCompat.App
 				return this;
 			}
 
+			public virtual Builder SetNeutralButton (string text, EventHandler<DialogClickEventArgs> handler)
+			{
+				dialog.AddButton (DialogButtonType.Neutral, text, handler);
+				return this;
+			}
+
 			public virtual AlertDialog Create () => dialog;
 
 			public virtual AlertDialog Show ()

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace AndroidX.AppCompat.App
 {
 	[Register ("androidx/appcompat/app/AppCompatActivity", DoNotGenerateAcw = true)]
-	public class AppCompatActivity : Android.App.Activity
+	public class AppCompatActivity : AndroidX.Fragment.App.FragmentActivity
 	{
 		protected AppCompatActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

@@ -16,6 +16,8 @@ namespace AndroidX.Core.Content
 		/// <summary>The colour of the app's Resources/values that has this id.</summary>
 		public static int GetColor (Context context, int id) => ResourceTable.GetColor (id);
 
+		public static Android.Graphics.Drawables.Drawable GetDrawable (Context context, int id) => new Android.Graphics.Drawables.Drawable (id);
+
 		public static Android.Content.PM.Permission CheckSelfPermission (Context context, string permission) => context.CheckSelfPermission (permission);
 
 		/// <summary>Services run no code in the stand-in: the host keeps the intent.</summary>

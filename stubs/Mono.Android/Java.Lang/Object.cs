@@ -50,6 +50,9 @@ namespace Java.Lang
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
 			GetObject<T> (handle, transfer);
 
+		/// <summary>A string as a Java value: its wrapper (Instance) gives it back.</summary>
+		public static implicit operator Object (string value) => value == null ? null : new JavaObject (value);
+
 		public void Dispose ()
 		{
 			Dispose (true);

@@ -48,7 +48,7 @@ namespace StandIn
 			}
 		}
 
-		static string Kind (string className) => className == "Dimension" ? "dimen" : char.ToLowerInvariant (className [0]) + className.Substring (1);
+		static string Kind (string className) => className == "Dimension" ? "dimen" : className == "Animation" ? "anim" : char.ToLowerInvariant (className [0]) + className.Substring (1);
 
 		static XDocument Load (Assembly assembly, string name)
 		{
@@ -81,6 +81,15 @@ namespace StandIn
 				if (names.TryGetValue (id, out var n) && values.TryGetValue (n, out var v))
 					return unchecked ((int) Convert.ToUInt32 ((v.Trim ().Length == 7 ? "ff" : "") + v.Trim ().TrimStart ('#'), 16));
 			throw new InvalidOperationException ($"No colour resource 0x{id:x8}");
+		}
+
+		/// <summary>The text of a string resource of the app's values.</summary>
+		public static string GetString (int id)
+		{
+			lock (ids)
+				if (names.TryGetValue (id, out var n) && n.Kind == "string" && values.TryGetValue (n, out var v))
+					return v;
+			throw new InvalidOperationException ($"No string resource 0x{id:x8}");
 		}
 
 		/// <summary>A text attribute: "@string/name" reads the app's values, anything else is itself.</summary>
