@@ -11,6 +11,7 @@ namespace Android.Content
 	{
 		public const string ActionMain = "android.intent.action.MAIN";
 		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
+		public const string ActionView = "android.intent.action.VIEW";
 
 		readonly Dictionary<string, object> extras = new Dictionary<string, object> ();
 		readonly HashSet<string> categories = new HashSet<string> ();
@@ -28,6 +29,12 @@ namespace Android.Content
 			Action = action;
 		}
 
+		public Intent (string action, Android.Net.Uri uri)
+		{
+			Action = action;
+			Data = uri;
+		}
+
 		public Intent (Context packageContext, Type type)
 		{
 			Component = type;
@@ -37,6 +44,18 @@ namespace Android.Content
 		public Type Component { get; set; }
 
 		public string Action { get; set; }
+
+		public Android.Net.Uri Data { get; set; }
+
+		/// <summary>The MIME type of the data, or null.</summary>
+		public string Type { get; private set; }
+
+		public virtual Intent SetDataAndType (Android.Net.Uri data, string type)
+		{
+			Data = data;
+			Type = type;
+			return this;
+		}
 
 		public ActivityFlags Flags { get; set; }
 

@@ -10,5 +10,16 @@ namespace Android.Net
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		Uri (string text)
+		{
+			this.text = text;
+		}
+
+		readonly string text;
+
+		public static Uri Parse (string uriString) => new Uri (uriString);
+
+		public override string ToString () => text;
 	}
 }

@@ -53,6 +53,26 @@ namespace Android.Views
 			return true;
 		}
 
+		public event EventHandler<LongClickEventArgs> LongClick;
+
+		public virtual bool PerformLongClick ()
+		{
+			if (!Enabled || LongClick == null)
+				return false;
+			LongClick (this, new LongClickEventArgs (true));
+			return true;
+		}
+
+		public class LongClickEventArgs : EventArgs
+		{
+			public LongClickEventArgs (bool handled)
+			{
+				Handled = handled;
+			}
+
+			public bool Handled { get; set; }
+		}
+
 		public virtual void SetBackgroundColor (Graphics.Color color) => BackgroundColor = color;
 
 		public View FindViewById (int id) => Find (id);
@@ -60,5 +80,11 @@ namespace Android.Views
 		public T FindViewById<T> (int id) where T : View => Find (id) as T;
 
 		internal virtual View Find (int id) => Id == id ? this : null;
+
+		[Register ("android/view/View$OnTouchListener", DoNotGenerateAcw = true)]
+		public interface IOnTouchListener : IJavaObject
+		{
+			bool OnTouch (View v, MotionEvent e);
+		}
 	}
 }

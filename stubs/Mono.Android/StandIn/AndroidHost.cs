@@ -50,6 +50,9 @@ namespace StandIn
 		/// <summary>The service intents the app started.</summary>
 		public static List<Intent> StartedServices { get; } = new List<Intent> ();
 
+		/// <summary>The intents handed to other apps (no activity of the app named: a web page to view, ...).</summary>
+		public static List<Intent> ExternalIntents { get; } = new List<Intent> ();
+
 		/// <summary>The app's private folder on this machine (Context.FilesDir).</summary>
 		public static string FilesDir { get; set; } = System.IO.Path.Combine (System.IO.Path.GetTempPath (), "standin-app-files");
 
@@ -98,6 +101,7 @@ namespace StandIn
 			startedCount = 0;
 			AskedPermissions.Clear ();
 			StartedServices.Clear ();
+			ExternalIntents.Clear ();
 			NotificationManager = new NotificationManager ();
 			ProcessLifecycleOwner.Get ().Lifecycle.Clear ();
 			Application = null;
@@ -148,6 +152,10 @@ namespace StandIn
 
 		internal static void StartActivity (Context from, Intent intent, int requestCode = -1)
 		{
+			if (intent.Component == null && intent.Action == Intent.ActionView && intent.Data != null) {
+				ExternalIntents.Add (intent);
+				return;
+			}
 			if (intent.Component == null || !typeof (Activity).IsAssignableFrom (intent.Component))
 				throw new InvalidOperationException ("No activity found to handle the intent " + intent.Action);
 			Post (() => Launch (from as Activity, intent, requestCode));

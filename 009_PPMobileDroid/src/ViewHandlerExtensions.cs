@@ -3,7 +3,7 @@ using Android.Views;
 
 namespace PP.Mobile.Droid
 {
-    public static class ClickHandlerExtensions
+    public static class ViewHandlerExtensions
     {
         /// <summary>
         /// Runs the action when the view is clicked; clicks that come within the given time of the
@@ -23,6 +23,18 @@ namespace PP.Mobile.Droid
                 last = now;
                 action();
             };
+        }
+
+        public static void AddLongClickHandler(this View view, Action action)
+        {
+            view.LongClick += (sender, e) => action();
+        }
+
+        /// <summary>Enables or disables the view; a disabled view is drawn at half opacity.</summary>
+        public static void Enable(this View view, bool enable)
+        {
+            view.Enabled = enable;
+            view.Alpha = enable ? 1f : 0.5f;
         }
     }
 }

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using System.Linq;
+using Android.Content;
+using AndroidX.RecyclerView.Widget;
+
+namespace PP.Mobile.Droid
+{
+    /// <summary>
+    /// A list adapter over a list of items; SetItems puts them in the order of their text
+    /// (ToString), SetItemsWithoutSorting keeps the order given. Neither notifies the list: the
+    /// caller does.
+    /// </summary>
+    public abstract class BaseListAdapter<T> : RecyclerView.Adapter
+    {
+        protected BaseListAdapter(Context context)
+        {
+            Context = context;
+        }
+
+        protected Context Context { get; }
+
+        public List<T> Items { get; protected set; } = new List<T>();
+
+        public override int ItemCount => Items.Count;
+
+        public void SetItems(IEnumerable<T> items)
+        {
+            Items = items.OrderBy(i => i.ToString()).ToList();
+        }
+
+        public void SetItemsWithoutSorting(IEnumerable<T> items)
+        {
+            Items = items.ToList();
+        }
+    }
+}
