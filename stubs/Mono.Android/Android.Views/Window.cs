@@ -14,6 +14,19 @@ namespace Android.Views
 			DecorView = new FrameLayout (context);
 			Content = new FrameLayout (context) { Id = Android.Resource.Id.Content };
 			((ViewGroup) DecorView).AddView (Content);
+			ActionBar = new FrameLayout (context);
+			((ViewGroup) DecorView).AddView (ActionBar);
+		}
+
+		/// <summary>The action bar's item views (one a visible menu item, with its id); the screen print shows the menu itself.</summary>
+		internal FrameLayout ActionBar { get; }
+
+		internal void ShowMenu (IMenu menu)
+		{
+			ActionBar.RemoveAllViews ();
+			for (int i = 0; i < menu.Size (); i++)
+				if (menu.GetItem (i).IsVisible)
+					ActionBar.AddView (new View (ActionBar.Context) { Id = menu.GetItem (i).ItemId });
 		}
 
 		public View DecorView { get; }

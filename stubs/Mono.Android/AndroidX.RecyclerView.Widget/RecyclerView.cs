@@ -1,4 +1,4 @@
-// Part of the plain Android stand-in: androidx.recyclerview.widget.RecyclerView: it shows a row for each item of its adapter (a view holder the adapter creates and binds), again each time the adapter reports a change.
+// Part of the plain Android stand-in: androidx.recyclerview.widget.RecyclerView.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -7,10 +7,16 @@ using Android.Views;
 
 namespace AndroidX.RecyclerView.Widget
 {
+	/// <summary>
+	/// Asks its adapter for every item when it is given the adapter and each time the adapter says
+	/// its data changed: one view holder a position (of the position's view type), bound, its item
+	/// view a child of the list. Nothing scrolls off, so every row is on show.
+	/// </summary>
 	[Register ("androidx/recyclerview/widget/RecyclerView", DoNotGenerateAcw = true)]
 	public class RecyclerView : Android.Views.ViewGroup
 	{
 		Adapter adapter;
+		readonly List<ItemDecoration> decorations = new List<ItemDecoration> ();
 
 		protected RecyclerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -20,34 +26,37 @@ namespace AndroidX.RecyclerView.Widget
 		{
 		}
 
-		public LayoutManager GetLayoutManager () => Layout;
+		public LayoutManager GetLayoutManager () => layoutManager;
 
-		public LayoutManager Layout { get; private set; }
+		LayoutManager layoutManager;
 
-		public List<ItemDecoration> ItemDecorations { get; } = new List<ItemDecoration> ();
+		public virtual void SetLayoutManager (LayoutManager layout) => layoutManager = layout;
+
+		public virtual void AddItemDecoration (ItemDecoration decor) => decorations.Add (decor);
 
 		public Adapter GetAdapter () => adapter;
 
 		public virtual void SetAdapter (Adapter adapter)
 		{
-			this.adapter?.Views.Remove (this);
+			this.adapter?.Attached.Remove (this);
 			this.adapter = adapter;
-			adapter?.Views.Add (this);
-			Bind ();
+			adapter?.Attached.Add (this);
+			Rebind ();
 		}
 
-		public virtual void SetLayoutManager (LayoutManager layout) => Layout = layout;
+		/// <summary>The view holders of the rows on show, by position.</summary>
+		public List<ViewHolder> Holders { get; } = new List<ViewHolder> ();
 
-		public virtual void AddItemDecoration (ItemDecoration decor) => ItemDecorations.Add (decor);
-
-		/// <summary>Makes the rows again from the adapter.</summary>
-		internal void Bind ()
+		internal void Rebind ()
 		{
 			RemoveAllViews ();
-			for (int position = 0; position < (adapter?.ItemCount ?? 0); position++) {
+			Holders.Clear ();
+			if (adapter == null)
+				return;
+			for (int position = 0; position < adapter.ItemCount; position++) {
 				var holder = adapter.OnCreateViewHolder (this, adapter.GetItemViewType (position));
-				holder.BindingAdapterPosition = position;
-				holder.ItemViewType = adapter.GetItemViewType (position);
+				holder.Position = position;
+				Holders.Add (holder);
 				adapter.OnBindViewHolder (holder, position);
 				AddView (holder.ItemView);
 			}
@@ -56,39 +65,31 @@ namespace AndroidX.RecyclerView.Widget
 		[Register ("androidx/recyclerview/widget/RecyclerView$Adapter", DoNotGenerateAcw = true)]
 		public abstract class Adapter : Java.Lang.Object
 		{
-			protected Adapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-			{
-			}
+			internal readonly List<RecyclerView> Attached = new List<RecyclerView> ();
 
 			protected Adapter ()
 			{
 			}
 
-			internal List<RecyclerView> Views { get; } = new List<RecyclerView> ();
+			protected Adapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
 
 			public abstract int ItemCount { get; }
+
+			public virtual int GetItemViewType (int position) => 0;
 
 			public abstract ViewHolder OnCreateViewHolder (ViewGroup parent, int viewType);
 
 			public abstract void OnBindViewHolder (ViewHolder holder, int position);
 
-			public virtual int GetItemViewType (int position) => 0;
-
-			public virtual long GetItemId (int position) => -1;
-
-			public void NotifyDataSetChanged () => Changed ();
-
-			public void NotifyItemChanged (int position) => Changed ();
-
-			public void NotifyItemInserted (int position) => Changed ();
-
-			public void NotifyItemRemoved (int position) => Changed ();
-
-			void Changed ()
+			public void NotifyDataSetChanged ()
 			{
-				foreach (var view in Views.ToArray ())
-					view.Bind ();
+				foreach (var list in Attached.ToArray ())
+					list.Rebind ();
 			}
+
+			public void NotifyItemChanged (int position) => NotifyDataSetChanged ();
 		}
 
 		[Register ("androidx/recyclerview/widget/RecyclerView$ViewHolder", DoNotGenerateAcw = true)]
@@ -105,22 +106,21 @@ namespace AndroidX.RecyclerView.Widget
 
 			public View ItemView { get; }
 
-			/// <summary>The position of its item in the adapter.</summary>
-			public int BindingAdapterPosition { get; internal set; } = -1;
+			internal int Position { get; set; } = -1;
 
-			public int AdapterPosition => BindingAdapterPosition;
+			public int BindingAdapterPosition => Position;
 
-			public int ItemViewType { get; internal set; }
+			public int AdapterPosition => Position;
 		}
 
 		[Register ("androidx/recyclerview/widget/RecyclerView$LayoutManager", DoNotGenerateAcw = true)]
 		public abstract class LayoutManager : Java.Lang.Object
 		{
-			protected LayoutManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			protected LayoutManager ()
 			{
 			}
 
-			protected LayoutManager ()
+			protected LayoutManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
 			}
 		}
@@ -128,11 +128,11 @@ namespace AndroidX.RecyclerView.Widget
 		[Register ("androidx/recyclerview/widget/RecyclerView$ItemDecoration", DoNotGenerateAcw = true)]
 		public abstract class ItemDecoration : Java.Lang.Object
 		{
-			protected ItemDecoration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			protected ItemDecoration ()
 			{
 			}
 
-			protected ItemDecoration ()
+			protected ItemDecoration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
 			}
 		}

@@ -197,8 +197,10 @@ namespace StandIn
 			record.Resumed = true;
 			Raise (c => c.OnActivityResumed (record.Activity));
 			var menu = new Menu ();
-			if (record.Activity.OnCreateOptionsMenu (menu))
+			if (record.Activity.OnCreateOptionsMenu (menu)) {
 				record.Activity.OptionsMenu = menu;
+				record.Activity.Window.ShowMenu (menu);
+			}
 			Resumed?.Invoke (record.Activity);
 		}
 
@@ -265,6 +267,10 @@ namespace StandIn
 			foreach (var r in stack.Take (index + 1).Reverse ())
 				Finish (r.Activity);
 		}
+
+		/// <summary>Taps the item of the top activity's options menu that has the id (on the main queue).</summary>
+		public static void SelectMenuItem (int itemId) =>
+			OnMainThread (() => TopActivity.OnOptionsItemSelected (TopActivity.OptionsMenu.FindItem (itemId)));
 
 		internal static bool IsTaskRoot (Activity activity) => stack.FirstOrDefault ()?.Activity == activity;
 

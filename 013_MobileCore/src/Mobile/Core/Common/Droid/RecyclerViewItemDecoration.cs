@@ -4,11 +4,11 @@ using AndroidX.RecyclerView.Widget;
 namespace Mobile.Core.Common.Droid
 {
     /// <summary>
-    /// A divider line under each row of a list, inset by the padding (in pixels) at both ends.
+    /// A divider between a list's rows, inset by Padding pixels on each side.
     /// </summary>
     public class RecyclerViewItemDecoration : RecyclerView.ItemDecoration
     {
-        public RecyclerViewItemDecoration(Context context, int padding = 0)
+        public RecyclerViewItemDecoration(Context context, int padding)
         {
             Padding = padding;
         }
