@@ -1,0 +1,6 @@
+namespace Mobile.Models.Documents
+{
+    public class Material
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Mobile.Models.Documents
+{
+    public class Target
+    {
+        public int TargetId { get; set; }
+    }
+}

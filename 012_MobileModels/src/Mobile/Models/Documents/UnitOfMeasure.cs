@@ -1,0 +1,7 @@
+namespace Mobile.Models.Documents
+{
+    public class UnitOfMeasure
+    {
+        public int Id { get; set; }
+    }
+}

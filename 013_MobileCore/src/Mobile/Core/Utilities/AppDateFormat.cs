@@ -1,0 +1,8 @@
+namespace Mobile.Core.Utilities
+{
+    public class AppDateFormat
+    {
+        public string ShortDateFormat { get; set; }
+        public string LongDateFormat { get; set; }
+    }
+}
