@@ -2,5 +2,7 @@ namespace Mobile.Models
 {
     public class AccessRights
     {
+        public bool ShowPrices { get; set; }
+        public bool UseMultiUnit { get; set; }
     }
 }

@@ -1,6 +1,17 @@
+using System.Collections.Generic;
+using Mobile.Models.Common;
+
 namespace Mobile.Models
 {
     public class Company
     {
+        public string Name { get; set; }
+        public Address Address { get; set; }
+        public List<PhoneNumber> PhoneNumbers { get; set; }
+
+        /// <summary>
+        /// The Locale code of the country the company serves.
+        /// </summary>
+        public string ServiceLocale { get; set; }
     }
 }

@@ -13,5 +13,11 @@ namespace Mobile.Models
         public string FriendlyName { get; set; }
         public int LocationCode { get; set; }
         public List<ServiceSetup> Setups { get; set; }
+        public bool IsDallanix { get; set; }
+        public decimal? Balance { get; set; }
+        public decimal? BillToBalance { get; set; }
+        public List<Area> Areas { get; set; } = new List<Area>();
+        public List<Device> Devices { get; set; } = new List<Device>();
+        public List<Condition> Conditions { get; set; } = new List<Condition>();
     }
 }

@@ -19,5 +19,26 @@ namespace Mobile.Models
         public List<int> ChildOrders { get; set; }
         public List<Instruction> Instructions { get; set; }
         public List<WorkOrderAttributeAssignment> Attributes { get; set; } = new List<WorkOrderAttributeAssignment>();
+        public string Summary { get; set; }
+        public string OrderInstructions { get; set; }
+        public string DallanixTicketNumber { get; set; }
+        public int BranchId { get; set; }
+        public DateTime? TimeOut { get; set; }
+        public Note TechComment { get; set; }
+        public Payment Payment { get; set; }
+        public List<AreaActivity> AreaActivities { get; set; } = new List<AreaActivity>();
+        public List<AreaSkipped> AreasSkipped { get; set; }
+        public List<DeviceActivity> DeviceActivities { get; set; } = new List<DeviceActivity>();
+        public List<MaterialApplication> MaterialApplications { get; set; } = new List<MaterialApplication>();
+
+        /// <summary>
+        /// The device activities of the visit, of every kind.
+        /// </summary>
+        public IEnumerable<DeviceActivity> CombinedDeviceActivities => DeviceActivities;
+
+        /// <summary>
+        /// An order with child orders is serviced together with them.
+        /// </summary>
+        public bool IsAssociated() => ChildOrders?.Count > 0;
     }
 }

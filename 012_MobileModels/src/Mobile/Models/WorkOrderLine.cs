@@ -6,5 +6,8 @@ namespace Mobile.Models
         public decimal Quantity { get; set; }
         public decimal UnitPrice { get; set; }
         public bool Taxable { get; set; }
+        public decimal Tax { get; set; }
+
+        public decimal GetTax() => Tax;
     }
 }

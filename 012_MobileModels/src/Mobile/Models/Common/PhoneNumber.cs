@@ -2,5 +2,6 @@ namespace Mobile.Models.Common
 {
     public class PhoneNumber
     {
+        public string Number { get; set; }
     }
 }

@@ -12,5 +12,10 @@ namespace Mobile.Models.Documents
         public bool CanadianTax { get; set; }
         public decimal GstRate { get; set; }
         public decimal PstRate { get; set; }
+
+        /// <summary>
+        /// The company's tax registration number under this code, printed on Canadian reports.
+        /// </summary>
+        public string TaxId { get; set; }
     }
 }

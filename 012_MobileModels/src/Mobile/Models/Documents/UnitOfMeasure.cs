@@ -3,5 +3,6 @@ namespace Mobile.Models.Documents
     public class UnitOfMeasure
     {
         public int Id { get; set; }
+        public string Description { get; set; }
     }
 }

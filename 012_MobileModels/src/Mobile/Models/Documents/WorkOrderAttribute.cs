@@ -8,5 +8,8 @@ namespace Mobile.Models.Documents
         public WorkOrderAttributeType Type { get; set; }
 
         public string DisplayText() => Description;
+        public int WorkOrderAttributeCategoryId => CategoryId;
+        public string YesText { get; set; }
+        public string NoText { get; set; }
     }
 }

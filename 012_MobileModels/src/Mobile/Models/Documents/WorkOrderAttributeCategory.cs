@@ -6,5 +6,6 @@ namespace Mobile.Models.Documents
         public string Description { get; set; }
 
         public string DisplayText() => Description;
+        public int WorkOrderAttributeCategoryId => CategoryID;
     }
 }

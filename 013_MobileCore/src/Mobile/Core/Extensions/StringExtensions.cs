@@ -11,5 +11,19 @@ namespace Mobile.Core.Extensions
         /// </summary>
         public static decimal? ToDecimal(this string value)
             => decimal.TryParse(value, NumberStyles.Currency, CultureInfo.CurrentCulture, out var result) ? result : null;
+
+    /// <summary>
+    /// The first length characters; null stays null.
+    /// </summary>
+    public static string Truncate(this string value, int length)
+        => value == null || value.Length <= length ? value : value.Substring(0, length);
+
+    /// <summary>
+    /// The last length characters; null stays null.
+    /// </summary>
+    public static string Right(this string value, int length)
+        => value == null || value.Length <= length ? value : value.Substring(value.Length - length);
+
+    public static bool In(this string value, params string[] values) => System.Array.IndexOf(values, value) >= 0;
     }
 }
