@@ -17,7 +17,6 @@ namespace Mobile.Core.Forms.Common.ViewModels { }
 namespace Mobile.Core.Reports { }
 namespace Mobile.Core.Services.Abstractions.Json { }
 namespace Mobile.Core.Services.Payments { }
-namespace Mobile.Core.Sketch.Common { }
 namespace Mobile.Models.Geo { }
 namespace Mobile.Models.GeoJson { }
 namespace Mobile.Models.OpenCondition { }

@@ -13,5 +13,6 @@ namespace Mobile.Models
         /// The Locale code of the country the company serves.
         /// </summary>
         public string ServiceLocale { get; set; }
+        public string LicenseNumber { get; set; }
     }
 }

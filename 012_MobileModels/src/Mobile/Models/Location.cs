@@ -19,5 +19,6 @@ namespace Mobile.Models
         public List<Area> Areas { get; set; } = new List<Area>();
         public List<Device> Devices { get; set; } = new List<Device>();
         public List<Condition> Conditions { get; set; } = new List<Condition>();
+        public List<PhoneNumber> PhoneNumbers { get; set; } = new List<PhoneNumber>();
     }
 }

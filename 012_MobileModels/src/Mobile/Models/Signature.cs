@@ -3,10 +3,11 @@ namespace Mobile.Models
     public class Signature
     {
         public string Name { get; set; }
+        public string Type { get; set; }
 
         /// <summary>
-        /// The signature's PNG image.
+        /// The signature's PNG image file.
         /// </summary>
-        public byte[] Image { get; set; }
+        public string ImagePath { get; set; }
     }
 }

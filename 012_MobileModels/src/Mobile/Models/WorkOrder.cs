@@ -40,5 +40,6 @@ namespace Mobile.Models
         /// An order with child orders is serviced together with them.
         /// </summary>
         public bool IsAssociated() => ChildOrders?.Count > 0;
+        public decimal TotalPrice { get; set; }
     }
 }

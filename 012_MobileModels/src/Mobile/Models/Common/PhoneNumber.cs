@@ -3,5 +3,6 @@ namespace Mobile.Models.Common
     public class PhoneNumber
     {
         public string Number { get; set; }
+        public string Description { get; set; }
     }
 }

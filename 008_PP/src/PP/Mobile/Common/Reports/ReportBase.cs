@@ -232,15 +232,16 @@ namespace PP.Mobile.Common.Reports
         }
 
         /// <summary>
-        /// Draws a signature's PNG image in the box, in layout inches; nothing for no signature.
+        /// Draws a signature's PNG image in the box, in layout inches; nothing for no signature or
+        /// a missing image file.
         /// </summary>
         protected void DrawSignature(Signature signature, double x, double y, double width, double height)
         {
-            if (signature?.Image == null || signature.Image.Length == 0)
+            if (signature?.ImagePath == null || PathUtility?.FileExists(signature.ImagePath) != true)
                 return;
 
             CurrentPage = Document.Pages[(int)y / (int)PageEnd];
-            using var stream = new MemoryStream(signature.Image);
+            using var stream = new MemoryStream(PathUtility.ReadFile(signature.ImagePath));
             CurrentPage.Graphics.DrawImage(new PdfPngImage(stream), ConvertFromInches(x), ConvertFromInches(y % PageEnd), width * 72, height * 72);
         }
 
