@@ -13,6 +13,11 @@ namespace Mobile.Core.Extensions
             => decimal.TryParse(value, NumberStyles.Currency, CultureInfo.CurrentCulture, out var result) ? result : null;
 
     /// <summary>
+    /// Null when the text is not a whole number.
+    /// </summary>
+    public static int? ToInt(this string value) => int.TryParse(value, out var result) ? result : null;
+
+    /// <summary>
     /// The first length characters; null stays null.
     /// </summary>
     public static string Truncate(this string value, int length)
