@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Mobile.Models
 {
@@ -29,7 +30,7 @@ namespace Mobile.Models
         public string DeviceGuid { get; set; }
         public List<string> AreaGuids { get; set; } = new List<string>();
         public List<int> TargetIds { get; set; } = new List<int>();
-        public List<int> ApplicationTargetPestIds => TargetIds;
+        public int[] ApplicationTargetPestIds => TargetIds?.ToArray() ?? new int[0];
         public int? AirTemperature { get; set; }
         public string SkyConditions { get; set; }
         public int? WindVelocity { get; set; }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Mobile.Models.Documents;
 using Mobile.Core.BL.Contracts;
 
@@ -34,7 +35,7 @@ namespace Mobile.Models
         /// <summary>
         /// The device activities of the visit, of every kind.
         /// </summary>
-        public IEnumerable<DeviceActivity> CombinedDeviceActivities => DeviceActivities;
+        public DeviceActivity[] CombinedDeviceActivities => DeviceActivities?.ToArray() ?? new DeviceActivity[0];
 
         /// <summary>
         /// An order with child orders is serviced together with them.
