@@ -2,6 +2,8 @@ namespace Mobile.Models
 {
     public class AccessRights
     {
+        /// <summary>The user gets push notifications from the server.</summary>
+        public bool UseMobilePush { get; set; }
         public bool ShowPrices { get; set; }
         public bool UseMultiUnit { get; set; }
         public bool FormUseBranch { get; set; }

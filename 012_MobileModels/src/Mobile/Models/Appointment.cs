@@ -1,5 +1,6 @@
 namespace Mobile.Models
 {
+    /// <summary>A scheduled visit for a work order.</summary>
     public class Appointment
     {
     }

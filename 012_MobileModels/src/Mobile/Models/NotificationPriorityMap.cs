@@ -1,6 +1,10 @@
 namespace Mobile.Models
 {
-    public class NotificationPriorityMap
+    /// <summary>How urgent a notification event is.</summary>
+    public enum NotificationPriorityMap
     {
+        LOW,
+        MEDIUM,
+        HIGH
     }
 }

@@ -1,5 +1,6 @@
 namespace Mobile.Core.Utilities
 {
+    /// <summary>A language the app offers; ISOCode is a culture name such as "en-US".</summary>
     public class Language
     {
         public string DisplayName { get; set; }

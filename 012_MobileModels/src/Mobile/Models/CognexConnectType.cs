@@ -1,6 +1,0 @@
-namespace Mobile.Models
-{
-    public enum CognexConnectType
-    {
-    }
-}

@@ -1,6 +1,0 @@
-namespace Mobile.Models.Documents
-{
-    public class MaterialFavorite
-    {
-    }
-}
