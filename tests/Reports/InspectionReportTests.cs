@@ -4,10 +4,9 @@ using Xunit;
 
 namespace PP.Mobile.Tests.Reports
 {
-    /// <summary>
-    /// The reports are made from the app's container and store, which these tests fill, so they
-    /// run one after the other in this class.
-    /// </summary>
+    // The reports take their managers from the app's container, which is static: these tests run
+    // one after another with the app's other tests of it.
+    [Collection("App")]
     public class InspectionReportTests
     {
         [Fact]
