@@ -39,7 +39,8 @@ namespace PP.Mobile.Tests.Reports
             SecureStore.Store(UserManager.SessionKey, new SessionInfo
             {
                 Name = "Sam Field",
-                Company = new Company { Name = "Pest Masters", ServiceLocale = Locale.USA.Code, Address = new Address { Street = "1 Main St", City = "Austin", State = "TX", PostalCode = "78701" } },
+                Licenses = new[] { new TechLicense { License = "TX-5521", State = "TX" } },
+                Company = new Company { Name = "Pest Masters", PhoneNumbers = { new PhoneNumber { Number = "555-0100" } }, ServiceLocale = Locale.USA.Code, Address = new Address { Street = "1 Main St", City = "Austin", State = "TX", PostalCode = "78701" } },
                 AccessRights = new AccessRights { ShowPrices = true },
                 PrinterDefaults = new PrinterDefault { InspectionReportOptions = "0000111111101111" },
             });
@@ -48,7 +49,13 @@ namespace PP.Mobile.Tests.Reports
             {
                 LocationId = 100, CustomerName = "Corner Bakery", LocationCode = 4711,
                 Address = new Address { Street = "12 Baker Street", City = "Austin", State = "TX", PostalCode = "78702" },
-                Areas = { new Area { MobileGuid = "a1", Title = "Kitchen", Category = "Area" } },
+                Areas =
+                {
+                    new Area { MobileGuid = "a1", Title = "Kitchen", Category = "Area" },
+                    new Area { MobileGuid = "b1", Title = "Tower", Category = "Building" },
+                    new Area { MobileGuid = "u1", ParentGuid = "b1", Title = "Apt 101", Category = "Unit" },
+                    new Area { MobileGuid = "u2", ParentGuid = "b1", Title = "Apt 102", Category = "Unit" },
+                },
                 Devices = { new Device { MobileGuid = "d1", AreaGuid = "a1", Name = "7", DeviceTypeId = 3 } },
                 Conditions = { new Condition { Status = "Open", Severity = "High", ConditionDescription = "Gap under door", AreaGuid = "a1", AddDate = new DateTime(2026, 12, 1, 0, 0, 0, DateTimeKind.Utc) } },
             });
@@ -57,7 +64,13 @@ namespace PP.Mobile.Tests.Reports
                 WorkOrderId = 2001, LocationId = 100, Number = "SO-2001", DallanixTicketNumber = "T-88",
                 TimeIn = new DateTime(2026, 12, 14, 9, 0, 0, DateTimeKind.Utc), TimeOut = new DateTime(2026, 12, 14, 10, 0, 0, DateTimeKind.Utc),
                 Lines = { new WorkOrderLine { Description = "Monthly service", Quantity = 1, UnitPrice = 120m, Taxable = true, Tax = 7.80m } },
-                AreaActivities = { new AreaActivity { AreaGuid = "a1", PestFindings = { new PestFinding { TargetId = 1, FindingType = "Sighted", NumCaught = 2 } } } },
+                TechComment = new Note { Content = "Sealed the gap by the back door." },
+                AreaActivities =
+                {
+                    new AreaActivity { AreaGuid = "a1", PestFindings = { new PestFinding { TargetId = 1, FindingType = "Sighted", NumCaught = 2 } } },
+                    new AreaActivity { AreaGuid = "u1", Comment = "All clear" },
+                },
+                AreasSkipped = new List<AreaSkipped> { new AreaSkipped { AreaGuid = "u2", ReasonId = 1 } },
                 DeviceActivities = { new DeviceActivity { DeviceGuid = "d1", Activity = "Inspected", BarcodeWasScanned = true, Date = new DateTime(2026, 12, 14, 9, 30, 0, DateTimeKind.Utc), PestFindings = { new PestFinding { TargetId = 1, FindingType = "Captured", NumCaught = 3 } } } },
                 MaterialApplications =
                 {
@@ -81,6 +94,7 @@ namespace PP.Mobile.Tests.Reports
             Save(new WorkOrderAttributeDocument());
             Save(new FormCommentDocument());
             Save(new QuestionDocument());
+            Save(new AreaSkipReasonDocument { AreaSkipReasons = { new AreaSkipReason { AreaSkipReasonId = 1, ReasonText = "Tenant not home" } } });
         }
 
         public void Save<T>(T document) where T : class => Db.Save(typeof(T).Name, document);

@@ -7,7 +7,7 @@ namespace Mobile.Models
     {
         public string Name { get; set; }
         public Address Address { get; set; }
-        public List<PhoneNumber> PhoneNumbers { get; set; }
+        public List<PhoneNumber> PhoneNumbers { get; set; } = new List<PhoneNumber>();
 
         /// <summary>
         /// The Locale code of the country the company serves.

@@ -1,0 +1,75 @@
+using System.Threading.Tasks;
+using PP.Mobile.Common.Reports;
+using ZENRIREN.Mobile.Common.Reports;
+using Enums = ZENRIREN.Mobile.Common.Reports.Enums;
+using Xunit;
+
+namespace PP.Mobile.Tests.Reports
+{
+    // The reports take their managers from the app's container, which is static: these tests run
+    // one after another with the app's other tests of it.
+    [Collection("App")]
+    public class ReportTests
+    {
+        [Fact]
+        public async Task DallanixReportOfAWorkOrderIsAPdfWithItsLocationMaterialsAndTotals()
+        {
+            using var store = new ReportStore();
+
+            var type = new ReportUtil().GetReportTypeName(Enums.ReportTypes.InspectionDetailWithPrices);
+
+            var text = ReportStore.Text(await new InspectionReportDallanix().CreateAsync(2001, type));
+
+            Assert.Contains("Corner Bakery", text);
+            Assert.Contains("12 Baker Street", text);
+            Assert.Contains("Gap under door", text);
+            Assert.Contains("Gel Bait X", text);
+            Assert.Contains("12.500 fl oz", text);
+            Assert.Contains("Rodent Block", text);
+            Assert.Contains("4.000 blocks", text);
+            Assert.Contains("Subtotal: $120.00 Tax: $7.80", text);
+            Assert.Contains("Total: $127.80", text);
+        }
+
+        [Fact]
+        public async Task UnitSummaryReportListsServicedAndSkippedUnitsAndTheMaterialsUsed()
+        {
+            using var store = new ReportStore();
+
+            var text = ReportStore.Text(await new UnitSummaryReport().CreateAsync(2001));
+
+            Assert.Contains("TECHNICIAN: Sam Field LICENSE NO: CUSTOMER NAME: Corner Bakery", text);
+            Assert.Contains("Serviced Building Unit Signature Comment Tower Apt 101 All clear", text);
+            Assert.Contains("Not Serviced Building Unit Reason Tower Apt 102 Tenant not home", text);
+            Assert.Contains("432-1 0.0500 0.0 0.25 Gel Bait X Kitchen", text);
+        }
+
+        [Fact]
+        public async Task DallanixLocationGivesTicketNumbers()
+        {
+            using var store = new ReportStore();
+            var report = new InspectionReportDallanix();
+
+            var plain = ReportStore.Text(await report.CreateAsync(2001, "Summary With Prices"));
+            var location = store.Location;
+            location.IsDallanix = true;
+            store.Save(location);
+            var dallanix = ReportStore.Text(await new InspectionReportDallanix().CreateAsync(2001, "Summary With Prices"));
+
+            Assert.DoesNotContain("T-88", plain);
+            Assert.Contains("T-88 Monthly service", dallanix);
+        }
+
+        [Fact]
+        public void ReportUtilNamesReportTypesAndAddsTheirUrlParameters()
+        {
+            var util = new ReportUtil();
+
+            Assert.Equal("Inspection Report (Summary Without Prices)", util.GetLocalisedReportTypeName(util.GetReportTypeName(Enums.ReportTypes.InspectionSummaryWithoutPrices)));
+            Assert.Equal(Enums.ReportTypes.DefaultSettings, util.GetReportTypeFromName("Inspection report"));
+            Assert.Equal("https://r/x?a=1&SummaryDetail=D&ShowPrices=1", util.GetUrlWithParams("https://r/x?a=1&", Enums.ReportTypes.DetailWithPrices, Enums.ReportUsage.Onsite));
+            Assert.Equal("https://r/x?SummaryDetail=S|ShowPrices=0", util.GetUrlWithParams("https://r/x", Enums.ReportTypes.SummaryWithoutPrices, Enums.ReportUsage.Email));
+            Assert.Equal("https://r/x", util.GetUrlWithParams("https://r/x", Enums.ReportTypes.DefaultSettings, Enums.ReportUsage.Onsite));
+        }
+    }
+}
