@@ -83,8 +83,8 @@ namespace PP.Mobile.Tests.Reports
             {
                 Materials =
                 {
-                    new Material { MaterialId = 10, Description = "Gel Bait X", EPARegistrationNumber = "432-1", ActiveIngredient = new ActiveIngredient { Name = "Fipronil", Concentration = 0.05m }, MaterialCalculation = new MaterialCalculation { DilutionCalculationType = "C", Uom = 1, Uuom = 2 } },
-                    new Material { MaterialId = 11, Description = "Rodent Block", EPARegistrationNumber = "12455-2", ActiveIngredient = new ActiveIngredient { Name = "Bromadiolone", Concentration = 0.005m }, MaterialCalculation = new MaterialCalculation { DilutionCalculationType = "P", Uom = 3, Uuom = 3 } },
+                    new Material { MaterialId = 10, UnitOfMeasureId = 1, Description = "Gel Bait X", EPARegistrationNumber = "432-1", ActiveIngredient = new ActiveIngredient { Name = "Fipronil", Concentration = 0.05m }, MaterialCalculation = new MaterialCalculation { DilutionCalculationType = "C", Uom = 1, Uuom = 2 } },
+                    new Material { MaterialId = 11, UnitOfMeasureId = 3, Description = "Rodent Block", EPARegistrationNumber = "12455-2", ActiveIngredient = new ActiveIngredient { Name = "Bromadiolone", Concentration = 0.005m }, MaterialCalculation = new MaterialCalculation { DilutionCalculationType = "P", Uom = 3, Uuom = 3 } },
                 },
                 UnitsOfMeasure = { [1] = new UnitOfMeasure { Id = 1, Description = "fl oz" }, [2] = new UnitOfMeasure { Id = 2, Description = "gal" }, [3] = new UnitOfMeasure { Id = 3, Description = "blocks" } },
             });

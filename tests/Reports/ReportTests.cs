@@ -32,6 +32,20 @@ namespace PP.Mobile.Tests.Reports
         }
 
         [Fact]
+        public async Task InspectionReportGivesEachMaterialApplication()
+        {
+            using var store = new ReportStore();
+
+            var text = ReportStore.Text(await new InspectionReport().CreateAsync(2001, "Detail With Prices"));
+
+            Assert.Contains("Order #SO-2001 Corner Bakery 12 Baker Street", text);
+            Assert.Contains("Gel Bait X 0.0500% 12.5000 fl oz", text);
+            Assert.Contains("Areas applied: Kitchen", text);
+            Assert.Contains("Rodent Block 0.0050% 4.0000 blocks", text);
+            Assert.Contains("Areas applied: Kitchen -> Device 7", text);
+        }
+
+        [Fact]
         public async Task UnitSummaryReportListsServicedAndSkippedUnitsAndTheMaterialsUsed()
         {
             using var store = new ReportStore();
