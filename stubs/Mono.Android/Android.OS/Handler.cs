@@ -5,16 +5,33 @@ using Android.Runtime;
 
 namespace Android.OS
 {
+	/// <summary>
+	/// Work posted to the main looper (given, or the current thread's when that is the host's main
+	/// thread) runs on the host's main queue when the host pumps it; otherwise, or while no host
+	/// runs, it runs on a pool thread once its delay has passed.
+	/// </summary>
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
 	public class Handler : Java.Lang.Object
 	{
-		public Handler ()
+		readonly Looper looper;
+
+		public Handler () : this (Looper.MyLooper ())
 		{
 		}
 
+		public Handler (Looper looper)
+		{
+			this.looper = looper;
+		}
+
+		public bool Post (Action action) => PostDelayed (action, 0);
+
 		public bool PostDelayed (Action action, long delayMillis)
 		{
-			Task.Delay (TimeSpan.FromMilliseconds (delayMillis)).ContinueWith (_ => action ());
+			if (looper?.Thread != null)
+				looper.Enqueue (action, delayMillis);
+			else
+				Task.Delay (TimeSpan.FromMilliseconds (delayMillis)).ContinueWith (_ => action ());
 			return true;
 		}
 	}

@@ -1,5 +1,6 @@
 // Part of the plain Android stand-in: android.widget.FrameLayout.
 using System;
+using Android.Content;
 using Android.Runtime;
 
 namespace Android.Widget
@@ -8,6 +9,10 @@ namespace Android.Widget
 	public class FrameLayout : Android.Views.ViewGroup
 	{
 		protected FrameLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public FrameLayout (Context context) : base (context)
 		{
 		}
 	}
