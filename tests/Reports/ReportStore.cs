@@ -26,7 +26,7 @@ namespace PP.Mobile.Tests.Reports
 
         public ReportStore()
         {
-            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.GetCultureInfo("en-US");
+            CultureInfo.CurrentCulture = CultureInfo.GetCultureInfo("en-US");
             SecureStore = new SecureStore(Folder);
             Db = new DatabaseProxy(Path.Combine(Folder, "store.db3"));
             var configuration = new PP.Mobile.Common.Configuration(SecureStore);
