@@ -1,3 +1,4 @@
+using System;
 namespace Com.Calranix.Api.Shared {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='EmvTagKt']"
 	[global::Android.Runtime.Register ("com/calranix/api/shared/EmvTagKt", DoNotGenerateAcw=true)]

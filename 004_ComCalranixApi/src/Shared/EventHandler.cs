@@ -7,7 +7,7 @@ using Com.Calranix.Api.Shared.Resumeoperation;
 using Com.Calranix.Api.Shared.I18n;
 using Android.Runtime;
 using Com.Calranix.Api.Shared.Options;
-using Com.Calranix.Api.Shared.Events;
+using static Com.Calranix.Api.Shared.Events;
 
 namespace Com.Calranix.Api.Shared;
 

@@ -40,6 +40,44 @@ namespace Android.Runtime
 
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) StandInJvm.InvokeById (jobject, jmethod, IntPtr.Zero);
 
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (IntPtr) StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);
+
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);
+
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) StandInJvm.InvokeById (jobject, jmethod, IntPtr.Zero);
+
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);
+
+		/// <summary>The JNI name of a bound type (its [Register] name).</summary>
+		public static string GetJniName (Type type) => Java.Interop.TypeManager.JavaNameOf (type);
+
+		/// <summary>A new Java array holding the items (null for a null array).</summary>
+		public static IntPtr NewArray<T> (T[] array)
+		{
+			if (array == null)
+				return IntPtr.Zero;
+			var t = typeof (T);
+			var cls = t == typeof (byte) ? "[B" : t == typeof (int) ? "[I" : t == typeof (long) ? "[J" : t == typeof (bool) ? "[Z"
+				: t == typeof (string) ? "[Ljava/lang/String;" : "[Ljava/lang/Object;";
+			return StandInJvm.NewList (cls, array.Select (i => StandInJvm.ToJava (i, cls.Substring (1))));
+		}
+
+		/// <summary>Copies the managed items into the Java array.</summary>
+		public static void CopyArray<T> (T[] src, IntPtr dest)
+		{
+			var items = StandInJvm.GetItems (dest);
+			for (int i = 0; src != null && items != null && i < src.Length && i < items.Count; i++)
+				items [i] = StandInJvm.ToJava (src [i], items [i] is IntPtr ? "L" : "B");
+		}
+
+		/// <summary>Copies the Java array's items into the managed array.</summary>
+		public static void CopyArray<T> (IntPtr src, T[] dest)
+		{
+			var items = StandInJvm.GetItems (src);
+			for (int i = 0; dest != null && items != null && i < dest.Length && i < items.Count; i++)
+				dest [i] = (T) StandInJvm.ToManaged (items [i], typeof (T));
+		}
+
 		/// <summary>Makes an object of the Java class (an implementor's own class) for its constructor.</summary>
 		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue[] constructorParameters) =>
 			StandInJvm.NewObject (jniClassName);

@@ -8,6 +8,14 @@ namespace Android.Runtime
 		readonly long raw;
 
 		public JValue (IntPtr value) { raw = (long) value; }
+		public JValue (bool value) { raw = value ? 1 : 0; }
+		public JValue (sbyte value) { raw = value; }
+		public JValue (char value) { raw = value; }
+		public JValue (short value) { raw = value; }
+		public JValue (int value) { raw = value; }
+		public JValue (long value) { raw = value; }
+		public JValue (float value) { raw = BitConverter.SingleToInt32Bits (value); }
+		public JValue (double value) { raw = BitConverter.DoubleToInt64Bits (value); }
 		public JValue (IJavaObject value) { raw = value == null ? 0 : (long) value.Handle; }
 	}
 }

@@ -10,5 +10,12 @@ namespace Android.Views
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("android/view/View$OnClickListener", "", "")]
+		public interface IOnClickListener : IJavaObject
+		{
+			[Register ("onClick", "(Landroid/view/View;)V", "")]
+			void OnClick (View v);
+		}
 	}
 }

@@ -15,5 +15,29 @@ namespace Java.Interop
 
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) =>
 			StandInJvm.SetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0], value.Handle);
+	
+		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) =>
+			(bool) (StandInJvm.GetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0]) ?? default (bool));
+
+		public void SetValue (string encodedMember, IJavaPeerable self, bool value) =>
+			StandInJvm.SetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0], value);
+
+		public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) =>
+			(sbyte) (StandInJvm.GetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0]) ?? default (sbyte));
+
+		public void SetValue (string encodedMember, IJavaPeerable self, sbyte value) =>
+			StandInJvm.SetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0], value);
+
+		public int GetInt32Value (string encodedMember, IJavaPeerable self) =>
+			(int) (StandInJvm.GetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0]) ?? default (int));
+
+		public void SetValue (string encodedMember, IJavaPeerable self, int value) =>
+			StandInJvm.SetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0], value);
+
+		public long GetInt64Value (string encodedMember, IJavaPeerable self) =>
+			(long) (StandInJvm.GetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0]) ?? default (long));
+
+		public void SetValue (string encodedMember, IJavaPeerable self, long value) =>
+			StandInJvm.SetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0], value);
 	}
 }

@@ -18,5 +18,11 @@ namespace Java.Interop
 			var m = JniPeerMembers.Split (encodedMember);
 			return new JniObjectReference ((IntPtr) StandInJvm.GetStaticField (members.JniPeerTypeName, m [0], m [1]));
 		}
+	
+		public void SetValue (string encodedMember, JniObjectReference value)
+		{
+			var m = JniPeerMembers.Split (encodedMember);
+			StandInJvm.SetStaticField (members.JniPeerTypeName, m [0], value.Handle);
+		}
 	}
 }

@@ -64,7 +64,7 @@ namespace Java.Interop
 		/// <summary>The Java class of a managed type: its [Register] name, else one made from its name.</summary>
 		internal static string JavaNameOf (Type type)
 		{
-			var reg = type.GetCustomAttribute<RegisterAttribute> (false);
+			var reg = type.GetCustomAttributes<RegisterAttribute> (false).FirstOrDefault ();
 			if (reg != null)
 				return reg.Name;
 			var name = type.Name;
@@ -76,13 +76,13 @@ namespace Java.Interop
 		/// <summary>A type written in C# (no [Register] or one without DoNotGenerateAcw): Java calls into it.</summary>
 		internal static bool IsImplementor (Type type)
 		{
-			var reg = type.GetCustomAttribute<RegisterAttribute> (false);
+			var reg = type.GetCustomAttributes<RegisterAttribute> (false).FirstOrDefault ();
 			return reg == null || !reg.DoNotGenerateAcw;
 		}
 
 		internal static Type InvokerOf (Type type)
 		{
-			var reg = type.GetCustomAttribute<RegisterAttribute> (false);
+			var reg = type.GetCustomAttributes<RegisterAttribute> (false).FirstOrDefault ();
 			if (type.IsInterface && !string.IsNullOrEmpty (reg?.Connector))
 				return Resolve (reg.Connector, type.Assembly);
 			return type.Assembly.GetType (type.FullName + "Invoker");
@@ -119,11 +119,11 @@ namespace Java.Interop
 			const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 			foreach (var i in implementor.GetInterfaces ())
 				foreach (var m in i.GetMethods ())
-					if (m.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r)
+					if (m.GetCustomAttributes<RegisterAttribute> (false).FirstOrDefault () is RegisterAttribute r)
 						yield return (m, r);
 			for (var t = implementor.BaseType; t != null; t = t.BaseType)
 				foreach (var m in t.GetMethods (all))
-					if (m.IsVirtual && m.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r
+					if (m.IsVirtual && m.GetCustomAttributes<RegisterAttribute> (false).FirstOrDefault () is RegisterAttribute r
 							&& implementor.GetMethod (m.Name, all & ~BindingFlags.DeclaredOnly, null, m.GetParameters ().Select (p => p.ParameterType).ToArray (), null)?.DeclaringType != t)
 						yield return (m, r);
 		}
@@ -148,7 +148,7 @@ namespace Java.Interop
 			}
 			lock (gate)
 				foreach (var t in types) {
-					var reg = t.GetCustomAttribute<RegisterAttribute> (false);
+					var reg = t.GetCustomAttributes<RegisterAttribute> (false).FirstOrDefault ();
 					if (reg == null)
 						continue;
 					// Of a class and its Invoker (or an interface and its Invoker) under one Java name,

@@ -270,6 +270,12 @@ namespace StandIn
 			}
 		}
 
+		internal static void SetStaticField (string className, string name, object value)
+		{
+			lock (gate)
+				statics [className + "." + name] = ToJava (value);
+		}
+
 		internal static void RegisterPeer (IntPtr handle, object peer)
 		{
 			if (handle == IntPtr.Zero)

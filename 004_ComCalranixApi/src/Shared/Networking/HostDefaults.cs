@@ -1,5 +1,5 @@
 using Android.Runtime;
-using Com.Android.Calranix.Api;
+using Com.Calranix.Api;
 using Com.Calranix.Api.Shared;
 using Com.Calranix.Api.Shared.Internal.Emv;
 using Com.Calranix.Api.Shared.Internal.Exceptions;

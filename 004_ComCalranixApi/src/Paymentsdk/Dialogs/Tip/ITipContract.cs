@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Com.Calranix.Api.Shared.Events;
+using static Com.Calranix.Api.Shared.Events;
 
 namespace Com.Calranix.Api.Paymentsdk.Dialogs.Tip;
 

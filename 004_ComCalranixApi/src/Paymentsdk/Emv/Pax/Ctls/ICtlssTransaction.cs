@@ -1,0 +1,12 @@
+// Binding of the Calranix SDK class that the part's own files name and no file holds.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Calranix.Api.Paymentsdk.Emv.Pax.Ctls {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.calranix.api.paymentsdk.emv.pax.ctls']/interface[@name='CtlssTransaction']"
+	[Register ("com/calranix/api/paymentsdk/emv/pax/ctls/CtlssTransaction", "", "Com.Calranix.Api.Paymentsdk.Emv.Pax.Ctls.ICtlssTransactionInvoker")]
+	public partial interface ICtlssTransaction : IJavaObject, IJavaPeerable {
+	}
+}

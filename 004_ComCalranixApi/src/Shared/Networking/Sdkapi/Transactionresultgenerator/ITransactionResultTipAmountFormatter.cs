@@ -1,0 +1,12 @@
+// Binding of the Calranix SDK class that the part's own files name and no file holds.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Calranix.Api.Shared.Networking.Sdkapi.Transactionresultgenerator {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.calranix.api.shared.networking.sdkapi.transactionresultgenerator']/interface[@name='TransactionResultTipAmountFormatter']"
+	[Register ("com/calranix/api/shared/networking/sdkapi/transactionresultgenerator/TransactionResultTipAmountFormatter", "", "Com.Calranix.Api.Shared.Networking.Sdkapi.Transactionresultgenerator.ITransactionResultTipAmountFormatterInvoker")]
+	public partial interface ITransactionResultTipAmountFormatter : IJavaObject, IJavaPeerable {
+	}
+}

@@ -1,0 +1,14 @@
+// Part of the plain Android stand-in: android.content.BroadcastReceiver.
+using System;
+using Android.Runtime;
+
+namespace Android.Content
+{
+	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
+	public abstract class BroadcastReceiver : Java.Lang.Object
+	{
+		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

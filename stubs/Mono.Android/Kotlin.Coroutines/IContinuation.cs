@@ -1,0 +1,10 @@
+// Part of the plain Android stand-in: kotlin.coroutines.Continuation.
+using Android.Runtime;
+
+namespace Kotlin.Coroutines
+{
+	[Register ("kotlin/coroutines/Continuation", "", "")]
+	public interface IContinuation : IJavaObject
+	{
+	}
+}

@@ -1,0 +1,10 @@
+// Part of the plain Android stand-in: kotlin.ranges.ClosedRange.
+using Android.Runtime;
+
+namespace Kotlin.Ranges
+{
+	[Register ("kotlin/ranges/ClosedRange", "", "")]
+	public interface IClosedRange : IJavaObject
+	{
+	}
+}
