@@ -10,5 +10,8 @@ namespace Android.Runtime
 	{
 		public static IntPtr ToLocalJniHandle (IList<T> items) =>
 			items == null ? IntPtr.Zero : StandInJvm.NewList ("java/util/ArrayList", items.Select (i => StandInJvm.ToJava (i)));
+
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+			StandInJvm.GetItems (handle)?.Select (i => (T) StandInJvm.ToManaged (i, typeof (T))).ToList ();
 	}
 }

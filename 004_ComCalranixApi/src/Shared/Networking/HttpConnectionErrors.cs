@@ -56,7 +56,7 @@ namespace Com.Calranix.Api.Shared.Networking {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				// A null exception is passed as a Java null.
-				__args [0] = new JniArgumentValue ((e is null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue ((e is null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {

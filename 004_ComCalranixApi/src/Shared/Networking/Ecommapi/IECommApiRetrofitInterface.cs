@@ -7,6 +7,5 @@ namespace Com.Calranix.Api.Shared.Networking.Ecommapi {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.calranix.api.shared.networking.ecommapi']/interface[@name='ECommApiRetrofitInterface']"
 	[Register ("com/calranix/api/shared/networking/ecommapi/ECommApiRetrofitInterface", "", "Com.Calranix.Api.Shared.Networking.Ecommapi.IECommApiRetrofitInterfaceInvoker")]
-	public partial interface IECommApiRetrofitInterface : IJavaObject, IJavaPeerable {
-	}
+	public partial interface IECommApiRetrofitInterface : IJavaObject, IJavaPeerable {	}
 }

@@ -54,7 +54,7 @@ namespace Com.Calranix.Api.Shared.Networking.Microservices {
 		{
 			// A non-zero handle means the Java exception already exists, so no second Java object
 			// is created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 
 			// The message becomes a JNI local reference, released in finally once the Java

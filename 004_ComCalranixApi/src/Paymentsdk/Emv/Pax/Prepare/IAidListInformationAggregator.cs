@@ -7,6 +7,5 @@ namespace Com.Calranix.Api.Paymentsdk.Emv.Pax.Prepare {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.calranix.api.paymentsdk.emv.pax.prepare']/interface[@name='AidListInformationAggregator']"
 	[Register ("com/calranix/api/paymentsdk/emv/pax/prepare/AidListInformationAggregator", "", "Com.Calranix.Api.Paymentsdk.Emv.Pax.Prepare.IAidListInformationAggregatorInvoker")]
-	public partial interface IAidListInformationAggregator : IJavaObject, IJavaPeerable {
-	}
+	public partial interface IAidListInformationAggregator : IJavaObject, IJavaPeerable {	}
 }

@@ -13,5 +13,14 @@ namespace Com.Calranix.Api.Shared.Networking.Sdkapi.Transactionresultgenerator {
 
 		[Register ("generateInstance", "(Lcom/calranix/api/shared/domain/sdkapi/SdkApiBaseDomain;)Lcom/calranix/api/shared/TransactionResult;", "GetGenerateInstance_Lcom_calranix_api_shared_domain_sdkapi_SdkApiBaseDomain_Handler:Com.Calranix.Api.Shared.Networking.Sdkapi.Transactionresultgenerator.IGenericSdkApiTransactionResultFactoryInvoker, DalmeTec")]
 		global::Java.Lang.Object? GenerateInstance (global::Java.Lang.Object? response);
+
+		[Register ("getFinStatus", "(I)Lcom/calranix/api/shared/FinancialStatus;", "GetGetFinStatus_IHandler:Com.Calranix.Api.Shared.Networking.Sdkapi.Transactionresultgenerator.IGenericSdkApiTransactionResultFactoryInvoker, DalmeTec")]
+		global::Com.Calranix.Api.Shared.FinancialStatus GetFinStatus (int httpStatus);
+
+		[Register ("getParsedCurrency", "(Ljava/lang/String;)Lcom/calranix/api/shared/Currency;", "GetGetParsedCurrency_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Networking.Sdkapi.Transactionresultgenerator.IGenericSdkApiTransactionResultFactoryInvoker, DalmeTec")]
+		global::Com.Calranix.Api.Shared.Currency GetParsedCurrency (string? currency);
+
+		[Register ("getParsedTerminalDateTime", "(Ljava/lang/String;)Ljava/util/Date;", "GetGetParsedTerminalDateTime_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Networking.Sdkapi.Transactionresultgenerator.IGenericSdkApiTransactionResultFactoryInvoker, DalmeTec")]
+		global::Java.Util.Date GetParsedTerminalDateTime (string? terminalDateTime);
 	}
 }
