@@ -77,6 +77,7 @@ namespace Android.Runtime
 			for (int i = 0; dest != null && items != null && i < dest.Length && i < items.Count; i++)
 				dest [i] = (T) StandInJvm.ToManaged (items [i], typeof (T));
 		}
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) StandInJvm.InvokeById (jobject, jmethod, (IntPtr) parms);
 
 		/// <summary>Makes an object of the Java class (an implementor's own class) for its constructor.</summary>
 		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue[] constructorParameters) =>

@@ -1,4 +1,4 @@
-// Part of the plain Android stand-in: a managed list handed to Java as a java.util.ArrayList.
+// Part of the plain Android stand-in: a managed list handed to Java as a java.util.ArrayList, and a Java list seen as a list (here a copy of its items).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,6 +12,6 @@ namespace Android.Runtime
 			items == null ? IntPtr.Zero : StandInJvm.NewList ("java/util/ArrayList", items.Select (i => StandInJvm.ToJava (i)));
 
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
-			StandInJvm.GetItems (handle)?.Select (i => (T) StandInJvm.ToManaged (i, typeof (T))).ToList ();
+			JNIEnv.GetArray (handle, transfer, typeof (T)) is T[] items ? new List<T> (items) : null;
 	}
 }

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Java.Lang
 {
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
-	public sealed class Boolean : Java.Lang.Object
+	public sealed class Boolean : Object
 	{
 		public Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
