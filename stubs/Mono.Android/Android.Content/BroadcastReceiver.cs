@@ -10,5 +10,7 @@ namespace Android.Content
 		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public abstract void OnReceive (Context context, Intent intent);
 	}
 }

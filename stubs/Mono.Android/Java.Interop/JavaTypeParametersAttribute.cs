@@ -11,6 +11,12 @@ namespace Java.Interop
 			TypeParameters = typeParameters;
 		}
 
+		/// <summary>The form 005's generated files use: no type parameters named.</summary>
+		public JavaTypeParametersAttribute (Type[] typeParameters)
+		{
+			TypeParameters = new string [0];
+		}
+
 		public string[] TypeParameters { get; }
 	}
 }
