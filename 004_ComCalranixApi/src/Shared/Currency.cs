@@ -35,5 +35,15 @@ namespace Com.Calranix.Api.Shared {
 		internal Currency (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='Currency']/field[@name='USD']"
+		[Register ("USD")]
+		public static global::Com.Calranix.Api.Shared.Currency Usd {
+			get {
+				const string __id = "USD.Lcom/calranix/api/shared/Currency;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.Currency> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

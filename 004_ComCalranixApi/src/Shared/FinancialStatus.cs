@@ -35,5 +35,55 @@ namespace Com.Calranix.Api.Shared {
 		internal FinancialStatus (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='FinancialStatus']/field[@name='AUTHORISED']"
+		[Register ("AUTHORISED")]
+		public static global::Com.Calranix.Api.Shared.FinancialStatus Authorised {
+			get {
+				const string __id = "AUTHORISED.Lcom/calranix/api/shared/FinancialStatus;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.FinancialStatus> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='FinancialStatus']/field[@name='CANCELLED']"
+		[Register ("CANCELLED")]
+		public static global::Com.Calranix.Api.Shared.FinancialStatus Cancelled {
+			get {
+				const string __id = "CANCELLED.Lcom/calranix/api/shared/FinancialStatus;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.FinancialStatus> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='FinancialStatus']/field[@name='DECLINED']"
+		[Register ("DECLINED")]
+		public static global::Com.Calranix.Api.Shared.FinancialStatus Declined {
+			get {
+				const string __id = "DECLINED.Lcom/calranix/api/shared/FinancialStatus;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.FinancialStatus> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='FinancialStatus']/field[@name='FAILED']"
+		[Register ("FAILED")]
+		public static global::Com.Calranix.Api.Shared.FinancialStatus Failed {
+			get {
+				const string __id = "FAILED.Lcom/calranix/api/shared/FinancialStatus;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.FinancialStatus> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='FinancialStatus']/field[@name='PARTIAL_APPROVAL']"
+		[Register ("PARTIAL_APPROVAL")]
+		public static global::Com.Calranix.Api.Shared.FinancialStatus PartialApproval {
+			get {
+				const string __id = "PARTIAL_APPROVAL.Lcom/calranix/api/shared/FinancialStatus;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.FinancialStatus> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

@@ -10,5 +10,12 @@ namespace Java.Lang
 		protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		protected Number ()
+		{
+		}
+
+		/// <summary>java.lang.Number.intValue(): a subclass that keeps its value gives it.</summary>
+		public abstract int IntValue ();
 	}
 }
