@@ -1,6 +1,6 @@
 // Namespaces that using directives of the part's files name (HostDefaults.cs, TransactionHelper.cs,
-// DalmeTec.Shared.Additions.cs, TerminalType.cs, TestUtils.cs, the Crapi invokers) and that hold no
-// type these files use. Declared empty, so that the usings resolve.
+// TerminalType.cs, TestUtils.cs) and that hold no type these files use. Declared empty, so that
+// the usings resolve.
 namespace Com.Calranix.Api.Shared.Internal.Emv { }
 namespace Com.Calranix.Api.Shared.Internal.Exceptions.Gateway { }
 namespace Com.Calranix.Api.Shared.Internal.Exceptions.Sdk { }
@@ -19,6 +19,4 @@ namespace Com.Calranix.Api.Shared.Transaction.Refund { }
 namespace Com.Calranix.Api.Shared.Transaction.Report { }
 namespace Com.Calranix.Api.Shared.Utilities { }
 namespace Com.Calranix.Api.Paymentsdk.External.Devicemanager { }
-namespace Android.OS { }
 namespace Java.Util.Concurrent { }
-namespace _Microsoft.Android.Resource.Designer { }

@@ -32,7 +32,7 @@ namespace Com.Calranix.Api.Shared.Resumeoperation {
 			get { return _members.ManagedPeerType; }
 		}
 
-		protected ResumedOperation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		internal ResumedOperation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

@@ -32,7 +32,7 @@ namespace Com.Calranix.Api.Shared.Resumeoperation {
 			get { return _members.ManagedPeerType; }
 		}
 
-		protected TimeoutOperation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		internal TimeoutOperation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}
