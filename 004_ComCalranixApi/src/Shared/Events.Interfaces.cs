@@ -10,6 +10,7 @@ namespace Com.Calranix.Api.Shared {
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.calranix.api.shared']/interface[@name='Events.MposRequired']"
 		[Register ("com/calranix/api/shared/Events$MposRequired", "", "Com.Calranix.Api.Shared.Events/IMposRequiredInvoker")]
 		public partial interface IMposRequired : IJavaObject, IJavaPeerable {
+
 			[Register ("connectionStatusChanged", "(Lcom/calranix/api/shared/ConnectionStatus;Lcom/calranix/api/shared/Device;)V", "GetConnectionStatusChanged_Lcom_calranix_api_shared_ConnectionStatus_Lcom_calranix_api_shared_Device_Handler:Com.Calranix.Api.Shared.Events/IMposRequiredInvoker, DalmeTec")]
 			void ConnectionStatusChanged (global::Com.Calranix.Api.Shared.ConnectionStatus? status, global::Com.Calranix.Api.Shared.Device? device);
 
@@ -32,6 +33,7 @@ namespace Com.Calranix.Api.Shared {
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.calranix.api.shared']/interface[@name='Events.PendingResults']"
 		[Register ("com/calranix/api/shared/Events$PendingResults", "", "Com.Calranix.Api.Shared.Events/IPendingResultsInvoker")]
 		public partial interface IPendingResults : IJavaObject, IJavaPeerable {
+
 			[Register ("transactionResultReady", "(Lcom/calranix/api/shared/TransactionResult;Lcom/calranix/api/shared/Device;)V", "GetTransactionResultReady_Lcom_calranix_api_shared_TransactionResult_Lcom_calranix_api_shared_Device_Handler:Com.Calranix.Api.Shared.Events/IPendingResultsInvoker, DalmeTec")]
 			void TransactionResultReady (global::Com.Calranix.Api.Shared.TransactionResult? transactionResult, global::Com.Calranix.Api.Shared.Device? device);
 		}
@@ -39,6 +41,7 @@ namespace Com.Calranix.Api.Shared {
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.calranix.api.shared']/interface[@name='Events.PosRequired']"
 		[Register ("com/calranix/api/shared/Events$PosRequired", "", "Com.Calranix.Api.Shared.Events/IPosRequiredInvoker")]
 		public partial interface IPosRequired : IJavaObject, IJavaPeerable {
+
 			[Register ("connectionStatusChanged", "(Lcom/calranix/api/shared/ConnectionStatus;Lcom/calranix/api/shared/Device;)V", "GetConnectionStatusChanged_Lcom_calranix_api_shared_ConnectionStatus_Lcom_calranix_api_shared_Device_Handler:Com.Calranix.Api.Shared.Events/IPosRequiredInvoker, DalmeTec")]
 			void ConnectionStatusChanged (global::Com.Calranix.Api.Shared.ConnectionStatus? status, global::Com.Calranix.Api.Shared.Device? device);
 

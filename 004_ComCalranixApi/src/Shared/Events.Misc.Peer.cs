@@ -57,6 +57,23 @@ namespace Com.Calranix.Api.Shared {
 				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
+
+			static Delegate? cb_webViewUpdate_Z;
+#pragma warning disable 0169
+			static Delegate GetWebViewUpdate_ZHandler ()
+			{
+				if (cb_webViewUpdate_Z == null)
+					cb_webViewUpdate_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_WebViewUpdate_Z);
+				return cb_webViewUpdate_Z;
+			}
+
+			static void n_WebViewUpdate_Z (IntPtr jnienv, IntPtr native__this, bool native_success)
+			{
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.Events.IMisc> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var success = native_success;
+				__this.WebViewUpdate (success);
+			}
+#pragma warning restore 0169
 		}
 	}
 }

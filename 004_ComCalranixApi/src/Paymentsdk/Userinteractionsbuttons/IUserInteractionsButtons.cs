@@ -8,6 +8,7 @@ namespace Com.Calranix.Api.Paymentsdk.Userinteractionsbuttons {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.calranix.api.paymentsdk.userinteractionsbuttons']/interface[@name='UserInteractionsButtons']"
 	[Register ("com/calranix/api/paymentsdk/userinteractionsbuttons/UserInteractionsButtons", "", "Com.Calranix.Api.Paymentsdk.Userinteractionsbuttons.IUserInteractionsButtonsInvoker")]
 	public partial interface IUserInteractionsButtons : IJavaObject, IJavaPeerable {
+
 		[Register ("disableKioskMode", "()V", "GetDisableKioskModeHandler:Com.Calranix.Api.Paymentsdk.Userinteractionsbuttons.IUserInteractionsButtonsInvoker, DalmeTec")]
 		void DisableKioskMode ();
 

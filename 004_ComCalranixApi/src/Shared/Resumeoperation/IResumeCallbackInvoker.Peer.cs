@@ -58,5 +58,39 @@ namespace Com.Calranix.Api.Shared.Resumeoperation {
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
+
+		static Delegate? cb_cancel;
+#pragma warning disable 0169
+		static Delegate GetCancelHandler ()
+		{
+			if (cb_cancel == null)
+				cb_cancel = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Cancel);
+			return cb_cancel;
+		}
+
+		static void n_Cancel (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.Resumeoperation.IResumeCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.Cancel ();
+		}
+#pragma warning restore 0169
+
+
+		static Delegate? cb_resume_Lcom_calranix_api_shared_operations_OperationDto_;
+#pragma warning disable 0169
+		static Delegate GetResume_Lcom_calranix_api_shared_operations_OperationDto_Handler ()
+		{
+			if (cb_resume_Lcom_calranix_api_shared_operations_OperationDto_ == null)
+				cb_resume_Lcom_calranix_api_shared_operations_OperationDto_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Resume_Lcom_calranix_api_shared_operations_OperationDto_);
+			return cb_resume_Lcom_calranix_api_shared_operations_OperationDto_;
+		}
+
+		static void n_Resume_Lcom_calranix_api_shared_operations_OperationDto_ (IntPtr jnienv, IntPtr native__this, IntPtr native_operationDto)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.Resumeoperation.IResumeCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var operationDto = global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.Operations.OperationDto> (native_operationDto, JniHandleOwnership.DoNotTransfer);
+			__this.Resume (operationDto!);
+		}
+#pragma warning restore 0169
 	}
 }

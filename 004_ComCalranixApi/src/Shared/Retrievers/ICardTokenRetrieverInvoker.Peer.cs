@@ -57,5 +57,22 @@ namespace Com.Calranix.Api.Shared.Retrievers {
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
+
+		static Delegate? cb_retrieveCardToken_Lkotlin_coroutines_Continuation_;
+#pragma warning disable 0169
+		static Delegate GetRetrieveCardToken_Lkotlin_coroutines_Continuation_Handler ()
+		{
+			if (cb_retrieveCardToken_Lkotlin_coroutines_Continuation_ == null)
+				cb_retrieveCardToken_Lkotlin_coroutines_Continuation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RetrieveCardToken_Lkotlin_coroutines_Continuation_);
+			return cb_retrieveCardToken_Lkotlin_coroutines_Continuation_;
+		}
+
+		static IntPtr n_RetrieveCardToken_Lkotlin_coroutines_Continuation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_continuation)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.Retrievers.ICardTokenRetriever> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var continuation = global::Java.Lang.Object.GetObject<global::Kotlin.Coroutines.IContinuation> (native_continuation, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.RetrieveCardToken (continuation!));
+		}
+#pragma warning restore 0169
 	}
 }

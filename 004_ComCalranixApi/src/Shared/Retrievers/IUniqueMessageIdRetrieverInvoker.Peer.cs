@@ -57,5 +57,21 @@ namespace Com.Calranix.Api.Shared.Retrievers {
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
+
+		static Delegate? cb_retrieveUniqueMessageId;
+#pragma warning disable 0169
+		static Delegate GetRetrieveUniqueMessageIdHandler ()
+		{
+			if (cb_retrieveUniqueMessageId == null)
+				cb_retrieveUniqueMessageId = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_RetrieveUniqueMessageId);
+			return cb_retrieveUniqueMessageId;
+		}
+
+		static IntPtr n_RetrieveUniqueMessageId (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.Retrievers.IUniqueMessageIdRetriever> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.RetrieveUniqueMessageId ());
+		}
+#pragma warning restore 0169
 	}
 }

@@ -57,5 +57,21 @@ namespace Com.Calranix.Api.Shared.Tlv {
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
+
+		static Delegate? cb_getDecipheredData;
+#pragma warning disable 0169
+		static Delegate GetGetDecipheredDataHandler ()
+		{
+			if (cb_getDecipheredData == null)
+				cb_getDecipheredData = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetDecipheredData);
+			return cb_getDecipheredData;
+		}
+
+		static IntPtr n_GetDecipheredData (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.Tlv.ISensitiveData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewArray (__this.GetDecipheredData ());
+		}
+#pragma warning restore 0169
 	}
 }

@@ -8,6 +8,7 @@ namespace Com.Calranix.Api.Shared.Domain.Listeners {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.calranix.api.shared.domain.listeners']/interface[@name='ServerResponseListener']"
 	[Register ("com/calranix/api/shared/domain/listeners/ServerResponseListener", "", "Com.Calranix.Api.Shared.Domain.Listeners.IServerResponseListenerInvoker")]
 	public partial interface IServerResponseListener : IJavaObject, IJavaPeerable {
+
 		[Register ("onError", "(Lcom/calranix/api/shared/domain/ServerResponse$Error;)V", "")]
 		void OnError (ServerResponse.Error response);
 

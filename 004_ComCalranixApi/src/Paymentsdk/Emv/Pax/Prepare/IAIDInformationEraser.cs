@@ -8,6 +8,7 @@ namespace Com.Calranix.Api.Paymentsdk.Emv.Pax.Prepare {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.calranix.api.paymentsdk.emv.pax.prepare']/interface[@name='AIDInformationEraser']"
 	[Register ("com/calranix/api/paymentsdk/emv/pax/prepare/AIDInformationEraser", "", "Com.Calranix.Api.Paymentsdk.Emv.Pax.Prepare.IAIDInformationEraserInvoker")]
 	public partial interface IAIDInformationEraser : IJavaObject, IJavaPeerable {
+
 		[Register ("erase", "()Lcom/calranix/api/shared/Result;", "GetEraseHandler:Com.Calranix.Api.Paymentsdk.Emv.Pax.Prepare.IAIDInformationEraserInvoker, DalmeTec")]
 		global::Com.Calranix.Api.Shared.Result? Erase ();
 	}

@@ -8,6 +8,7 @@ namespace Com.Calranix.Api.Shared.Networking.Sdkapi.Transactionresultgenerator {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.calranix.api.shared.networking.sdkapi.transactionresultgenerator']/interface[@name='GenericSdkApiTransactionResultFactory']"
 	[Register ("com/calranix/api/shared/networking/sdkapi/transactionresultgenerator/GenericSdkApiTransactionResultFactory", "", "Com.Calranix.Api.Shared.Networking.Sdkapi.Transactionresultgenerator.IGenericSdkApiTransactionResultFactoryInvoker")]
 	public partial interface IGenericSdkApiTransactionResultFactory : IJavaObject, IJavaPeerable {
+
 		[Register ("generateGenericTransactionResult", "(Lcom/calranix/api/shared/domain/sdkapi/SdkApiBaseDomain;Lcom/calranix/api/shared/TransactionType;Lcom/calranix/api/shared/options/TransactionOrigin;)Lcom/calranix/api/shared/TransactionResult;", "GetGenerateGenericTransactionResult_Lcom_calranix_api_shared_domain_sdkapi_SdkApiBaseDomain_Lcom_calranix_api_shared_TransactionType_Lcom_calranix_api_shared_options_TransactionOrigin_Handler:Com.Calranix.Api.Shared.Networking.Sdkapi.Transactionresultgenerator.IGenericSdkApiTransactionResultFactoryInvoker, DalmeTec")]
 		global::Java.Lang.Object? GenerateGenericTransactionResult (global::Java.Lang.Object? response, global::Com.Calranix.Api.Shared.TransactionType type, global::Com.Calranix.Api.Shared.Options.TransactionOrigin transactionOrigin);
 

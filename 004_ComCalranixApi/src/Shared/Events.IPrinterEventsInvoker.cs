@@ -1,0 +1,119 @@
+// The Invoker that the Register connectors of IPrinterEvents name and no built file holds: it wraps a Java
+// object that implements Events.PrinterEvents, and takes the calls that Java makes on a managed implementation.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Calranix.Api.Shared {
+
+	public sealed partial class Events {
+
+		[global::Android.Runtime.Register ("com/calranix/api/shared/Events$PrinterEvents", DoNotGenerateAcw=true)]
+		internal partial class IPrinterEventsInvoker : global::Java.Lang.Object, global::Com.Calranix.Api.Shared.Events.IPrinterEvents {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/calranix/api/shared/Events$PrinterEvents", typeof (IPrinterEventsInvoker));
+
+			static IntPtr java_class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			IntPtr class_ref;
+
+			public static global::Com.Calranix.Api.Shared.Events.IPrinterEvents? GetObject (IntPtr handle, JniHandleOwnership transfer)
+			{
+				return global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.Events.IPrinterEvents> (handle, transfer);
+			}
+
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.calranix.api.shared.Events.PrinterEvents"));
+				return handle;
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
+			public IPrinterEventsInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			static Delegate? cb_printError_Lcom_calranix_api_shared_PrintError_;
+#pragma warning disable 0169
+			static Delegate GetPrintError_Lcom_calranix_api_shared_PrintError_Handler ()
+			{
+				if (cb_printError_Lcom_calranix_api_shared_PrintError_ == null)
+					cb_printError_Lcom_calranix_api_shared_PrintError_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_PrintError_Lcom_calranix_api_shared_PrintError_);
+				return cb_printError_Lcom_calranix_api_shared_PrintError_;
+			}
+
+			static void n_PrintError_Lcom_calranix_api_shared_PrintError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_error)
+			{
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.Events.IPrinterEvents> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				var error = global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.PrintError> (native_error, JniHandleOwnership.DoNotTransfer);
+				__this.PrintError (error!);
+			}
+#pragma warning restore 0169
+
+			IntPtr id_printError_Lcom_calranix_api_shared_PrintError_;
+			public unsafe void PrintError (global::Com.Calranix.Api.Shared.PrintError error)
+			{
+				if (id_printError_Lcom_calranix_api_shared_PrintError_ == IntPtr.Zero)
+					id_printError_Lcom_calranix_api_shared_PrintError_ = JNIEnv.GetMethodID (class_ref, "printError", "(Lcom/calranix/api/shared/PrintError;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (error == null ? IntPtr.Zero : ((global::Java.Lang.Object) (object) error).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_printError_Lcom_calranix_api_shared_PrintError_, __args);
+			}
+
+			static Delegate? cb_printSuccess;
+#pragma warning disable 0169
+			static Delegate GetPrintSuccessHandler ()
+			{
+				if (cb_printSuccess == null)
+					cb_printSuccess = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_PrintSuccess);
+				return cb_printSuccess;
+			}
+
+			static void n_PrintSuccess (IntPtr jnienv, IntPtr native__this)
+			{
+				var __this = global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.Events.IPrinterEvents> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				__this.PrintSuccess ();
+			}
+#pragma warning restore 0169
+
+			IntPtr id_printSuccess;
+			public unsafe void PrintSuccess ()
+			{
+				if (id_printSuccess == IntPtr.Zero)
+					id_printSuccess = JNIEnv.GetMethodID (class_ref, "printSuccess", "()V");
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_printSuccess);
+			}
+		}
+	}
+}
