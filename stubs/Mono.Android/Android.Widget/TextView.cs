@@ -1,5 +1,7 @@
 // Part of the plain Android stand-in: android.widget.TextView.
 using System;
+using Android.Content;
+using Android.Graphics;
 using Android.Runtime;
 
 namespace Android.Widget
@@ -10,5 +12,21 @@ namespace Android.Widget
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public TextView (Context context) : base (context)
+		{
+		}
+
+		public virtual string Text { get; set; } = "";
+
+		public virtual string Hint { get; set; }
+
+		public Color? TextColor { get; private set; }
+
+		public TypefaceStyle TypefaceStyle { get; private set; }
+
+		public virtual void SetTextColor (Color color) => TextColor = color;
+
+		public virtual void SetTypeface (Typeface tf, TypefaceStyle style) => TypefaceStyle = style;
 	}
 }

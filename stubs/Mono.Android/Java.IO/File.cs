@@ -10,6 +10,8 @@ namespace Java.IO
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/io/File", typeof (File));
 
+		readonly string path;
+
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
@@ -18,6 +20,7 @@ namespace Java.IO
 		public unsafe File (string pathname) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "(Ljava/lang/String;)V";
+			path = pathname;
 			IntPtr native_pathname = JNIEnv.NewString (pathname);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -29,5 +32,8 @@ namespace Java.IO
 				JNIEnv.DeleteLocalRef (native_pathname);
 			}
 		}
+
+		/// <summary>The stand-in answers from the path the file was made with.</summary>
+		public string AbsolutePath => System.IO.Path.GetFullPath (path);
 	}
 }
