@@ -1,6 +1,6 @@
-// Namespaces that using directives of the part's files name (HostDefaults.cs, TransactionHelper.cs,
-// TerminalType.cs, TestUtils.cs) and that hold no type these files use. Declared empty, so that
-// the usings resolve.
+// Namespaces that using directives name (HostDefaults.cs, TransactionHelper.cs, TerminalType.cs and
+// TestUtils.cs of this part; ExternalDeviceActivity.cs of the app) and that hold no type these files
+// use. Declared empty, so that the usings resolve.
 namespace Com.Calranix.Api.Shared.Internal.Emv { }
 namespace Com.Calranix.Api.Shared.Internal.Exceptions.Gateway { }
 namespace Com.Calranix.Api.Shared.Internal.Exceptions.Sdk { }
@@ -19,4 +19,5 @@ namespace Com.Calranix.Api.Shared.Transaction.Refund { }
 namespace Com.Calranix.Api.Shared.Transaction.Report { }
 namespace Com.Calranix.Api.Shared.Utilities { }
 namespace Com.Calranix.Api.Paymentsdk.External.Devicemanager { }
+namespace Com.Calranix.Api.Shared.Cte.Messages { }
 namespace Java.Util.Concurrent { }
