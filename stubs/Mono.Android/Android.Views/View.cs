@@ -48,5 +48,12 @@ namespace Android.Views
 		public T FindViewById<T> (int id) where T : View => Find (id) as T;
 
 		internal virtual View Find (int id) => Id == id ? this : null;
+
+		[Register ("android/view/View$OnClickListener", "", "")]
+		public interface IOnClickListener : IJavaObject
+		{
+			[Register ("onClick", "(Landroid/view/View;)V", "")]
+			void OnClick (View v);
+		}
 	}
 }
