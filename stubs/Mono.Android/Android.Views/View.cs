@@ -86,5 +86,12 @@ namespace Android.Views
 		{
 			bool OnTouch (View v, MotionEvent e);
 		}
+
+		[Register ("android/view/View$OnClickListener", "", "")]
+		public interface IOnClickListener : IJavaObject
+		{
+			[Register ("onClick", "(Landroid/view/View;)V", "")]
+			void OnClick (View v);
+		}
 	}
 }
