@@ -47,6 +47,7 @@ namespace PP.Mobile.Droid
             container.Register<PushNotificationManager>();
             container.Register<AppCultureManager>();
             container.Register<LanguageUtility>();
+            container.Register<DateFormatUtility>();
             container.Register<AndroidPermission>();
         }
     }

@@ -27,3 +27,7 @@ namespace Mobile.Core.Logic.Implementation
 namespace Mobile.Helpers
 {
 }
+
+namespace PP.Mobile.Common.Interfaces
+{
+}

@@ -9,6 +9,8 @@ namespace Android.App
 		public string Label { get; set; }
 		public string Theme { get; set; }
 		public bool MainLauncher { get; set; }
+		/// <summary>Other apps may start it.</summary>
+		public bool Exported { get; set; }
 		/// <summary>The activity leaves the back stack once another one covers it.</summary>
 		public bool NoHistory { get; set; }
 		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
