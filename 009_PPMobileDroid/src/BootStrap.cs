@@ -48,6 +48,7 @@ namespace PP.Mobile.Droid
             container.Register<AppCultureManager>();
             container.Register<LanguageUtility>();
             container.Register<DateFormatUtility>();
+            container.Register<DebugManager>();
             container.Register<AndroidPermission>();
         }
     }
