@@ -48,6 +48,21 @@ namespace Android.Views
 		{
 		}
 
+		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
+		public class LayoutParams : Java.Lang.Object
+		{
+			public const int MatchParent = -1;
+			public const int WrapContent = -2;
+
+			public LayoutParams ()
+			{
+			}
+
+			public int Width { get; set; } = MatchParent;
+
+			public int Height { get; set; } = MatchParent;
+		}
+
 		internal override View Find (int id)
 		{
 			if (Id == id)

@@ -31,6 +31,12 @@ namespace Android.Views
 
 		public View DecorView { get; }
 
+		/// <summary>Where the window is placed and its size.</summary>
+		public WindowManagerLayoutParams Attributes { get; } = new WindowManagerLayoutParams ();
+
+		/// <summary>The FEATURE_* flags asked for.</summary>
+		internal int Features { get; set; }
+
 		internal FrameLayout Content { get; }
 	}
 }

@@ -29,6 +29,16 @@ namespace AndroidX.AppCompat.App
 		/// <summary>The button of a DialogButtonType, or null if the dialog has none.</summary>
 		public Button GetButton (int whichButton) => buttons.TryGetValue (whichButton, out var b) ? b : null;
 
+		public Android.Views.Window Window => window ??= new Android.Views.Window (Context);
+
+		Android.Views.Window window;
+
+		public bool RequestWindowFeature (int featureId)
+		{
+			Window.Features |= 1 << featureId;
+			return true;
+		}
+
 		/// <summary>Clicks the item at the index, as a tap on the list does.</summary>
 		public void ClickItem (int index)
 		{
@@ -62,6 +72,11 @@ namespace AndroidX.AppCompat.App
 			public Builder (Context context)
 			{
 				dialog = new AlertDialog (context);
+			}
+
+			/// <summary>The theme gives the look only, which the stand-in does not draw.</summary>
+			public Builder (Context context, int themeResId) : this (context)
+			{
 			}
 
 			public virtual Builder SetTitle (string title)

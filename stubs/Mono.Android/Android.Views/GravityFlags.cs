@@ -1,0 +1,12 @@
+// Part of the plain Android stand-in: android.view.Gravity constants.
+using System;
+
+namespace Android.Views
+{
+	[Flags]
+	public enum GravityFlags
+	{
+		NoGravity = 0,
+		Bottom = 80,
+	}
+}
