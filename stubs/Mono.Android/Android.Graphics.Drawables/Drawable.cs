@@ -19,6 +19,8 @@ namespace Android.Graphics.Drawables
 		/// <summary>The resource it was read from.</summary>
 		public int ResourceId { get; }
 
+		public virtual int IntrinsicWidth => -1;
+
 		/// <summary>The opacity it is drawn with, 0 to 255.</summary>
 		public virtual int Alpha { get; set; } = 255;
 	}

@@ -32,6 +32,14 @@ namespace Android.Views
 
 		public virtual float Alpha { get; set; } = 1f;
 
+		/// <summary>Its width in pixels once laid out; the stand-in lays nothing out.</summary>
+		public int Width { get; internal set; }
+
+		/// <summary>Draws the view; the stand-in's screen is text, so nothing calls it.</summary>
+		protected virtual void OnDraw (Graphics.Canvas canvas)
+		{
+		}
+
 		/// <summary>Visible, and so are all the views it is in.</summary>
 		public bool IsShown => Visibility == ViewStates.Visible && (Parent == null || Parent.IsShown);
 

@@ -17,6 +17,19 @@ namespace Android.Widget
 		{
 		}
 
+		public TextView (Context context, Android.Util.IAttributeSet attrs, int defStyleAttr) : base (context)
+		{
+		}
+
+		readonly Android.Graphics.Drawables.Drawable [] compoundDrawables = new Android.Graphics.Drawables.Drawable [4];
+
+		/// <summary>The drawables at its start, top, end and bottom (null where none).</summary>
+		public Android.Graphics.Drawables.Drawable [] GetCompoundDrawables () => (Android.Graphics.Drawables.Drawable []) compoundDrawables.Clone ();
+
+		public virtual int CompoundDrawablePadding { get; set; }
+
+		public Paint Paint { get; } = new Paint ();
+
 		public virtual string Text { get; set; } = "";
 
 		public virtual string Hint { get; set; }
