@@ -42,6 +42,8 @@ namespace Android.App
 
 		public LayoutInflater LayoutInflater => LayoutInflater.From (this);
 
+		public virtual MenuInflater MenuInflater => new MenuInflater ();
+
 		/// <summary>The options menu the host made with OnCreateOptionsMenu, for the screen print.</summary>
 		internal IMenu OptionsMenu { get; set; }
 

@@ -11,5 +11,13 @@ namespace Android.Views
 		string TitleFormatted { get; }
 
 		bool IsVisible { get; }
+
+		bool IsEnabled { get; }
+
+		IMenuItem SetTitle (string title);
+
+		IMenuItem SetVisible (bool visible);
+
+		IMenuItem SetEnabled (bool enabled);
 	}
 }

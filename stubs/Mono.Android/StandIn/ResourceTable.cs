@@ -109,6 +109,22 @@ namespace StandIn
 			return Inflate (Load (app, "Resources/" + name + ".xml").Root, context);
 		}
 
+		/// <summary>Adds the items of a menu resource to the menu.</summary>
+		public static void InflateMenu (int menuId, Menu menu)
+		{
+			var name = NameOf (menuId);
+			if (name == null || !name.StartsWith ("menu/", StringComparison.Ordinal))
+				throw new InvalidOperationException ($"No menu resource 0x{menuId:x8}");
+			foreach (var item in Load (app, "Resources/" + name + ".xml").Root.Descendants ("item")) {
+				var id = (string) item.Attribute (android + "id");
+				menu.Items.Add (new MenuItem (id == null ? 0 : IdOf (id.Substring (id.IndexOf ('/') + 1))) {
+					TitleFormatted = Text ((string) item.Attribute (android + "title")),
+					IsVisible = (string) item.Attribute (android + "visible") != "false",
+					IsEnabled = (string) item.Attribute (android + "enabled") != "false",
+				});
+			}
+		}
+
 		static View Inflate (XElement element, Context context)
 		{
 			var type = ViewType (element.Name.LocalName) ?? (element.HasElements ? typeof (FrameLayout) : typeof (View));

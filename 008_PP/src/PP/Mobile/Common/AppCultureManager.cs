@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Mobile.Core.DL;
@@ -35,6 +36,22 @@ namespace PP.Mobile.Common
             var stored = SecureStore.Retrieve<string>(LanguageKey);
 
             return Languages.FirstOrDefault(l => l.ISOCode == stored) ?? Languages.FirstOrDefault();
+        }
+
+        /// <summary>The date format the user picked (kept by its short pattern), else the first offered.</summary>
+        public AppDateFormat GetDateFormat()
+        {
+            var stored = SecureStore.Retrieve<string>(DateFormatKey);
+
+            return DateFormats.FirstOrDefault(f => f.ShortDateFormat == stored) ?? DateFormats.FirstOrDefault();
+        }
+
+        /// <summary>The date in the user's date format, long or short; the culture's short date when none is offered.</summary>
+        public string DateTimeToStringUsingAppDateFormat(DateTime date, bool longFormat = true)
+        {
+            var format = GetDateFormat();
+
+            return format == null ? date.ToShortDateString() : date.ToString(longFormat ? format.LongDateFormat : format.ShortDateFormat);
         }
     }
 }

@@ -5,7 +5,7 @@ using AutoMapper;
 namespace PP.Mobile.Common
 {
     using Common = global::Mobile.Core.Forms.Common;
-    using Models = global::Mobile.Models;
+    using MobileModels = global::Mobile.Models;
 
     public static class FormManagerConverter
     {
@@ -15,42 +15,42 @@ namespace PP.Mobile.Common
         /// </summary>
         private static IMapper Mapper => new MapperConfiguration(cfg => {
 
-            cfg.CreateMap<Models.FormManagerTemplate, Common.CommonFormManagerTemplate>();
-            cfg.CreateMap<Common.CommonFormManagerTemplate, Models.FormManagerTemplate>();
+            cfg.CreateMap<MobileModels.FormManagerTemplate, Common.CommonFormManagerTemplate>();
+            cfg.CreateMap<Common.CommonFormManagerTemplate, MobileModels.FormManagerTemplate>();
             // A document's Name maps to TemplateFormName, and the reverse map below restores it.
             // Members with matching names on both sides map by convention.
-            cfg.CreateMap<Models.Documents.Form, Common.CommonFormManagerTemplate>()
+            cfg.CreateMap<MobileModels.Documents.Form, Common.CommonFormManagerTemplate>()
                 .ForMember(dest => dest.TemplateFormName, opt => opt.MapFrom(src => src.Name));
-            cfg.CreateMap<Common.CommonFormManagerTemplate, Models.Documents.Form>()
+            cfg.CreateMap<Common.CommonFormManagerTemplate, MobileModels.Documents.Form>()
                 .ForMember(dest => dest.Name, opt => opt.MapFrom(src => src.TemplateFormName));
 
-            cfg.CreateMap<Models.FormManager.OptionList, Common.OptionList>();
-            cfg.CreateMap<Common.OptionList, Models.FormManager.OptionList>();
-            cfg.CreateMap<Models.FormManager.Permission, Common.Permission>();
-            cfg.CreateMap<Common.Permission, Models.FormManager.Permission>();
-            cfg.CreateMap<Models.FormManager.MappedData, Common.MappedData>();
-            cfg.CreateMap<Common.MappedData, Models.FormManager.MappedData>();
-            cfg.CreateMap<Models.FormManager.PDFObject, Common.PDFObject>();
-            cfg.CreateMap<Common.PDFObject, Models.FormManager.PDFObject>();
-            cfg.CreateMap<Models.FormManager.PDF, Common.PDF>();
-            cfg.CreateMap<Common.PDF, Models.FormManager.PDF>();
+            cfg.CreateMap<MobileModels.FormManager.OptionList, Common.OptionList>();
+            cfg.CreateMap<Common.OptionList, MobileModels.FormManager.OptionList>();
+            cfg.CreateMap<MobileModels.FormManager.Permission, Common.Permission>();
+            cfg.CreateMap<Common.Permission, MobileModels.FormManager.Permission>();
+            cfg.CreateMap<MobileModels.FormManager.MappedData, Common.MappedData>();
+            cfg.CreateMap<Common.MappedData, MobileModels.FormManager.MappedData>();
+            cfg.CreateMap<MobileModels.FormManager.PDFObject, Common.PDFObject>();
+            cfg.CreateMap<Common.PDFObject, MobileModels.FormManager.PDFObject>();
+            cfg.CreateMap<MobileModels.FormManager.PDF, Common.PDF>();
+            cfg.CreateMap<Common.PDF, MobileModels.FormManager.PDF>();
             
             
             // One way only: template details become form data, but form data comes back as
             // FormManagerFormData, not as a template detail.
-            cfg.CreateMap<Models.FormManagerTemplateDetail, Common.CommonFormManagerFormData>();
-            cfg.CreateMap<Common.CommonFormManagerFormData, Models.FormManagerFormData>();
-            cfg.CreateMap<Models.FormManagerFormData, Common.CommonFormManagerFormData>();
+            cfg.CreateMap<MobileModels.FormManagerTemplateDetail, Common.CommonFormManagerFormData>();
+            cfg.CreateMap<Common.CommonFormManagerFormData, MobileModels.FormManagerFormData>();
+            cfg.CreateMap<MobileModels.FormManagerFormData, Common.CommonFormManagerFormData>();
 
-            cfg.CreateMap<Models.FormManagerLookupData.FormsManagerLookupResult, Common.CommonFormRole>();
-            cfg.CreateMap<Models.FormManagerLookupData.FormsManagerEmployeeResult, Common.CommonFormEmployee>();
+            cfg.CreateMap<MobileModels.FormManagerLookupData.FormsManagerLookupResult, Common.CommonFormRole>();
+            cfg.CreateMap<MobileModels.FormManagerLookupData.FormsManagerEmployeeResult, Common.CommonFormEmployee>();
 
         }).CreateMapper();
-        public static Common.CommonFormManagerTemplate Convert(Models.FormManagerTemplate template)
+        public static Common.CommonFormManagerTemplate Convert(MobileModels.FormManagerTemplate template)
         {
             return Mapper.Map<Common.CommonFormManagerTemplate>(template); 
         }
-        public static List<Common.CommonFormManagerTemplate> Convert(List<Models.FormManagerTemplate> templates)
+        public static List<Common.CommonFormManagerTemplate> Convert(List<MobileModels.FormManagerTemplate> templates)
         {
             return templates.Select(t =>
             {
@@ -74,16 +74,16 @@ namespace PP.Mobile.Common
                 return formManagerTemplate;
             }).ToList();
         }
-        public static Models.FormManagerTemplate Convert(Common.CommonFormManagerTemplate template)
+        public static MobileModels.FormManagerTemplate Convert(Common.CommonFormManagerTemplate template)
         {
-            return Mapper.Map<Models.FormManagerTemplate>(template); 
+            return Mapper.Map<MobileModels.FormManagerTemplate>(template); 
         }
 
-        public static Common.CommonFormManagerTemplate Convert(Models.Documents.Form template)
+        public static Common.CommonFormManagerTemplate Convert(MobileModels.Documents.Form template)
         {
             return Mapper.Map<Common.CommonFormManagerTemplate>(template);  
         }
-        public static List<Common.CommonFormManagerTemplate> Convert(List<Models.Documents.Form> templates)
+        public static List<Common.CommonFormManagerTemplate> Convert(List<MobileModels.Documents.Form> templates)
         {
             return templates.Select(lf =>
             {
@@ -101,11 +101,11 @@ namespace PP.Mobile.Common
         }
 
 
-        public static Common.CommonFormManagerFormData Convert(Models.FormManagerTemplateDetail template)
+        public static Common.CommonFormManagerFormData Convert(MobileModels.FormManagerTemplateDetail template)
         {
             return Mapper.Map<Common.CommonFormManagerFormData>(template); 
         }
-        public static Common.CommonFormManagerFormData Convert(Models.FormManagerFormData formData)
+        public static Common.CommonFormManagerFormData Convert(MobileModels.FormManagerFormData formData)
         {
             var commonFormManagerFormData = Mapper.Map<Common.CommonFormManagerFormData>(formData);
             // Status is set after mapping from the FormStatus enum's integer value, so it always
@@ -113,16 +113,16 @@ namespace PP.Mobile.Common
             commonFormManagerFormData.Status = (int)formData.FormStatus;
             return commonFormManagerFormData;
         }
-        public static Models.FormManagerFormData Convert(Common.CommonFormManagerFormData template)
+        public static MobileModels.FormManagerFormData Convert(Common.CommonFormManagerFormData template)
         {
-            var FormManagerFormData = Mapper.Map<Models.FormManagerFormData>(template); 
+            var FormManagerFormData = Mapper.Map<MobileModels.FormManagerFormData>(template); 
             // Done after mapping, so the status from ConvertIntToEnumStatus always takes the place
             // of any FormStatus the mapper set.
             FormManagerFormData.FormStatus = Common.FormUtilities.ConvertIntToEnumStatus(template.Status);
             return FormManagerFormData;
         }
 
-        public static List<Common.CommonFormEmployee> Convert(IEnumerable<Models.FormManagerLookupData.FormsManagerEmployeeResult> employees)
+        public static List<Common.CommonFormEmployee> Convert(IEnumerable<MobileModels.FormManagerLookupData.FormsManagerEmployeeResult> employees)
         {
             var result = new List<Common.CommonFormEmployee>();
             foreach (var employee in employees)
@@ -146,10 +146,10 @@ namespace PP.Mobile.Common
             return result;
         }
 
-        public static List<Common.CommonFormRole> Convert(IEnumerable<Models.FormManagerLookupData.FormsManagerLookupResult> roles)
+        public static List<Common.CommonFormRole> Convert(IEnumerable<MobileModels.FormManagerLookupData.FormsManagerLookupResult> roles)
         {
             // Each role is mapped on its own, so the output keeps the input order and count.
-            return roles.Select(r => Mapper.Map<Models.FormManagerLookupData.FormsManagerLookupResult, Common.CommonFormRole>(r)).ToList();
+            return roles.Select(r => Mapper.Map<MobileModels.FormManagerLookupData.FormsManagerLookupResult, Common.CommonFormRole>(r)).ToList();
         }
     }
 

@@ -6,7 +6,7 @@ namespace PP.Mobile.Common.Reports
     /// declaration order, so inserting or reordering members changes the numbers of later members
     /// for any code that stores or compares them as integers.
     /// </summary>
-    public class Enums
+    public partial class Enums
 	{
 		public enum ReportTypes
 		{

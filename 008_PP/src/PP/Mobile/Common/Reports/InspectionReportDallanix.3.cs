@@ -165,7 +165,7 @@ namespace PP.Mobile.Common.Reports
 			.Select(a => new
 			{
 				a.a.type.Description,
-				DeviceCount = a.a.d.Count(),
+				DeviceCount = a.a.a.d.Count(),
 				Activity = a.devices.Count(i => i.HasActivity()),
 				Inspected = a.devices.Count(i => i.DeviceAction != Resources.AppStrings.skipped),
 				NoActivity = a.devices.Count(i => !i.HasActivity() && i.DeviceAction != Resources.AppStrings.skipped),

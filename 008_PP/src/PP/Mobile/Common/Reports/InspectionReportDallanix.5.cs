@@ -371,7 +371,7 @@ namespace PP.Mobile.Common.Reports
 
             #region Area
 
-            else if (Section == InspectionReportSection.Area)
+            else if (Section == InspectionReportSection.AreaInspections)
             {
                 DrawText(AppStrings.areaInspections, 0.5, y);
                 y += 0.18;

@@ -107,7 +107,7 @@ namespace PP.Mobile.Common.Reports
                 List<int> maxList = new();
 
                 var emptyRect = (rectangle: new Rectangle((StartingCoordinates.x, StartingCoordinates.y), (StartingCoordinates.x, StartingCoordinates.y)),
-                    printRect: () => { }, pages);
+                    printRect: (Action)(() => { }), pages);
 
                 // Children are placed left to right, each starting at the previous accumulated
                 // EndX and all sharing the starting Y.
@@ -135,7 +135,7 @@ namespace PP.Mobile.Common.Reports
 
             {
                 var emptyRect = (rectangle: new Rectangle((StartingCoordinates.x, StartingCoordinates.y), (StartingCoordinates.x, StartingCoordinates.y)),
-                    printRect: () => { }, pages);
+                    printRect: (Action)(() => { }), pages);
 
                 // Unlike the horizontal case, the page count is threaded through: each child
                 // starts at the previous EndY with the page count the previous child returned.

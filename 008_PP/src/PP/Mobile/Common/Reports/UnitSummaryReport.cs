@@ -8,7 +8,7 @@ using Mobile.Core.Forms.Common.UI;
 using Mobile.Models;
 using Mobile.Models.Common;
 using Mobile.Models.Documents;
-using Rectangle = Mobile.Core.Rectangle;
+using Rectangle = ZENRIREN.Mobile.Common.Reports.Rectangle;
 
 namespace PP.Mobile.Common.Reports
 {

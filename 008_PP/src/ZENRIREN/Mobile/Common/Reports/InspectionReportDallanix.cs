@@ -6,7 +6,7 @@ using ZENRIREN.Mobile.Common.Resources;
 using System;
 using System.Linq;
 
-namespace ZENRIREN.Mobile.Common.Reports
+namespace PP.Mobile.Common.Reports
 {
     public partial class InspectionReportDallanix : ReportBase
     {

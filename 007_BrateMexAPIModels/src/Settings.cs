@@ -1,0 +1,6 @@
+namespace BrateMex.API.Models
+{
+    public class Settings
+    {
+    }
+}

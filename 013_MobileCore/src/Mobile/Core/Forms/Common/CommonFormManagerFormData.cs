@@ -1,0 +1,7 @@
+namespace Mobile.Core.Forms.Common
+{
+    public class CommonFormManagerFormData
+    {
+        public int Status { get; set; }
+    }
+}

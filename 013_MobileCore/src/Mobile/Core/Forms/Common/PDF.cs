@@ -1,0 +1,6 @@
+namespace Mobile.Core.Forms.Common
+{
+    public class PDF
+    {
+    }
+}

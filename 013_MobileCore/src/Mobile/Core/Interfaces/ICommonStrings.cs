@@ -1,0 +1,9 @@
+namespace Mobile.Core.Interfaces
+{
+    /// <summary>
+    /// Common texts (address fields, validation), given by the app.
+    /// </summary>
+    public interface ICommonStrings
+    {
+    }
+}

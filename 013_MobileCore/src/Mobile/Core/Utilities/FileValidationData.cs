@@ -1,0 +1,7 @@
+namespace Mobile.Core.Utilities
+{
+    public class FileValidationData
+    {
+        public long FileSizeBytes { get; set; }
+    }
+}
