@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using Mobile.Core.DL;
@@ -38,7 +37,6 @@ namespace PP.Mobile.Common
             return Languages.FirstOrDefault(l => l.ISOCode == stored) ?? Languages.FirstOrDefault();
         }
 
-        /// <summary>The date format the user picked (kept by its short pattern), else the first offered.</summary>
         public AppDateFormat GetDateFormat()
         {
             var stored = SecureStore.Retrieve<string>(DateFormatKey);
@@ -46,12 +44,18 @@ namespace PP.Mobile.Common
             return DateFormats.FirstOrDefault(f => f.ShortDateFormat == stored) ?? DateFormats.FirstOrDefault();
         }
 
-        /// <summary>The date in the user's date format, long or short; the culture's short date when none is offered.</summary>
-        public string DateTimeToStringUsingAppDateFormat(DateTime date, bool longFormat = true)
+        /// <summary>The local date in the user's short date format and the time of day.</summary>
+        public string DateTimeToStringUsingAppDateFormat(System.DateTime dateTime)
         {
-            var format = GetDateFormat();
+            var local = dateTime.ToLocalTime();
 
-            return format == null ? date.ToShortDateString() : date.ToString(longFormat ? format.LongDateFormat : format.ShortDateFormat);
+            return local.ToString(GetDateFormat()?.ShortDateFormat ?? "d") + " " + local.ToString("t");
+        }
+
+        /// <summary>The local date in the user's short date format, with the time of day only when withTime.</summary>
+        public string DateTimeToStringUsingAppDateFormat(System.DateTime dateTime, bool withTime)
+        {
+            return withTime ? DateTimeToStringUsingAppDateFormat(dateTime) : dateTime.ToLocalTime().ToString(GetDateFormat()?.ShortDateFormat ?? "d");
         }
     }
 }
