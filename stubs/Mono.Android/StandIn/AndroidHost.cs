@@ -50,6 +50,9 @@ namespace StandIn
 		/// <summary>The service intents the app started.</summary>
 		public static List<Intent> StartedServices { get; } = new List<Intent> ();
 
+		/// <summary>The intents handed to other apps (no activity of the app named: a web page to view, ...).</summary>
+		public static List<Intent> ExternalIntents { get; } = new List<Intent> ();
+
 		/// <summary>The app's private folder on this machine (Context.FilesDir).</summary>
 		public static string FilesDir { get; set; } = System.IO.Path.Combine (System.IO.Path.GetTempPath (), "standin-app-files");
 
@@ -98,6 +101,7 @@ namespace StandIn
 			startedCount = 0;
 			AskedPermissions.Clear ();
 			StartedServices.Clear ();
+			ExternalIntents.Clear ();
 			NotificationManager = new NotificationManager ();
 			ProcessLifecycleOwner.Get ().Lifecycle.Clear ();
 			Application = null;
@@ -148,6 +152,10 @@ namespace StandIn
 
 		internal static void StartActivity (Context from, Intent intent, int requestCode = -1)
 		{
+			if (intent.Component == null && intent.Action == Intent.ActionView && intent.Data != null) {
+				ExternalIntents.Add (intent);
+				return;
+			}
 			if (intent.Component == null || !typeof (Activity).IsAssignableFrom (intent.Component))
 				throw new InvalidOperationException ("No activity found to handle the intent " + intent.Action);
 			Post (() => Launch (from as Activity, intent, requestCode));
@@ -189,8 +197,10 @@ namespace StandIn
 			record.Resumed = true;
 			Raise (c => c.OnActivityResumed (record.Activity));
 			var menu = new Menu ();
-			if (record.Activity.OnCreateOptionsMenu (menu))
+			if (record.Activity.OnCreateOptionsMenu (menu)) {
 				record.Activity.OptionsMenu = menu;
+				record.Activity.Window.ShowMenu (menu);
+			}
 			Resumed?.Invoke (record.Activity);
 		}
 
@@ -257,6 +267,10 @@ namespace StandIn
 			foreach (var r in stack.Take (index + 1).Reverse ())
 				Finish (r.Activity);
 		}
+
+		/// <summary>Taps the item of the top activity's options menu that has the id (on the main queue).</summary>
+		public static void SelectMenuItem (int itemId) =>
+			OnMainThread (() => TopActivity.OnOptionsItemSelected (TopActivity.OptionsMenu.FindItem (itemId)));
 
 		internal static bool IsTaskRoot (Activity activity) => stack.FirstOrDefault ()?.Activity == activity;
 

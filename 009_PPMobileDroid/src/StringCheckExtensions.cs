@@ -1,6 +1,6 @@
-namespace PP.Mobile.Common
+namespace PP.Mobile.Droid
 {
-    public static class StringExtensions
+    public static class StringCheckExtensions
     {
         /// <summary>Null counts as empty.</summary>
         public static bool IsEmpty(this string value) => string.IsNullOrEmpty(value);
