@@ -1,6 +1,10 @@
 namespace Mobile.Models
 {
+    /// <summary>A form filled in at a location, on a work order (OrderId) or none.</summary>
     public class Form
     {
+        public string MobileGuid { get; set; }
+        public string Name { get; set; }
+        public int OrderId { get; set; }
     }
 }

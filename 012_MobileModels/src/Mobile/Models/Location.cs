@@ -23,5 +23,6 @@ namespace Mobile.Models
         public List<LocationTask> Tasks { get; set; } = new List<LocationTask>();
         public List<Note> Notes { get; set; } = new List<Note>();
         public List<Note> AlertNotes { get; set; } = new List<Note>();
+        public List<Form> Forms { get; set; } = new List<Form>();
     }
 }
