@@ -57,5 +57,17 @@ namespace PP.Mobile.Common
         {
             return withTime ? DateTimeToStringUsingAppDateFormat(dateTime) : dateTime.ToLocalTime().ToString(GetDateFormat()?.ShortDateFormat ?? "d");
         }
+
+        /// <summary>Keeps the user's language (a culture name such as "fr-CA").</summary>
+        public void StoreLanguage(string isoCode)
+        {
+            SecureStore.Store(LanguageKey, isoCode);
+        }
+
+        /// <summary>Keeps the user's date format (its short date pattern).</summary>
+        public void StoreDateFormat(string shortDateFormat)
+        {
+            SecureStore.Store(DateFormatKey, shortDateFormat);
+        }
     }
 }
