@@ -17,7 +17,19 @@ namespace Android.Widget
 		{
 		}
 
-		public virtual string Text { get; set; } = "";
+		string text = "";
+
+		/// <summary>Setting the text raises TextChanged, as typing does.</summary>
+		public virtual string Text {
+			get => text;
+			set {
+				var before = text;
+				text = value ?? "";
+				TextChanged?.Invoke (this, new Android.Text.TextChangedEventArgs (text, 0, before.Length, text.Length));
+			}
+		}
+
+		public event EventHandler<Android.Text.TextChangedEventArgs> TextChanged;
 
 		public virtual string Hint { get; set; }
 
