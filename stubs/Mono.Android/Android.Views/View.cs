@@ -28,6 +28,9 @@ namespace Android.Views
 
 		public virtual bool Enabled { get; set; } = true;
 
+		/// <summary>A selected row is drawn highlighted.</summary>
+		public virtual bool Selected { get; set; }
+
 		public virtual bool Focusable { get; set; } = true;
 
 		public virtual float Alpha { get; set; } = 1f;
