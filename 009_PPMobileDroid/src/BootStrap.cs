@@ -50,6 +50,8 @@ namespace PP.Mobile.Droid
             container.Register<DateFormatUtility>();
             container.Register<DebugManager>();
             container.Register<AndroidPermission>();
+            container.Register<NoteManager>();
+            container.Register<LocationAPIManager>();
         }
     }
 }
