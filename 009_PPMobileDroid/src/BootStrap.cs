@@ -36,6 +36,9 @@ namespace PP.Mobile.Droid
             container.Register<UserManager>();
             container.Register<DownloadManager>();
             container.Register<DocumentManager>();
+            container.Register<InstructionManager>();
+            container.Register<AreaManager>();
+            container.Register<DeviceManager>();
             container.Register<PersistentClient>();
             container.Register<BackgroundDownloader>();
             container.Register<BarcodeScanner>();

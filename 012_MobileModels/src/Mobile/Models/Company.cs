@@ -1,6 +1,18 @@
+using System.Collections.Generic;
+using Mobile.Models.Common;
+
 namespace Mobile.Models
 {
     public class Company
     {
+        public string Name { get; set; }
+        public Address Address { get; set; }
+        public List<PhoneNumber> PhoneNumbers { get; set; } = new List<PhoneNumber>();
+
+        /// <summary>
+        /// The Locale code of the country the company serves.
+        /// </summary>
+        public string ServiceLocale { get; set; }
+        public string LicenseNumber { get; set; }
     }
 }

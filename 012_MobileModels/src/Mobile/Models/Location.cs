@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using Mobile.Models.Common;
 using Mobile.Core.BL.Contracts;
 
 namespace Mobile.Models
@@ -7,5 +9,16 @@ namespace Mobile.Models
         public int LocationId { get; set; }
         public int BillToId { get; set; }
         public string CustomerName { get; set; }
+        public Address Address { get; set; }
+        public string FriendlyName { get; set; }
+        public int LocationCode { get; set; }
+        public List<ServiceSetup> Setups { get; set; }
+        public bool IsDallanix { get; set; }
+        public decimal? Balance { get; set; }
+        public decimal? BillToBalance { get; set; }
+        public List<Area> Areas { get; set; } = new List<Area>();
+        public List<Device> Devices { get; set; } = new List<Device>();
+        public List<Condition> Conditions { get; set; } = new List<Condition>();
+        public List<PhoneNumber> PhoneNumbers { get; set; } = new List<PhoneNumber>();
     }
 }

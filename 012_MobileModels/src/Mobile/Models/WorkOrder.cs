@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Mobile.Models.Documents;
 using Mobile.Core.BL.Contracts;
 
 namespace Mobile.Models
@@ -7,5 +11,37 @@ namespace Mobile.Models
         public int WorkOrderId { get; set; }
         public int LocationId { get; set; }
         public int BillToId { get; set; }
+        public string Number { get; set; }
+        public DateTime? TimeIn { get; set; }
+        public DateTime? ExpectedTimeOfArrival { get; set; }
+        public List<WorkOrderLine> Lines { get; set; } = new List<WorkOrderLine>();
+        public TaxCode TaxCode { get; set; }
+        public int? TaxCodeId { get; set; }
+        public List<int> ChildOrders { get; set; }
+        public List<Instruction> Instructions { get; set; }
+        public List<WorkOrderAttributeAssignment> Attributes { get; set; } = new List<WorkOrderAttributeAssignment>();
+        public string Summary { get; set; }
+        public string OrderInstructions { get; set; }
+        public string DallanixTicketNumber { get; set; }
+        public int BranchId { get; set; }
+        public DateTime? TimeOut { get; set; }
+        public Note TechComment { get; set; }
+        public Payment Payment { get; set; }
+        public List<AreaActivity> AreaActivities { get; set; } = new List<AreaActivity>();
+        public List<AreaSkipped> AreasSkipped { get; set; }
+        public List<DeviceActivity> DeviceActivities { get; set; } = new List<DeviceActivity>();
+        public List<SentriconActivity> SentriconDeviceActivities { get; set; } = new List<SentriconActivity>();
+        public List<MaterialApplication> MaterialApplications { get; set; } = new List<MaterialApplication>();
+
+        /// <summary>
+        /// The device activities of the visit, of every kind.
+        /// </summary>
+        public DeviceActivity[] CombinedDeviceActivities => DeviceActivities?.ToArray() ?? new DeviceActivity[0];
+
+        /// <summary>
+        /// An order with child orders is serviced together with them.
+        /// </summary>
+        public bool IsAssociated() => ChildOrders?.Count > 0;
+        public decimal TotalPrice { get; set; }
     }
 }

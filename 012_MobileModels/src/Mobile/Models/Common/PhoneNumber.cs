@@ -2,5 +2,7 @@ namespace Mobile.Models.Common
 {
     public class PhoneNumber
     {
+        public string Number { get; set; }
+        public string Description { get; set; }
     }
 }

@@ -1,0 +1,72 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using BrateMex.API.Models;
+using Mobile.Core.DL;
+using Mobile.Core.SAL;
+using Mobile.Models;
+
+namespace PP.Mobile.Common
+{
+    /// <summary>
+    /// What is recorded on an area during a visit (its comment, its pest findings): kept on the work
+    /// order's area activity in the local store and sent to the server as the area's activity.
+    /// </summary>
+    public class AreaManager
+    {
+        readonly DatabaseProxy Db;
+        readonly UserManager UserManager;
+        readonly PersistentClient PersistentClient;
+
+        public AreaManager(DatabaseProxy db, UserManager userManager, PersistentClient persistentClient)
+        {
+            Db = db;
+            UserManager = userManager;
+            PersistentClient = persistentClient;
+        }
+
+        public Task UpsertCommentAsync(string areaGuid, WorkOrder workOrder, Location location, string comment)
+        {
+            return RecordAsync(areaGuid, workOrder, activity => activity.Comment = comment);
+        }
+
+        /// <summary>A finding with the same MobileGuid is replaced; a new one is added.</summary>
+        public Task UpsertPestFindingAsync(string areaGuid, WorkOrder workOrder, Location location, PestFinding pestFinding)
+        {
+            return RecordAsync(areaGuid, workOrder, activity =>
+            {
+                activity.PestFindings.RemoveAll(pf => pf.MobileGuid == pestFinding.MobileGuid);
+                activity.PestFindings.Add(pestFinding);
+            });
+        }
+
+        public Task DeletePestFindingAsync(string areaGuid, PestFinding pestFinding, WorkOrder workOrder, Location location)
+        {
+            return RecordAsync(areaGuid, workOrder, activity => activity.PestFindings.RemoveAll(pf => pf.MobileGuid == pestFinding.MobileGuid));
+        }
+
+        async Task RecordAsync(string areaGuid, WorkOrder workOrder, Action<AreaActivity> change)
+        {
+            var activity = workOrder.AreaActivities.FirstOrDefault(aa => aa.AreaGuid == areaGuid);
+
+            if (activity == null)
+            {
+                activity = new AreaActivity { AreaGuid = areaGuid };
+                workOrder.AreaActivities.Add(activity);
+            }
+
+            change(activity);
+            Db.Save(workOrder.WorkOrderId, workOrder);
+
+            var session = UserManager.GetCurrentSession(true);
+
+            await PersistentClient.PostAsync(new AreaActivityCreated
+            {
+                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                OrderId = workOrder.WorkOrderId,
+                TimeStamp = DateTime.Now,
+                Activity = activity
+            });
+        }
+    }
+}

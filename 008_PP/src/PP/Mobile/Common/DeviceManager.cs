@@ -1,0 +1,100 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using BrateMex.API.Models;
+using Mobile.Core.DL;
+using Mobile.Core.SAL;
+using Mobile.Models;
+
+namespace PP.Mobile.Common
+{
+    /// <summary>
+    /// What is recorded on a device during a visit (its comment, its pest findings): kept on the work
+    /// order's device activity in the local store and sent to the server as the device's activity.
+    /// A Sentricon device keeps its activity in the work order's Sentricon list.
+    /// </summary>
+    public class DeviceManager
+    {
+        readonly DatabaseProxy Db;
+        readonly UserManager UserManager;
+        readonly PersistentClient PersistentClient;
+
+        public DeviceManager(DatabaseProxy db, UserManager userManager, PersistentClient persistentClient)
+        {
+            Db = db;
+            UserManager = userManager;
+            PersistentClient = persistentClient;
+        }
+
+        public async Task UpsertCommentAsync(Device device, WorkOrder workOrder, string comment)
+        {
+            if (!device.IsSentricon)
+            {
+                await RecordAsync(device.MobileGuid, workOrder, activity => activity.Comment = comment);
+                return;
+            }
+
+            var sentricon = workOrder.SentriconDeviceActivities.FirstOrDefault(da => da.DeviceGuid == device.MobileGuid);
+
+            if (sentricon == null)
+            {
+                sentricon = new SentriconActivity { DeviceGuid = device.MobileGuid };
+                workOrder.SentriconDeviceActivities.Add(sentricon);
+            }
+
+            sentricon.Comment = comment;
+            Db.Save(workOrder.WorkOrderId, workOrder);
+
+            await PersistentClient.PostAsync(new SentriconActivityCreated
+            {
+                Header = Header(),
+                OrderId = workOrder.WorkOrderId,
+                MobileGuid = device.MobileGuid,
+                Activity = sentricon
+            });
+        }
+
+        /// <summary>A finding with the same MobileGuid is replaced; a new one is added.</summary>
+        public Task UpsertPestFindingAsync(string deviceGuid, WorkOrder workOrder, PestFinding pestFinding)
+        {
+            return RecordAsync(deviceGuid, workOrder, activity =>
+            {
+                activity.PestFindings.RemoveAll(pf => pf.MobileGuid == pestFinding.MobileGuid);
+                activity.PestFindings.Add(pestFinding);
+            });
+        }
+
+        public Task DeletePestFindingAsync(string deviceGuid, PestFinding pestFinding, WorkOrder workOrder)
+        {
+            return RecordAsync(deviceGuid, workOrder, activity => activity.PestFindings.RemoveAll(pf => pf.MobileGuid == pestFinding.MobileGuid));
+        }
+
+        async Task RecordAsync(string deviceGuid, WorkOrder workOrder, Action<DeviceActivity> change)
+        {
+            var activity = workOrder.DeviceActivities.FirstOrDefault(da => da.DeviceGuid == deviceGuid);
+
+            if (activity == null)
+            {
+                activity = new DeviceActivity { DeviceGuid = deviceGuid, Date = DateTime.Now };
+                workOrder.DeviceActivities.Add(activity);
+            }
+
+            change(activity);
+            Db.Save(workOrder.WorkOrderId, workOrder);
+
+            await PersistentClient.PostAsync(new DeviceActivityCreated
+            {
+                Header = Header(),
+                OrderId = workOrder.WorkOrderId,
+                Activity = activity
+            });
+        }
+
+        StandardHeader Header()
+        {
+            var session = UserManager.GetCurrentSession(true);
+
+            return StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId);
+        }
+    }
+}

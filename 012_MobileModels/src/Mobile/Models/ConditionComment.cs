@@ -1,0 +1,10 @@
+using System;
+
+namespace Mobile.Models
+{
+    public class ConditionComment
+    {
+        public string Comment { get; set; }
+        public DateTime? Date { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Mobile.Models.Documents
+{
+    public class ActiveIngredient
+    {
+        public string Name { get; set; }
+        public decimal Concentration { get; set; }
+    }
+}

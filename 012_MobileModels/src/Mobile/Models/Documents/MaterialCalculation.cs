@@ -1,0 +1,13 @@
+namespace Mobile.Models.Documents
+{
+    /// <summary>
+    /// How a material's dilution is given (A: active ingredient %, C: concentration, P: none) and
+    /// its finished and undiluted units of measure.
+    /// </summary>
+    public class MaterialCalculation
+    {
+        public string DilutionCalculationType { get; set; }
+        public int Uom { get; set; }
+        public int Uuom { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Mobile.Models.Documents.Settings
+{
+    public enum LockoutMode
+    {
+    }
+}

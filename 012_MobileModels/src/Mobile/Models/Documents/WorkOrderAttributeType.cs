@@ -1,0 +1,9 @@
+namespace Mobile.Models.Documents
+{
+    public enum WorkOrderAttributeType
+    {
+        YesNo,
+        FreeText,
+        FreeForm,
+    }
+}

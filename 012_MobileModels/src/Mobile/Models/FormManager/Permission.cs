@@ -1,0 +1,6 @@
+namespace Mobile.Models.FormManager
+{
+    public class Permission
+    {
+    }
+}

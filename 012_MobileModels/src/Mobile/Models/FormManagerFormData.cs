@@ -1,0 +1,7 @@
+namespace Mobile.Models
+{
+    public class FormManagerFormData
+    {
+        public FormStatus FormStatus { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Mobile.Models.FormManagerLookupData
+{
+    public class FormsManagerLookupResult
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Mobile.Models
+{
+    public enum FormStatus
+    {
+    }
+}

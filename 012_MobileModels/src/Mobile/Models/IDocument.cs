@@ -1,0 +1,8 @@
+namespace Mobile.Models
+{
+    public interface IDocument
+    {
+        string FileName { get; }
+        string Name { get; }
+    }
+}

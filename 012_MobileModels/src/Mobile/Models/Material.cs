@@ -1,7 +1,0 @@
-namespace Mobile.Models
-{
-    /// <summary>A product applied during a service.</summary>
-    public class Material
-    {
-    }
-}

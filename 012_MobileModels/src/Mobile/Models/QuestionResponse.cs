@@ -1,0 +1,8 @@
+namespace Mobile.Models
+{
+    public class QuestionResponse
+    {
+        public int QuestionId { get; set; }
+        public string Answer { get; set; }
+    }
+}

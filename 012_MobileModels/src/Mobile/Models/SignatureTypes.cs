@@ -1,0 +1,8 @@
+namespace Mobile.Models
+{
+    public enum SignatureTypes
+    {
+        CustomerSignature,
+        TechnicianSignature,
+    }
+}

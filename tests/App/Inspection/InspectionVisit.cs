@@ -1,0 +1,67 @@
+using System;
+using System.Linq;
+using Android.Content;
+using BrateMexServer;
+using Mobile.Models;
+using Newtonsoft.Json.Linq;
+using PP.Mobile.Common;
+using PP.Mobile.Droid;
+using PP.Mobile.Tests.DataCore;
+using StandIn;
+using TinyIoC;
+
+namespace PP.Mobile.Tests.App.Inspection
+{
+    /// <summary>
+    /// The app signed in against the server stand-in, whose work order 2001 at location 100 has a
+    /// tech comment, an area and a device (and a Sentricon station), and is on the device.
+    /// </summary>
+    sealed class InspectionVisit : IDisposable
+    {
+        public Server Server { get; }
+        public AppOnHost App { get; }
+        public LoginActivity Login { get; }
+
+        public InspectionVisit()
+        {
+            var data = JObject.Parse(Backend.Data);
+            data["Users"][0]["Profile"]["AccessRights"] = new JObject();
+            data["WorkOrders"][0]["TechComment"] = new JObject { ["Content"] = "Checked the back door." };
+            data["Locations"][0]["Areas"] = JArray.Parse("[ { 'MobileGuid': 'area-kitchen', 'Title': 'Kitchen' } ]");
+            data["Locations"][0]["Devices"] = JArray.Parse("[ { 'MobileGuid': 'device-1', 'AreaGuid': 'area-kitchen', 'Name': '1' }, { 'MobileGuid': 'station-9', 'Name': '9', 'IsSentricon': true } ]");
+            Server = Server.Start(data);
+            App = new AppOnHost();
+            Login = App.SignIn(Server.Url, "tech@example.com", "right-one");
+            TinyIoCContainer.Current.Resolve<DownloadManager>().GetOrDownloadWorkOrderAsync(2001).Wait();
+        }
+
+        public WorkOrder StoredWorkOrder => TinyIoCContainer.Current.Resolve<DownloadManager>().GetWorkOrder(2001);
+
+        /// <summary>Opens the screen with the intent's extras and waits until it is on top and shown.</summary>
+        public T Open<T>(Func<Intent, Intent> extras, Func<T, bool> ready = null) where T : Android.App.Activity
+        {
+            AndroidHost.OnMainThread(() => Login.StartActivity(extras(new Intent(Login, typeof(T)))));
+            AndroidHost.PumpUntil(() => AndroidHost.TopActivity is T screen && (ready == null || ready(screen)));
+            return (T)AndroidHost.TopActivity;
+        }
+
+        /// <summary>The client actions of that type the server has taken, waiting for at least one.</summary>
+        public JObject[] Posted(string type)
+        {
+            JObject[] Taken()
+            {
+                lock (Server.Posted)
+                    return Server.Posted.Where(p => p.Type == type).Select(p => p.Action).ToArray();
+            }
+
+            AndroidHost.PumpUntil(() => Taken().Length > 0);
+            return Taken();
+        }
+
+        public void Dispose()
+        {
+            App.Dispose();
+            Server.Stop();
+        }
+    }
+}
