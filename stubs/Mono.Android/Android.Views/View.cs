@@ -40,6 +40,9 @@ namespace Android.Views
 
 		public void StartAnimation (Animations.Animation animation) => Animation = animation;
 
+		/// <summary>A view that is not clickable takes no tap.</summary>
+		public virtual bool Clickable { get; set; } = true;
+
 		/// <summary>The last colour given; the screen print does not show it.</summary>
 		public Graphics.Color? BackgroundColor { get; private set; }
 
@@ -47,7 +50,7 @@ namespace Android.Views
 
 		public virtual bool PerformClick ()
 		{
-			if (!Enabled || Click == null)
+			if (!Enabled || !Clickable || Click == null)
 				return false;
 			Click (this, EventArgs.Empty);
 			return true;
@@ -60,5 +63,12 @@ namespace Android.Views
 		public T FindViewById<T> (int id) where T : View => Find (id) as T;
 
 		internal virtual View Find (int id) => Id == id ? this : null;
+
+		[Register ("android/view/View$OnClickListener", "", "")]
+		public interface IOnClickListener : IJavaObject
+		{
+			[Register ("onClick", "(Landroid/view/View;)V", "")]
+			void OnClick (View v);
+		}
 	}
 }

@@ -12,6 +12,27 @@ using TinyIoC;
 
 namespace PP.Mobile.Tests.App.Inspection
 {
+    /// <summary>Opens the next screen for a result, as the inspection screens do, and keeps the answer.</summary>
+    public class ResultOpener : Android.App.Activity
+    {
+        public static Intent Next;
+        public static Android.App.Result? AnswerCode;
+        public static Intent AnswerData;
+
+        protected override void OnCreate(Android.OS.Bundle savedInstanceState)
+        {
+            AnswerCode = null;
+            AnswerData = null;
+            StartActivityForResult(Next, 1);
+        }
+
+        protected override void OnActivityResult(int requestCode, Android.App.Result resultCode, Intent data)
+        {
+            AnswerCode = resultCode;
+            AnswerData = data;
+        }
+    }
+
     /// <summary>
     /// The app signed in against the server stand-in, whose work order 2001 at location 100 has a
     /// tech comment, an area and a device (and a Sentricon station), and is on the device.
@@ -22,13 +43,14 @@ namespace PP.Mobile.Tests.App.Inspection
         public AppOnHost App { get; }
         public LoginActivity Login { get; }
 
-        public InspectionVisit()
+        public InspectionVisit(Action<JObject> more = null)
         {
             var data = JObject.Parse(Backend.Data);
             data["Users"][0]["Profile"]["AccessRights"] = new JObject();
             data["WorkOrders"][0]["TechComment"] = new JObject { ["Content"] = "Checked the back door." };
             data["Locations"][0]["Areas"] = JArray.Parse("[ { 'MobileGuid': 'area-kitchen', 'Title': 'Kitchen' } ]");
             data["Locations"][0]["Devices"] = JArray.Parse("[ { 'MobileGuid': 'device-1', 'AreaGuid': 'area-kitchen', 'Name': '1' }, { 'MobileGuid': 'station-9', 'Name': '9', 'IsSentricon': true } ]");
+            more?.Invoke(data);
             Server = Server.Start(data);
             App = new AppOnHost();
             Login = App.SignIn(Server.Url, "tech@example.com", "right-one");
@@ -38,9 +60,10 @@ namespace PP.Mobile.Tests.App.Inspection
         public WorkOrder StoredWorkOrder => TinyIoCContainer.Current.Resolve<DownloadManager>().GetWorkOrder(2001);
 
         /// <summary>Opens the screen with the intent's extras and waits until it is on top and shown.</summary>
-        public T Open<T>(Func<Intent, Intent> extras, Func<T, bool> ready = null) where T : Android.App.Activity
+        public T Open<T>(Func<Intent, Intent> extras, Func<T, bool> ready = null, bool forResult = false) where T : Android.App.Activity
         {
-            AndroidHost.OnMainThread(() => Login.StartActivity(extras(new Intent(Login, typeof(T)))));
+            ResultOpener.Next = extras(new Intent(Login, typeof(T)));
+            AndroidHost.OnMainThread(() => Login.StartActivity(forResult ? new Intent(Login, typeof(ResultOpener)) : ResultOpener.Next));
             AndroidHost.PumpUntil(() => AndroidHost.TopActivity is T screen && (ready == null || ready(screen)));
             return (T)AndroidHost.TopActivity;
         }

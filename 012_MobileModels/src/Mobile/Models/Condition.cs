@@ -3,8 +3,14 @@ using System.Collections.Generic;
 
 namespace Mobile.Models
 {
-    public class Condition
+    public class Condition : Common.Lookup
     {
+        public int ConditionId { get; set; }
+        public int Id => ConditionId;
+        public int? ConditionTypeId { get; set; }
+        public string Description { get; set; }
+        public bool IsDallanix { get; set; }
+        public string MobileGuid { get; set; }
         public string Status { get; set; }
         public string Severity { get; set; }
         public string Responsibility { get; set; }
@@ -17,5 +23,9 @@ namespace Mobile.Models
         public DateTime? LastChecked { get; set; }
         public DateTime? CloseDate { get; set; }
         public List<ConditionComment> Comments { get; set; } = new List<ConditionComment>();
+
+        public override int LookupId() => ConditionId;
+
+        public override string DisplayText() => Description;
     }
 }

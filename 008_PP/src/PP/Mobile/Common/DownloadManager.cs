@@ -13,6 +13,9 @@ namespace PP.Mobile.Common
     /// </summary>
     public class DownloadManager
     {
+        /// <summary>The id an intent gives when it names no location or group.</summary>
+        public const int ZERO = 0;
+
         readonly DatabaseProxy Db;
         readonly IConfiguration Configuration;
 

@@ -1,10 +1,15 @@
+using Mobile.Models.Common;
+
 namespace Mobile.Models.Documents
 {
-    public class ConditionType
+    /// <summary>A group of conditions.</summary>
+    public class ConditionType : Lookup
     {
         public int Id { get; set; }
         public string Description { get; set; }
 
-        public string DisplayText() => Description;
+        public override int LookupId() => Id;
+
+        public override string DisplayText() => Description;
     }
 }
