@@ -80,6 +80,9 @@ namespace Android.Runtime
 				StandInJvm.InvokeNonvirtualById (instance, jclass, constructorId, (IntPtr) p);
 		}
 
+		/// <summary>The JNI name of a bound type (its [Register] name).</summary>
+		public static string GetJniName (Type type) => TypeManager.JavaNameOf (type);
+
 		/// <summary>A new Java array holding the items (a byte[] becomes a "[B", a string[] a "[Ljava/lang/String;").</summary>
 		public static IntPtr NewArray<T> (T[] array) =>
 			array == null ? IntPtr.Zero : StandInJvm.NewList ("[" + StandInJvm.Descriptor (typeof (T)), array.Select (i => ToJavaItem (i)));
