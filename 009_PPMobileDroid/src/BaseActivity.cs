@@ -6,6 +6,7 @@ using Android.OS;
 using Android.Views;
 using AndroidX.AppCompat.App;
 using Mobile.Core.Bus;
+using Mobile.Core.Common.Droid.Utility.Extensions;
 using Mobile.Core.Utilities;
 using PP.Mobile.Common;
 using TinyIoC;
@@ -87,6 +88,12 @@ namespace PP.Mobile.Droid
         public virtual void GoBack()
         {
             Finish();
+        }
+
+        /// <summary>Runs the action on the main thread: at once when called there, else posted to it.</summary>
+        protected void EnsureRunOnUiThread(Action action)
+        {
+            this.EnsureInvokeOnUIThread(action);
         }
 
         public override void OnBackPressed()

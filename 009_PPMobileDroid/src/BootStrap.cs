@@ -39,6 +39,8 @@ namespace PP.Mobile.Droid
             container.Register<InstructionManager>();
             container.Register<AreaManager>();
             container.Register<DeviceManager>();
+            container.Register<MaterialManager>();
+            container.Register<CommentManager>();
             container.Register<PersistentClient>();
             container.Register<BackgroundDownloader>();
             container.Register<BarcodeScanner>();

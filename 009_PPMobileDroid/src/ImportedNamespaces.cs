@@ -15,3 +15,7 @@ namespace BrateMex.API.Models.Common
 namespace PP.Mobile.Common.Extensions
 {
 }
+
+namespace Mobile.Core.Scanning.Container
+{
+}

@@ -88,6 +88,8 @@ namespace Android.Content
 		public virtual Intent PutExtra (string name, bool value) => Put (name, value);
 		public virtual Intent PutExtra (string name, int value) => Put (name, value);
 		public virtual Intent PutExtra (string name, string value) => Put (name, value);
+		public virtual Intent PutExtra (string name, int [] value) => Put (name, value);
+		public virtual Intent PutExtra (string name, string [] value) => Put (name, value);
 
 		Intent Put (string name, object value)
 		{
@@ -105,5 +107,9 @@ namespace Android.Content
 		public virtual int GetIntExtra (string name, int defaultValue) => extras.TryGetValue (name, out var v) && v is int i ? i : defaultValue;
 
 		public virtual string GetStringExtra (string name) => extras.TryGetValue (name, out var v) ? v as string : null;
+
+		public virtual int [] GetIntArrayExtra (string name) => extras.TryGetValue (name, out var v) ? v as int [] : null;
+
+		public virtual string [] GetStringArrayExtra (string name) => extras.TryGetValue (name, out var v) ? v as string [] : null;
 	}
 }

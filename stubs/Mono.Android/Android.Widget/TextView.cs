@@ -17,7 +17,20 @@ namespace Android.Widget
 		{
 		}
 
-		public virtual string Text { get; set; } = "";
+		string text = "";
+
+		/// <summary>Setting a different text raises TextChanged, as typing does.</summary>
+		public virtual string Text {
+			get => text;
+			set {
+				var before = text;
+				text = value ?? "";
+				if (before != text)
+					TextChanged?.Invoke (this, new Android.Text.TextChangedEventArgs (text, 0, before.Length, text.Length));
+			}
+		}
+
+		public event EventHandler<Android.Text.TextChangedEventArgs> TextChanged;
 
 		public virtual string Hint { get; set; }
 

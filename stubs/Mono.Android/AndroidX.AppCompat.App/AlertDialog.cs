@@ -26,6 +26,9 @@ namespace AndroidX.AppCompat.App
 		public string [] Items { get; private set; }
 		public bool IsShowing { get; private set; }
 
+		/// <summary>The view set in place of a message (an input the dialog asks for).</summary>
+		public Android.Views.View View { get; internal set; }
+
 		/// <summary>The button of a DialogButtonType, or null if the dialog has none.</summary>
 		public Button GetButton (int whichButton) => buttons.TryGetValue (whichButton, out var b) ? b : null;
 
@@ -79,6 +82,12 @@ namespace AndroidX.AppCompat.App
 			public virtual Builder SetCancelable (bool cancelable)
 			{
 				dialog.Cancelable = cancelable;
+				return this;
+			}
+
+			public virtual Builder SetView (Android.Views.View view)
+			{
+				dialog.View = view;
 				return this;
 			}
 

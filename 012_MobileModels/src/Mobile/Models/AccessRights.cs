@@ -7,5 +7,6 @@ namespace Mobile.Models
         public bool ShowPrices { get; set; }
         public bool UseMultiUnit { get; set; }
         public bool FormUseBranch { get; set; }
+        public bool ShowIPM { get; set; }
     }
 }

@@ -6,6 +6,9 @@ namespace Mobile.Models
 {
     public class MaterialApplication
     {
+        public string MobileGuid { get; set; }
+        public string WorkOrderGuid { get; set; }
+        public int WorkOrderId { get; set; }
         public int MaterialId { get; set; }
         public int UnitOfMeasureId { get; set; }
         public int UndilutedUnitOfMeasureId { get; set; }

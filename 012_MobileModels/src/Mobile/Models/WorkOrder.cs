@@ -9,6 +9,7 @@ namespace Mobile.Models
     public class WorkOrder : IBusinessEntity
     {
         public int WorkOrderId { get; set; }
+        public string Id { get; set; }
         public int LocationId { get; set; }
         public int BillToId { get; set; }
         public string Number { get; set; }

@@ -6,6 +6,8 @@ using Mobile.Core.DL;
 using Mobile.Core.SAL;
 using Mobile.Core.Utilities;
 using Mobile.Models;
+using Mobile.Models.Common;
+using PP.Mobile.Common.Resources;
 
 namespace PP.Mobile.Common
 {
@@ -87,6 +89,12 @@ namespace PP.Mobile.Common
         public string GetEmployeeName() => GetCurrentSession(true)?.Name;
 
         public Company GetCompany() => GetCurrentSession(true)?.Company;
+
+        /// <summary>The company serves Canada, where materials carry a PCP number instead of an EPA one.</summary>
+        public bool IsCanadaLocale() => GetCompany()?.ServiceLocale == Locale.Canada.Code;
+
+        /// <summary>The label that goes before a material's registration number.</summary>
+        public string EpaOrPcpNum => IsCanadaLocale() ? AppStrings.pcpNum : AppStrings.epaNum;
 
         /// <summary>The last user who signed in on this device; kept after the session ends.</summary>
         public SessionInfo GetLastLoggedInUser() => SecureStore.Retrieve<SessionInfo>(LastUserKey);

@@ -1,8 +1,14 @@
+using Mobile.Models.Common;
+
 namespace Mobile.Models.Documents
 {
-    public class ApplicationEquipment
+    public class ApplicationEquipment : Lookup
     {
         public int Id { get; set; }
         public string Description { get; set; }
+
+        public override int LookupId() => Id;
+
+        public override string DisplayText() => Description;
     }
 }

@@ -9,5 +9,7 @@ namespace Mobile.Models.Documents
         public string DilutionCalculationType { get; set; }
         public int Uom { get; set; }
         public int Uuom { get; set; }
+        public decimal MinimumLabelDilution { get; set; }
+        public decimal MaximumLabelDilution { get; set; }
     }
 }

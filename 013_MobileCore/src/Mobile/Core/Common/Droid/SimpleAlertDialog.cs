@@ -14,7 +14,7 @@ namespace Mobile.Core.Common.Droid
         private readonly AlertDialog.Builder builder;
         private AlertDialog dialog;
 
-        public SimpleAlertDialog(Context context, string title, string message, string positiveButton, string negativeButton, string neutralButton, int iconId)
+        public SimpleAlertDialog(Context context, string title, string message, string positiveButton, string negativeButton, string neutralButton = null, int iconId = 0)
         {
             IconId = iconId;
             builder = new AlertDialog.Builder(context).SetTitle(title).SetMessage(message);

@@ -1,0 +1,87 @@
+using System.Linq;
+using Android.Widget;
+using Mobile.Models.Documents;
+using Newtonsoft.Json.Linq;
+using PP.Mobile.Common;
+using PP.Mobile.Common.Resources;
+using PP.Mobile.Droid;
+using StandIn;
+using TinyIoC;
+using Xunit;
+using Resource = PP.Mobile.Droid.Resource;
+
+namespace PP.Mobile.Tests.App.Inspection
+{
+    [Collection("App")]
+    public class MaterialApplicationTests
+    {
+        const string Materials = @"{
+          'Materials': [ { 'MaterialId': 40, 'Description': 'Termite foam', 'EPARegistrationNumber': '432-1',
+                           'ApprovedUnitsOfMeasure': [ 1, 2 ],
+                           'ApprovedDilutionFactorsAndDescriptions': [ { 'Value': 0.5, 'Description': '0.5%' } ],
+                           'MaxQuantitiesPerUnitOfMeasure': [ { 'Id': 1, 'MaxQuantity': 10 } ],
+                           'MaterialDefaults': { 'DefaultUnitOfMeasure': { 'Id': 1 }, 'DefaultApplicationTarget': { 'Id': 31 } },
+                           'MaterialCalculation': { 'DilutionCalculationType': 'C' } } ],
+          'UnitsOfMeasure': { '1': { 'Id': 1, 'Description': 'Gallons', 'Code': 'GAL' }, '2': { 'Id': 2, 'Description': 'Ounces', 'Code': 'OZ' } } }";
+
+        static InspectionVisit Visit()
+        {
+            var visit = new InspectionVisit(data =>
+            {
+                data["Users"][0]["Profile"]["Company"] = new JObject { ["ServiceLocale"] = "US" };
+                data["Documents"]["MaterialDocument"] = JObject.Parse(Materials);
+                data["Documents"]["TargetDocument"] = JObject.Parse("{ 'Targets': [ { 'TargetId': 31, 'Description': 'Subterranean termites' } ] }");
+            });
+            var documents = TinyIoCContainer.Current.Resolve<DocumentManager>();
+            documents.GetOrDownloadDocumentAsync<MaterialDocument>().Wait();
+            documents.GetOrDownloadDocumentAsync<TargetDocument>().Wait();
+            return visit;
+        }
+
+        static MaterialDetail Open(InspectionVisit visit) =>
+            visit.Open<MaterialDetail>(i => i.PutExtra(ExtraId.WORKORDER_ID, 2001).PutExtra(ExtraId.MATERIAL_ID, 40).PutExtra(ExtraId.AREA_GUID, "area-kitchen"),
+                s => s.FindViewById<TextView>(Resource.Id.Description).Text == "Termite foam");
+
+        static void Enter(MaterialDetail screen, string quantity) =>
+            AndroidHost.OnMainThread(() => screen.FindViewById<EditText>(Resource.Id.Quantity).Text = quantity);
+
+        [Fact]
+        public void AMaterialAppliedIsRecordedWithItsQuantityUnitAndUndilutedAmount()
+        {
+            using var visit = Visit();
+            var screen = Open(visit);
+            Assert.Equal("Subterranean termites", screen.FindViewById<EditText>(Resource.Id.Targets).Text);
+            Assert.Equal("Kitchen", screen.FindViewById<EditText>(Resource.Id.Areas).Text);
+
+            Enter(screen, "4");
+            Assert.StartsWith("0.0200", screen.FindViewById<EditText>(Resource.Id.UndilutedQuantity).Text);
+            AndroidHost.SelectMenuItem(Resource.Id.Save);
+
+            var application = visit.Posted("MaterialApplicationCreatedOrUpdated").Single()["MaterialApplication"];
+            Assert.Equal(40, (int)application["MaterialId"]);
+            Assert.Equal(4m, (decimal)application["Quantity"]);
+            Assert.Equal(1, (int)application["UnitOfMeasureId"]);
+            Assert.Equal(0.5m, (decimal)application["Concentration"]);
+            Assert.Equal(new[] { "area-kitchen" }, application["AreaGuids"].Values<string>());
+            Assert.Equal(new[] { 31 }, application["TargetIds"].Values<int>());
+            Assert.Equal(4m, visit.StoredWorkOrder.MaterialApplications.Single().Quantity);
+        }
+
+        [Theory]
+        [InlineData("", "emptyQuantity")]
+        [InlineData("12", "maxQuantityExceeded")]
+        public void AnApplicationOutsideTheLabelIsNotSaved(string quantity, string message)
+        {
+            using var visit = Visit();
+            var screen = Open(visit);
+
+            Enter(screen, quantity);
+            AndroidHost.SelectMenuItem(Resource.Id.Save);
+
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.Toasts.Any()));
+            Assert.Equal(string.Format(AppStrings.ResourceManager.GetString(message), 10.0m), AndroidHost.Toasts.Last());
+            Assert.Empty(visit.StoredWorkOrder.MaterialApplications);
+            Assert.False(screen.IsFinishing);
+        }
+    }
+}
