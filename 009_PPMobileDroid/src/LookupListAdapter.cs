@@ -25,6 +25,12 @@ namespace PP.Mobile.Droid
             this.onDelete = onDelete;
         }
 
+        /// <summary>Hands the item at the position to onItemClick (for subclasses that bind their own rows).</summary>
+        protected void OnItemClick(int position) => onItemClick?.Invoke(Items[position]);
+
+        /// <summary>Hands the item at the position to the second handler (a long press, or delete).</summary>
+        protected void OnItemLongClick(int position) => onDelete?.Invoke(Items[position]);
+
         public override RecyclerView.ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType)
         {
             return new LookupListViewHolder(LayoutInflater.From(parent.Context).Inflate(Resource.Layout.list_item_lookup, parent, false));

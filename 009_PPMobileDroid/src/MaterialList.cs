@@ -43,7 +43,7 @@ namespace PP.Mobile.Droid
 
             // UserManager comes from the base activity; the unselectable list may be empty but is
             // never null.
-            Adapter = new MaterialListAdapter(this, UserManager, i => Exit(i), unselectableItems: UnselectableMaterials);
+            Adapter = new MaterialListAdapter(this, UserManager, i => Exit(i), unselectable: UnselectableMaterials);
 
             var recycler = FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(Resource.Id.single_list_recyclerView);
             recycler.AddItemDecoration(new RecyclerViewItemDivider(this));

@@ -29,6 +29,8 @@ namespace Android.App
 
 		public virtual Intent Intent { get; set; }
 
+		public virtual Android.Content.PM.ScreenOrientation RequestedOrientation { get; set; } = Android.Content.PM.ScreenOrientation.Unspecified;
+
 		public Window Window => window ??= new Window (this);
 
 		public virtual bool IsFinishing { get; internal set; }

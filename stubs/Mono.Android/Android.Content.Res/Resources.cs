@@ -16,5 +16,20 @@ namespace Android.Content.Res
 		public virtual DisplayMetrics DisplayMetrics { get; } = new DisplayMetrics ();
 
 		public virtual string GetString (int id) => ResourceTable.GetString (id);
+
+		/// <summary>The app's theme: an attribute resolves to itself as the resource it names.</summary>
+		[Register ("android/content/res/Resources$Theme", DoNotGenerateAcw = true)]
+		public class Theme : Java.Lang.Object
+		{
+			internal Theme ()
+			{
+			}
+
+			public virtual bool ResolveAttribute (int resid, TypedValue outValue, bool resolveRefs)
+			{
+				outValue.ResourceId = resid;
+				return true;
+			}
+		}
 	}
 }

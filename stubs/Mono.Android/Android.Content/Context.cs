@@ -28,6 +28,8 @@ namespace Android.Content
 
 		public virtual Res.Resources Resources => resources ??= new Res.Resources ();
 
+		public virtual Res.Resources.Theme Theme { get; } = new Res.Resources.Theme ();
+
 		public string GetString (int resId) => Resources.GetString (resId);
 
 		/// <summary>The app's private folder (the host's FilesDir).</summary>

@@ -25,7 +25,9 @@ namespace Android.OS
 		}
 
 		/// <summary>0 when the key is absent or holds no int.</summary>
-		public int GetInt (string key) => values.TryGetValue (key, out var v) && v is int i ? i : 0;
+		public int GetInt (string key) => GetInt (key, 0);
+
+		public int GetInt (string key, int defaultValue) => values.TryGetValue (key, out var v) && v is int i ? i : defaultValue;
 
 		public string GetString (string key) => values.TryGetValue (key, out var v) ? v as string : null;
 	}

@@ -78,6 +78,11 @@ namespace Android.Views
 
 		public virtual void SetBackgroundColor (Graphics.Color color) => BackgroundColor = color;
 
+		/// <summary>The last background resource given (a drawable or a theme's ripple).</summary>
+		public int BackgroundResource { get; private set; }
+
+		public virtual void SetBackgroundResource (int resid) => BackgroundResource = resid;
+
 		public View FindViewById (int id) => Find (id);
 
 		public T FindViewById<T> (int id) where T : View => Find (id) as T;

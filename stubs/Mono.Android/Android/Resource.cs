@@ -3,6 +3,11 @@ namespace Android
 {
 	public sealed class Resource
 	{
+		public sealed class Attribute
+		{
+			public const int SelectableItemBackground = 0x0101030e;
+		}
+
 		public sealed class Id
 		{
 			public const int Content = 0x01020002;

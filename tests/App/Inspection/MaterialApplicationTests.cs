@@ -21,7 +21,8 @@ namespace PP.Mobile.Tests.App.Inspection
                            'ApprovedDilutionFactorsAndDescriptions': [ { 'Value': 0.5, 'Description': '0.5%' } ],
                            'MaxQuantitiesPerUnitOfMeasure': [ { 'Id': 1, 'MaxQuantity': 10 } ],
                            'MaterialDefaults': { 'DefaultUnitOfMeasure': { 'Id': 1 }, 'DefaultApplicationTarget': { 'Id': 31 } },
-                           'MaterialCalculation': { 'DilutionCalculationType': 'C' } } ],
+                           'MaterialCalculation': { 'DilutionCalculationType': 'C' } },
+                         { 'MaterialId': 41, 'Description': 'Ant bait', 'EPARegistrationNumber': '100-7' } ],
           'UnitsOfMeasure': { '1': { 'Id': 1, 'Description': 'Gallons', 'Code': 'GAL' }, '2': { 'Id': 2, 'Description': 'Ounces', 'Code': 'OZ' } } }";
 
         static InspectionVisit Visit()
@@ -65,6 +66,25 @@ namespace PP.Mobile.Tests.App.Inspection
             Assert.Equal(new[] { "area-kitchen" }, application["AreaGuids"].Values<string>());
             Assert.Equal(new[] { 31 }, application["TargetIds"].Values<int>());
             Assert.Equal(4m, visit.StoredWorkOrder.MaterialApplications.Single().Quantity);
+        }
+
+        [Fact]
+        public void AMaterialAlreadyAppliedCannotBePickedAgain()
+        {
+            using var visit = Visit();
+            var screen = visit.Open<MaterialList>(i => i.PutExtra(ExtraId.UNSELECTABLE_MATERIALS, "[ { 'MaterialId': 40 } ]"),
+                s => s.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(Resource.Id.single_list_recyclerView).Holders.Count == 2, forResult: true);
+            var rows = screen.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(Resource.Id.single_list_recyclerView).Holders.Cast<MaterialListItemViewHolder>().ToList();
+            Assert.Equal(new[] { "Termite foam", "Ant bait" }, rows.Select(r => r.Description.Text));
+            Assert.Equal(AppStrings.epaNum + "100-7", rows[1].EpaNumber.Text);
+
+            AndroidHost.OnMainThread(() => rows[0].ItemView.PerformClick());
+            AndroidHost.Pump();
+            Assert.Null(ResultOpener.AnswerCode);
+
+            AndroidHost.OnMainThread(() => rows[1].ItemView.PerformClick());
+            Assert.True(AndroidHost.PumpUntil(() => ResultOpener.AnswerCode == Android.App.Result.Ok));
+            Assert.Equal(41, (int)JObject.Parse(ResultOpener.AnswerData.GetStringExtra(ExtraId.SELECTED_ITEM))["MaterialId"]);
         }
 
         [Theory]
