@@ -52,6 +52,8 @@ namespace PP.Mobile.Droid
             container.Register<PushNotificationManager>();
             container.Register<AppCultureManager>();
             container.Register<LanguageUtility>();
+            container.Register<DateFormatUtility>();
+            container.Register<DebugManager>();
             container.Register<AndroidPermission>();
         }
     }

@@ -19,3 +19,19 @@ namespace PP.Mobile.Common.Extensions
 namespace Mobile.Core.Scanning.Container
 {
 }
+
+namespace Mobile.Core.Logic
+{
+}
+
+namespace Mobile.Core.Logic.Implementation
+{
+}
+
+namespace Mobile.Helpers
+{
+}
+
+namespace PP.Mobile.Common.Interfaces
+{
+}
