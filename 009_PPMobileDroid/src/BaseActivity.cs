@@ -7,6 +7,7 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.AppCompat.App;
 using Mobile.Core.Bus;
+using Mobile.Core.Common.Droid.Utility.Extensions;
 using Mobile.Core.Utilities;
 using PP.Mobile.Common;
 using PP.Mobile.Common.Resources;
@@ -92,6 +93,12 @@ namespace PP.Mobile.Droid
         public virtual void GoBack()
         {
             Finish();
+        }
+
+        /// <summary>Runs the action on the main thread: at once when called there, else posted to it.</summary>
+        protected void EnsureRunOnUiThread(Action action)
+        {
+            this.EnsureInvokeOnUIThread(action);
         }
 
         public override void OnBackPressed()

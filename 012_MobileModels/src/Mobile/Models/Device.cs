@@ -8,5 +8,6 @@ namespace Mobile.Models
         public string Name { get; set; }
         public int? NameNumeric { get; set; }
         public int? DeviceTypeId { get; set; }
+        public bool IsSentricon { get; set; }
     }
 }
