@@ -36,6 +36,11 @@ namespace PP.Mobile.Droid
             container.Register<UserManager>();
             container.Register<DownloadManager>();
             container.Register<DocumentManager>();
+            container.Register<InstructionManager>();
+            container.Register<AreaManager>();
+            container.Register<DeviceManager>();
+            container.Register<MaterialManager>();
+            container.Register<CommentManager>();
             container.Register<PersistentClient>();
             container.Register<BackgroundDownloader>();
             container.Register<BarcodeScanner>();
@@ -50,6 +55,8 @@ namespace PP.Mobile.Droid
             container.Register<DateFormatUtility>();
             container.Register<DebugManager>();
             container.Register<AndroidPermission>();
+            container.Register<NoteManager>();
+            container.Register<LocationAPIManager>();
         }
     }
 }

@@ -16,6 +16,10 @@ namespace PP.Mobile.Common.Extensions
 {
 }
 
+namespace Mobile.Core.Scanning.Container
+{
+}
+
 namespace Mobile.Core.Logic
 {
 }

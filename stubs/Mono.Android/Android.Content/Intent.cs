@@ -88,6 +88,8 @@ namespace Android.Content
 		public virtual Intent PutExtra (string name, bool value) => Put (name, value);
 		public virtual Intent PutExtra (string name, int value) => Put (name, value);
 		public virtual Intent PutExtra (string name, string value) => Put (name, value);
+		public virtual Intent PutExtra (string name, int [] value) => Put (name, value);
+		public virtual Intent PutExtra (string name, string [] value) => Put (name, value);
 
 		Intent Put (string name, object value)
 		{
@@ -97,10 +99,17 @@ namespace Android.Content
 
 		public virtual bool HasExtra (string name) => extras.ContainsKey (name);
 
+		/// <summary>The extras (null when there are none), as Android gives them.</summary>
+		public virtual Android.OS.Bundle Extras => extras.Count == 0 ? null : new Android.OS.Bundle (extras);
+
 		public virtual bool GetBooleanExtra (string name, bool defaultValue) => extras.TryGetValue (name, out var v) && v is bool b ? b : defaultValue;
 
 		public virtual int GetIntExtra (string name, int defaultValue) => extras.TryGetValue (name, out var v) && v is int i ? i : defaultValue;
 
 		public virtual string GetStringExtra (string name) => extras.TryGetValue (name, out var v) ? v as string : null;
+
+		public virtual int [] GetIntArrayExtra (string name) => extras.TryGetValue (name, out var v) ? v as int [] : null;
+
+		public virtual string [] GetStringArrayExtra (string name) => extras.TryGetValue (name, out var v) ? v as string [] : null;
 	}
 }

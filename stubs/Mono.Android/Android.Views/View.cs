@@ -28,6 +28,9 @@ namespace Android.Views
 
 		public virtual bool Enabled { get; set; } = true;
 
+		/// <summary>A selected row is drawn highlighted.</summary>
+		public virtual bool Selected { get; set; }
+
 		public virtual bool Focusable { get; set; } = true;
 
 		public virtual float Alpha { get; set; } = 1f;
@@ -48,6 +51,9 @@ namespace Android.Views
 
 		public void StartAnimation (Animations.Animation animation) => Animation = animation;
 
+		/// <summary>A view that is not clickable takes no tap.</summary>
+		public virtual bool Clickable { get; set; } = true;
+
 		/// <summary>The last colour given; the screen print does not show it.</summary>
 		public Graphics.Color? BackgroundColor { get; private set; }
 
@@ -55,7 +61,7 @@ namespace Android.Views
 
 		public virtual bool PerformClick ()
 		{
-			if (!Enabled || Click == null)
+			if (!Enabled || !Clickable || Click == null)
 				return false;
 			Click (this, EventArgs.Empty);
 			return true;
@@ -82,6 +88,11 @@ namespace Android.Views
 		}
 
 		public virtual void SetBackgroundColor (Graphics.Color color) => BackgroundColor = color;
+
+		/// <summary>The last background resource given (a drawable or a theme's ripple).</summary>
+		public int BackgroundResource { get; private set; }
+
+		public virtual void SetBackgroundResource (int resid) => BackgroundResource = resid;
 
 		public View FindViewById (int id) => Find (id);
 

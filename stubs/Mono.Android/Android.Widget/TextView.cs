@@ -30,7 +30,20 @@ namespace Android.Widget
 
 		public Paint Paint { get; } = new Paint ();
 
-		public virtual string Text { get; set; } = "";
+		string text = "";
+
+		/// <summary>Setting a different text raises TextChanged, as typing does.</summary>
+		public virtual string Text {
+			get => text;
+			set {
+				var before = text;
+				text = value ?? "";
+				if (before != text)
+					TextChanged?.Invoke (this, new Android.Text.TextChangedEventArgs (text, 0, before.Length, text.Length));
+			}
+		}
+
+		public event EventHandler<Android.Text.TextChangedEventArgs> TextChanged;
 
 		public virtual string Hint { get; set; }
 
@@ -44,5 +57,30 @@ namespace Android.Widget
 		public virtual void SetTextColor (Color color) => TextColor = color;
 
 		public virtual void SetTypeface (Typeface tf, TypefaceStyle style) => TypefaceStyle = style;
+
+		/// <summary>The keyboard's action key (Done, Next, ...) pressed on this field.</summary>
+		public event EventHandler<EditorActionEventArgs> EditorAction;
+
+		/// <summary>Plays the keyboard's action key: raises EditorAction.</summary>
+		public virtual void OnEditorAction (Android.Views.InputMethods.ImeAction actionCode) =>
+			EditorAction?.Invoke (this, new EditorActionEventArgs (false, this, actionCode));
+
+		/// <summary>Compound drawables, by resource id (0 for none).</summary>
+		public int [] CompoundDrawables { get; private set; } = new int [4];
+
+		public virtual void SetCompoundDrawablesWithIntrinsicBounds (int left, int top, int right, int bottom) => CompoundDrawables = new [] { left, top, right, bottom };
+
+		public class EditorActionEventArgs : EventArgs
+		{
+			public EditorActionEventArgs (bool handled, TextView v, Android.Views.InputMethods.ImeAction actionId)
+			{
+				Handled = handled;
+				ActionId = actionId;
+			}
+
+			public bool Handled { get; set; }
+
+			public Android.Views.InputMethods.ImeAction ActionId { get; }
+		}
 	}
 }

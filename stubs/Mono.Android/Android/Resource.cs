@@ -6,6 +6,7 @@ namespace Android
 		public sealed class Attribute
 		{
 			public const int TextViewStyle = 0x01010084;
+			public const int SelectableItemBackground = 0x0101030e;
 		}
 
 		public sealed class Id
