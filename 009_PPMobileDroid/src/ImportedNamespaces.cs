@@ -35,3 +35,7 @@ namespace Mobile.Helpers
 namespace PP.Mobile.Common.Interfaces
 {
 }
+
+namespace PP.Mobile.Droid.Adapters.ViewHolders
+{
+}
