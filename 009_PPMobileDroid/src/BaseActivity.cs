@@ -101,6 +101,12 @@ namespace PP.Mobile.Droid
             this.EnsureInvokeOnUIThread(action);
         }
 
+        /// <summary>Shows the text in a toast, on the main thread.</summary>
+        public void ShowToast(Android.Content.Context context, string text, Android.Widget.ToastLength length)
+        {
+            EnsureRunOnUiThread(() => Android.Widget.Toast.MakeText(context, text, length).Show());
+        }
+
         public override void OnBackPressed()
         {
             GoBack();

@@ -4,6 +4,7 @@ using Mobile.Core.Bus;
 using Mobile.Core.Common.Droid;
 using Mobile.Core.DL;
 using Mobile.Core.SAL;
+using Mobile.Core.Services;
 using Mobile.Core.Scanning.Droid;
 using Mobile.Core.Utilities;
 using PP.Mobile.Common;
@@ -53,7 +54,9 @@ namespace PP.Mobile.Droid
             container.Register<AppCultureManager>();
             container.Register<LanguageUtility>();
             container.Register<DateFormatUtility>();
+            container.Register<LogService>();
             container.Register<DebugManager>();
+            container.Register<ISupportInformation, SupportInformation>();
             container.Register<AndroidPermission>();
             container.Register<NoteManager>();
             container.Register<LocationAPIManager>();

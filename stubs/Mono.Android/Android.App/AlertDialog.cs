@@ -17,6 +17,10 @@ namespace Android.App
 
 		public void Show () => dialog.Show ();
 
+		public bool IsShowing => dialog.IsShowing;
+
+		public void Dismiss () => dialog.Dismiss ();
+
 		[Register ("android/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
 		public class Builder : Java.Lang.Object
 		{
@@ -52,6 +56,25 @@ namespace Android.App
 			}
 
 			public virtual AlertDialog Create () => new AlertDialog (builder.Create ());
+
+			public virtual Builder SetView (Android.Views.View view)
+			{
+				builder.SetView (view);
+				return this;
+			}
+
+			public virtual Builder SetCancelable (bool cancelable)
+			{
+				builder.SetCancelable (cancelable);
+				return this;
+			}
+
+			public virtual AlertDialog Show ()
+			{
+				var dialog = Create ();
+				dialog.Show ();
+				return dialog;
+			}
 		}
 	}
 }

@@ -35,6 +35,11 @@ namespace Android.Content
 		/// <summary>The app's private folder (the host's FilesDir).</summary>
 		public virtual Java.IO.File FilesDir => new Java.IO.File (AndroidHost.FilesDir);
 
+		/// <summary>The app's package: its assembly's name.</summary>
+		public virtual string PackageName => AndroidHost.Application?.GetType ().Assembly.GetName ().Name;
+
+		public virtual PM.PackageManager PackageManager => new PM.PackageManager ();
+
 		public Graphics.Drawables.Drawable GetDrawable (int id) => new Graphics.Drawables.Drawable (id);
 
 		public Graphics.Color GetColor (int id) => new Graphics.Color (ResourceTable.GetColor (id));

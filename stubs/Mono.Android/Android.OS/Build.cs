@@ -9,6 +9,9 @@ namespace Android.OS
 		public static class VERSION
 		{
 			public static BuildVersionCodes SdkInt { get; set; } = (BuildVersionCodes) 34;
+
+			/// <summary>The Android version the user sees (API 34 is Android 14).</summary>
+			public static string Release { get; set; } = "14";
 		}
 	}
 }

@@ -7,7 +7,7 @@ using Android.Runtime;
 namespace Android.Text
 {
 	[Register ("android/text/SpannableStringBuilder", DoNotGenerateAcw = true)]
-	public class SpannableStringBuilder : Java.Lang.Object
+	public class SpannableStringBuilder : Java.Lang.Object, ISpanned
 	{
 		readonly StringBuilder text = new StringBuilder ();
 

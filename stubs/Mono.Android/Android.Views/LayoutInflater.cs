@@ -18,6 +18,8 @@ namespace Android.Views
 
 		public static LayoutInflater From (Context context) => new LayoutInflater (context);
 
+		public static LayoutInflater FromContext (Context context) => From (context);
+
 		public virtual View Inflate (int resource, ViewGroup root) => Inflate (resource, root, root != null);
 
 		public virtual View Inflate (int resource, ViewGroup root, bool attachToRoot)

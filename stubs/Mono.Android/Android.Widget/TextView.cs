@@ -45,6 +45,25 @@ namespace Android.Widget
 
 		public event EventHandler<Android.Text.TextChangedEventArgs> TextChanged;
 
+		/// <summary>The text with its spans (links, styles) when it was set with them.</summary>
+		public Java.Lang.ICharSequence TextFormatted { get; private set; }
+
+		public void SetText (Java.Lang.ICharSequence text, BufferType type)
+		{
+			Text = text?.ToString ();
+			TextFormatted = text;
+		}
+
+		/// <summary>How taps on the text's links are handled (LinkMovementMethod opens them).</summary>
+		public Android.Text.Method.IMovementMethod MovementMethod { get; set; }
+
+		public enum BufferType
+		{
+			Normal = 0,
+			Spannable = 1,
+			Editable = 2,
+		}
+
 		public virtual string Hint { get; set; }
 
 		/// <summary>The error shown on the field, or null.</summary>

@@ -9,6 +9,11 @@ namespace Android
 			public const int SelectableItemBackground = 0x0101030e;
 		}
 
+		public sealed class Drawable
+		{
+			public const int IcDialogAlert = 0x01080027;
+		}
+
 		public sealed class Id
 		{
 			public const int Content = 0x01020002;
