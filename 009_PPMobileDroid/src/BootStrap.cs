@@ -51,6 +51,7 @@ namespace PP.Mobile.Droid
             container.Register<AndroidPermission>();
             container.Register<NoteManager>();
             container.Register<LocationAPIManager>();
+            container.Register<FormManager>();
         }
     }
 }

@@ -28,6 +28,9 @@ namespace Android.Views
 
 		public virtual bool Enabled { get; set; } = true;
 
+		/// <summary>A view that is not clickable takes no tap.</summary>
+		public virtual bool Clickable { get; set; } = true;
+
 		/// <summary>A selected row is drawn highlighted.</summary>
 		public virtual bool Selected { get; set; }
 
@@ -50,7 +53,7 @@ namespace Android.Views
 
 		public virtual bool PerformClick ()
 		{
-			if (!Enabled || Click == null)
+			if (!Enabled || !Clickable || Click == null)
 				return false;
 			Click (this, EventArgs.Empty);
 			return true;

@@ -1,6 +1,16 @@
+using System.Collections.Generic;
+using Mobile.Models.Common;
+
 namespace Mobile.Models
 {
     public class Contact
     {
+        public int ContactId { get; set; }
+        public string MobileGuid { get; set; }
+        public string Company { get; set; }
+        public string FirstName { get; set; }
+        public string LastName { get; set; }
+        public string Email { get; set; }
+        public List<PhoneNumber> PhoneNumbers { get; set; } = new List<PhoneNumber>();
     }
 }

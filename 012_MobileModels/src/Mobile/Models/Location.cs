@@ -24,5 +24,9 @@ namespace Mobile.Models
         public List<Note> Notes { get; set; } = new List<Note>();
         public List<Note> AlertNotes { get; set; } = new List<Note>();
         public List<Form> Forms { get; set; } = new List<Form>();
+        public List<Contact> Contacts { get; set; } = new List<Contact>();
+        public string Email { get; set; }
+        public string FirstName { get; set; }
+        public string LastName { get; set; }
     }
 }

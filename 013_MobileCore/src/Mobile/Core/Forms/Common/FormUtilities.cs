@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using Mobile.Models;
 
 namespace Mobile.Core.Forms.Common
@@ -8,5 +11,14 @@ namespace Mobile.Core.Forms.Common
         /// A form's status from the number the forms library keeps for it.
         /// </summary>
         public static FormStatus ConvertIntToEnumStatus(int status) => (FormStatus)status;
+
+        /// <summary>The addresses of an email field, which may hold several split by ';' or ','.</summary>
+        public static List<string> GetEmailList(string emails)
+        {
+            return (emails ?? "").Split(new[] { ';', ',' }, StringSplitOptions.RemoveEmptyEntries)
+                .Select(e => e.Trim())
+                .Where(e => e.Length > 0)
+                .ToList();
+        }
     }
 }
