@@ -36,6 +36,11 @@ namespace PP.Mobile.Droid
             container.Register<UserManager>();
             container.Register<DownloadManager>();
             container.Register<DocumentManager>();
+            container.Register<InstructionManager>();
+            container.Register<AreaManager>();
+            container.Register<DeviceManager>();
+            container.Register<MaterialManager>();
+            container.Register<CommentManager>();
             container.Register<PersistentClient>();
             container.Register<BackgroundDownloader>();
             container.Register<BarcodeScanner>();
@@ -48,6 +53,7 @@ namespace PP.Mobile.Droid
             container.Register<AppCultureManager>();
             container.Register<LanguageUtility>();
             container.Register<DateFormatUtility>();
+            container.Register<DebugManager>();
             container.Register<AndroidPermission>();
             container.Register<NoteManager>();
             container.Register<LocationAPIManager>();

@@ -1,11 +1,12 @@
-// Part of the plain Android stand-in: the arguments of TextView.TextChanged.
+// Part of the plain Android stand-in: the arguments of TextView.TextChanged (android.text.TextWatcher.onTextChanged).
 using System;
+using System.Collections.Generic;
 
 namespace Android.Text
 {
 	public class TextChangedEventArgs : EventArgs
 	{
-		public TextChangedEventArgs (string text, int start, int before, int after)
+		public TextChangedEventArgs (IEnumerable<char> text, int start, int before, int after)
 		{
 			Text = text;
 			Start = start;
@@ -13,7 +14,7 @@ namespace Android.Text
 			AfterCount = after;
 		}
 
-		public string Text { get; }
+		public IEnumerable<char> Text { get; }
 		public int Start { get; }
 		public int BeforeCount { get; }
 		public int AfterCount { get; }

@@ -46,6 +46,9 @@ namespace Android.Views
 
 		public void StartAnimation (Animations.Animation animation) => Animation = animation;
 
+		/// <summary>A view that is not clickable takes no tap.</summary>
+		public virtual bool Clickable { get; set; } = true;
+
 		/// <summary>The last colour given; the screen print does not show it.</summary>
 		public Graphics.Color? BackgroundColor { get; private set; }
 
@@ -80,6 +83,11 @@ namespace Android.Views
 		}
 
 		public virtual void SetBackgroundColor (Graphics.Color color) => BackgroundColor = color;
+
+		/// <summary>The last background resource given (a drawable or a theme's ripple).</summary>
+		public int BackgroundResource { get; private set; }
+
+		public virtual void SetBackgroundResource (int resid) => BackgroundResource = resid;
 
 		public View FindViewById (int id) => Find (id);
 
