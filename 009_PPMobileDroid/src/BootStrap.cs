@@ -57,6 +57,7 @@ namespace PP.Mobile.Droid
             container.Register<AndroidPermission>();
             container.Register<NoteManager>();
             container.Register<LocationAPIManager>();
+            container.Register<FormManager>();
         }
     }
 }
