@@ -3,6 +3,7 @@ using Android.Widget;
 using AndroidX.AppCompat.App;
 using AndroidX.Fragment.App;
 using Mobile.Models;
+using Mobile.Models.Documents;
 using PP.Mobile.Common.Resources;
 
 namespace PP.Mobile.Droid

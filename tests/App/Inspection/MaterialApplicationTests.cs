@@ -23,6 +23,7 @@ namespace PP.Mobile.Tests.App.Inspection
                            'MaterialDefaults': { 'DefaultUnitOfMeasure': { 'Id': 1 }, 'DefaultApplicationTarget': { 'Id': 31 } },
                            'MaterialCalculation': { 'DilutionCalculationType': 'C' } },
                          { 'MaterialId': 41, 'Description': 'Ant bait', 'EPARegistrationNumber': '100-7' } ],
+          'Favorites': [ { 'MobileGuid': 'fav-1', 'Name': 'Foam 4 GAL', 'ChemicalId': 40 }, { 'MobileGuid': 'fav-2', 'Name': 'Bait dab', 'ChemicalId': 41 } ],
           'UnitsOfMeasure': { '1': { 'Id': 1, 'Description': 'Gallons', 'Code': 'GAL' }, '2': { 'Id': 2, 'Description': 'Ounces', 'Code': 'OZ' } } }";
 
         static InspectionVisit Visit()
@@ -85,6 +86,23 @@ namespace PP.Mobile.Tests.App.Inspection
             AndroidHost.OnMainThread(() => rows[1].ItemView.PerformClick());
             Assert.True(AndroidHost.PumpUntil(() => ResultOpener.AnswerCode == Android.App.Result.Ok));
             Assert.Equal(41, (int)JObject.Parse(ResultOpener.AnswerData.GetStringExtra(ExtraId.SELECTED_ITEM))["MaterialId"]);
+        }
+
+        [Fact]
+        public void DeletingAFavoriteSendsItsDeletionAndItLeavesTheList()
+        {
+            using var visit = Visit();
+            var screen = visit.Open<MaterialFavoriteList>(i => i.PutExtra(ExtraId.UNSELECTABLE_MATERIALS_FAVORITE, "[ { 'ChemicalId': 40 } ]"),
+                s => s.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(Resource.Id.single_list_recyclerView).Holders.Count == 2);
+            var rows = screen.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(Resource.Id.single_list_recyclerView).Holders.Cast<LookupListViewHolder>().ToList();
+            Assert.False(rows[0].ItemView.Clickable);
+
+            AndroidHost.OnMainThread(() => rows[0].Delete.PerformClick());
+            AndroidHost.OnMainThread(() => AndroidHost.Dialogs.Last().GetButton((int)Android.Content.DialogButtonType.Positive).PerformClick());
+
+            Assert.Equal("fav-1", (string)visit.Posted("MaterialFavoriteDeleted").Single()["MobileGuid"]);
+            Assert.True(AndroidHost.PumpUntil(() => screen.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(Resource.Id.single_list_recyclerView).Holders
+                .Cast<LookupListViewHolder>().Select(r => r.Title.Text).SequenceEqual(new[] { "Bait dab" })));
         }
 
         [Theory]

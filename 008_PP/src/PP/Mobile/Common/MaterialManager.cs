@@ -53,6 +53,19 @@ namespace PP.Mobile.Common
             });
         }
 
+        public async Task DeleteFavoriteMaterialAsync(MaterialFavorite favorite)
+        {
+            var document = Db.Get<MaterialDocument>(nameof(MaterialDocument));
+
+            if (document != null)
+            {
+                document.Favorites.RemoveAll(f => f.MobileGuid == favorite.MobileGuid);
+                Db.Save(nameof(MaterialDocument), document);
+            }
+
+            await PersistentClient.PostAsync(new MaterialFavoriteDeleted { Header = Header(), MobileGuid = favorite.MobileGuid });
+        }
+
         /// <summary>Offers the favorite as a quick application on devices of the device's type.</summary>
         public async Task UpsertQuickAppMaterialAsync(MaterialFavorite favorite, Device device)
         {

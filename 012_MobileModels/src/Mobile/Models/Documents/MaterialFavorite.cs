@@ -1,7 +1,9 @@
-namespace Mobile.Models
+using Mobile.Models.Common;
+
+namespace Mobile.Models.Documents
 {
     /// <summary>A saved set of values for applying a material.</summary>
-    public class MaterialFavorite
+    public class MaterialFavorite : Lookup
     {
         public string MobileGuid { get; set; }
         public string Name { get; set; }
@@ -17,5 +19,10 @@ namespace Mobile.Models
         public int ApplicationEquipmentId { get; set; }
         public int ApplicationRateId { get; set; }
         public string LotNumber { get; set; }
+
+        /// <summary>The material's id: a favorite stands for its material in a pick list.</summary>
+        public override int LookupId() => ChemicalId;
+
+        public override string DisplayText() => Name;
     }
 }
