@@ -4,11 +4,13 @@ using System.Threading.Tasks;
 using Android.Content.PM;
 using Android.OS;
 using Android.Views;
+using Android.Widget;
 using AndroidX.AppCompat.App;
 using Mobile.Core.Bus;
 using Mobile.Core.Common.Droid.Utility.Extensions;
 using Mobile.Core.Utilities;
 using PP.Mobile.Common;
+using PP.Mobile.Common.Resources;
 using TinyIoC;
 using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
 
@@ -88,6 +90,29 @@ namespace PP.Mobile.Droid
         public virtual void GoBack()
         {
             Finish();
+        }
+
+        /// <summary>
+        /// Runs work that needs the server under a progress dialog with the message. When it fails,
+        /// the fallback gives the answer; without one the user is told the app is offline and the
+        /// answer is the type's default.
+        /// </summary>
+        public async Task<T> RunOfflineWithProgressDialog<T>(Func<Task<T>> task, string message, Func<Task<T>> fallBackMethod = null)
+        {
+            try
+            {
+                T result = default;
+                await RunWithProgressDialog(message, async () => result = await task.Invoke());
+                return result;
+            }
+            catch (Exception)
+            {
+                if (fallBackMethod != null)
+                    return await fallBackMethod.Invoke();
+
+                RunOnUiThread(() => Toast.MakeText(this, AppStrings.offlineError, ToastLength.Long).Show());
+                return default;
+            }
         }
 
         /// <summary>Runs the action on the main thread: at once when called there, else posted to it.</summary>

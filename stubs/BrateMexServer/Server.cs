@@ -2,6 +2,7 @@
 // calls the app makes, from a JSON file of users, locations, work orders, bill-tos and documents,
 // and keeps the client actions posted to it.
 using System;
+using System.Globalization;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -107,6 +108,7 @@ namespace BrateMexServer
                     ("POST", 3, "login", "complete") => CompleteLogin(JsonConvert.DeserializeObject<CompleteLoginRequest>(body)),
                     ("GET", 4, "download", "workorder") => DownloadWorkOrder(int.Parse(path[3])),
                     ("GET", 4, "download", "location") => DownloadLocation(int.Parse(path[3])),
+                    ("GET", 4, "devices", _) when path[3] == "history" => DeviceHistory(path[2], DateTime.Parse(request.QueryString["since"], CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind)),
                     ("GET", 3, "documents", _) => Data["Documents"]?[path[2]] ?? throw new KeyNotFoundException($"No document {path[2]}."),
                     ("POST", 3, "clientactions", _) => Take(path[2], JObject.Parse(body)),
                     _ => throw new KeyNotFoundException($"No call {request.HttpMethod} {request.Url.AbsolutePath}.")
@@ -180,6 +182,14 @@ namespace BrateMexServer
             var location = Find("Locations", "LocationId", (int)order["LocationId"]);
 
             return Download(new[] { order }, location);
+        }
+
+        /// <summary>The findings kept for the device (DeviceHistory, by device guid) observed since the date.</summary>
+        object DeviceHistory(string deviceGuid, DateTime since)
+        {
+            var findings = Data["DeviceHistory"]?[deviceGuid] ?? throw new KeyNotFoundException($"No history of device {deviceGuid}.");
+
+            return findings.Where(f => (DateTime)f["ObservationDate"] >= since).ToArray();
         }
 
         object DownloadLocation(int locationId)

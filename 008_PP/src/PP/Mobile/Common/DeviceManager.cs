@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using BrateMex.API.Models;
+using BrateMex.API.Responses;
+using Mobile.Core.Utilities;
 using Mobile.Core.DL;
 using Mobile.Core.SAL;
 using Mobile.Models;
@@ -18,12 +21,21 @@ namespace PP.Mobile.Common
         readonly DatabaseProxy Db;
         readonly UserManager UserManager;
         readonly PersistentClient PersistentClient;
+        readonly IConfiguration Configuration;
 
-        public DeviceManager(DatabaseProxy db, UserManager userManager, PersistentClient persistentClient)
+        public DeviceManager(DatabaseProxy db, UserManager userManager, PersistentClient persistentClient, IConfiguration configuration)
         {
             Db = db;
             UserManager = userManager;
             PersistentClient = persistentClient;
+            Configuration = configuration;
+        }
+
+        /// <summary>The device's pest findings observed since the date, as the server keeps them.</summary>
+        public Task<List<PestFindingListModel>> GetDeviceHistoryAsync(string deviceGuid, DateTime since)
+        {
+            return JsonClient.GetAsync<List<PestFindingListModel>>(JsonClient.Url(Configuration.BaseUrl,
+                $"api/devices/{Uri.EscapeDataString(deviceGuid)}/history?since={Uri.EscapeDataString(since.ToUniversalTime().ToString("o"))}"));
         }
 
         public async Task UpsertCommentAsync(Device device, WorkOrder workOrder, string comment)
