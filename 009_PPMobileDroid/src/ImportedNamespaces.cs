@@ -35,3 +35,15 @@ namespace Mobile.Helpers
 namespace PP.Mobile.Common.Interfaces
 {
 }
+
+namespace Mobile.Models.Jobsite
+{
+}
+
+namespace Mobile.Services.Implementation
+{
+}
+
+namespace Mobile.Services.Interfaces
+{
+}

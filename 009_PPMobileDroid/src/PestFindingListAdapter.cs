@@ -1,4 +1,4 @@
-using PP.Mobile.Common.Constants;
+using static PP.Mobile.Common.Constants;
 using Android.Content;
 using Android.Runtime;
 using Android.Views;

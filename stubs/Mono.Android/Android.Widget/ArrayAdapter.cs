@@ -57,6 +57,11 @@ namespace Android.Widget
 
 		public virtual void SetDropDownViewResource (int resource) => DropDownViewResource = resource;
 
+		public Context Context => context;
+
+		/// <summary>The row of the open list; the closed spinner's row unless a subclass draws its own.</summary>
+		public virtual View GetDropDownView (int position, View convertView, ViewGroup parent) => GetView (position, convertView, parent);
+
 		public override View GetView (int position, View convertView, ViewGroup parent)
 		{
 			var view = convertView ?? (resource >> 24 == 0x01 ? new TextView (context) { Id = Android.Resource.Id.Text1 } : LayoutInflater.From (context).Inflate (resource, parent, false));
