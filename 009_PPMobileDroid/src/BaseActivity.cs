@@ -95,6 +95,29 @@ namespace PP.Mobile.Droid
             Finish();
         }
 
+        /// <summary>
+        /// Runs work that needs the server under a progress dialog with the message. When it fails,
+        /// the fallback gives the answer; without one the user is told the app is offline and the
+        /// answer is the type's default.
+        /// </summary>
+        public async Task<T> RunOfflineWithProgressDialog<T>(Func<Task<T>> task, string message, Func<Task<T>> fallBackMethod = null)
+        {
+            try
+            {
+                T result = default;
+                await RunWithProgressDialog(message, async () => result = await task.Invoke());
+                return result;
+            }
+            catch (Exception)
+            {
+                if (fallBackMethod != null)
+                    return await fallBackMethod.Invoke();
+
+                RunOnUiThread(() => Toast.MakeText(this, AppStrings.offlineError, ToastLength.Long).Show());
+                return default;
+            }
+        }
+
         /// <summary>Runs the action on the main thread: at once when called there, else posted to it.</summary>
         protected void EnsureRunOnUiThread(Action action)
         {

@@ -39,3 +39,15 @@ namespace PP.Mobile.Common.Interfaces
 namespace PP.Mobile.Droid.Adapters.ViewHolders
 {
 }
+
+namespace Mobile.Models.Jobsite
+{
+}
+
+namespace Mobile.Services.Implementation
+{
+}
+
+namespace Mobile.Services.Interfaces
+{
+}
