@@ -114,6 +114,14 @@ namespace Android.App
 
 		public void SetResult (Result resultCode) => ResultCode = resultCode;
 
+		public void SetResult (Result resultCode, Intent data)
+		{
+			ResultCode = resultCode;
+			ResultData = data;
+		}
+
+		internal Intent ResultData { get; set; }
+
 		/// <summary>Runs at once on the main thread, else posts to its queue.</summary>
 		public void RunOnUiThread (Action action)
 		{

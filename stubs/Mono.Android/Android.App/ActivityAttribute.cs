@@ -11,5 +11,6 @@ namespace Android.App
 		public bool MainLauncher { get; set; }
 		/// <summary>The activity leaves the back stack once another one covers it.</summary>
 		public bool NoHistory { get; set; }
+		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
 	}
 }

@@ -27,6 +27,10 @@ namespace Android.Content
 		/// <summary>The app's private folder (the host's FilesDir).</summary>
 		public virtual Java.IO.File FilesDir => new Java.IO.File (AndroidHost.FilesDir);
 
+		public Graphics.Drawables.Drawable GetDrawable (int id) => new Graphics.Drawables.Drawable (id);
+
+		public Graphics.Color GetColor (int id) => new Graphics.Color (ResourceTable.GetColor (id));
+
 		public virtual PM.Permission CheckSelfPermission (string permission) => AndroidHost.CheckPermission (permission);
 	}
 }

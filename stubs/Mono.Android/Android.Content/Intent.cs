@@ -78,6 +78,9 @@ namespace Android.Content
 
 		public virtual bool HasExtra (string name) => extras.ContainsKey (name);
 
+		/// <summary>The extras (null when there are none), as Android gives them.</summary>
+		public virtual Android.OS.Bundle Extras => extras.Count == 0 ? null : new Android.OS.Bundle (extras);
+
 		public virtual bool GetBooleanExtra (string name, bool defaultValue) => extras.TryGetValue (name, out var v) && v is bool b ? b : defaultValue;
 
 		public virtual int GetIntExtra (string name, int defaultValue) => extras.TryGetValue (name, out var v) && v is int i ? i : defaultValue;

@@ -1,14 +1,32 @@
 // Part of the plain Android stand-in: android.os.Bundle.
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Android.OS
 {
+	/// <summary>Values by key; an intent's extras come as one.</summary>
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
 	public sealed class Bundle : Java.Lang.Object
 	{
+		readonly IDictionary<string, object> values = new Dictionary<string, object> ();
+
 		public Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public Bundle ()
+		{
+		}
+
+		internal Bundle (IDictionary<string, object> values)
+		{
+			this.values = values;
+		}
+
+		/// <summary>0 when the key is absent or holds no int.</summary>
+		public int GetInt (string key) => values.TryGetValue (key, out var v) && v is int i ? i : 0;
+
+		public string GetString (string key) => values.TryGetValue (key, out var v) ? v as string : null;
 	}
 }

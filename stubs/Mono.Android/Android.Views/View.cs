@@ -28,6 +28,9 @@ namespace Android.Views
 
 		public virtual bool Enabled { get; set; } = true;
 
+		/// <summary>A view that is not clickable takes no tap.</summary>
+		public virtual bool Clickable { get; set; } = true;
+
 		/// <summary>The last colour given; the screen print does not show it.</summary>
 		public Graphics.Color? BackgroundColor { get; private set; }
 
@@ -35,7 +38,7 @@ namespace Android.Views
 
 		public virtual bool PerformClick ()
 		{
-			if (!Enabled || Click == null)
+			if (!Enabled || !Clickable || Click == null)
 				return false;
 			Click (this, EventArgs.Empty);
 			return true;

@@ -15,5 +15,9 @@ namespace Android.Widget
 		public ImageView (Context context) : base (context)
 		{
 		}
+
+		public Android.Graphics.Drawables.Drawable Drawable { get; private set; }
+
+		public virtual void SetImageDrawable (Android.Graphics.Drawables.Drawable drawable) => Drawable = drawable;
 	}
 }

@@ -240,7 +240,7 @@ namespace StandIn
 				var top = stack.LastOrDefault ();
 				if (wasTop && top != null && !top.Activity.IsFinishing) {
 					if (record.RequestCode >= 0 && record.Caller == top.Activity)
-						top.Activity.PerformActivityResult (record.RequestCode, activity.ResultCode, null);
+						top.Activity.PerformActivityResult (record.RequestCode, activity.ResultCode, activity.ResultData);
 					StartAndResume (top, true);
 				}
 				stack.Add (record);

@@ -1,0 +1,13 @@
+// Namespaces that the app's files import but of which they use no type: declared here, empty, so
+// that the imports resolve (ServiceSetupListAdapter, SketchPadBar*List, SentriconInspectionTabViewPagerAdapter).
+namespace Google.Android.Material.Chip
+{
+}
+
+namespace PP.Mobile.Common.ServiceModels
+{
+}
+
+namespace BrateMex.API.Models.Common
+{
+}

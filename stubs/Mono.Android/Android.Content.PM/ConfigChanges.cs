@@ -1,0 +1,12 @@
+// Part of the plain Android stand-in: android.content.pm.ActivityInfo's CONFIG_* flags.
+using System;
+
+namespace Android.Content.PM
+{
+	[Flags]
+	public enum ConfigChanges
+	{
+		Orientation = 128,
+		ScreenSize = 1024,
+	}
+}

@@ -1,0 +1,22 @@
+// Part of the plain Android stand-in: android.graphics.drawable.Drawable (a drawable resource, by id).
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics.Drawables
+{
+	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
+	public class Drawable : Java.Lang.Object
+	{
+		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		internal Drawable (int resourceId)
+		{
+			ResourceId = resourceId;
+		}
+
+		/// <summary>The drawable resource it was made from.</summary>
+		public int ResourceId { get; }
+	}
+}
