@@ -1,4 +1,4 @@
-// Part of the plain Android stand-in: android.graphics.drawable.Drawable (a drawable resource, by id).
+// Part of the plain Android stand-in: android.graphics.drawable.Drawable; a drawable resource is known by its id.
 using System;
 using Android.Runtime;
 
@@ -16,7 +16,7 @@ namespace Android.Graphics.Drawables
 			ResourceId = resourceId;
 		}
 
-		/// <summary>The drawable resource it was made from.</summary>
+		/// <summary>The resource it was read from.</summary>
 		public int ResourceId { get; }
 	}
 }

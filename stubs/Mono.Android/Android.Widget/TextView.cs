@@ -28,5 +28,30 @@ namespace Android.Widget
 		public virtual void SetTextColor (Color color) => TextColor = color;
 
 		public virtual void SetTypeface (Typeface tf, TypefaceStyle style) => TypefaceStyle = style;
+
+		/// <summary>The keyboard's action key (Done, Next, ...) pressed on this field.</summary>
+		public event EventHandler<EditorActionEventArgs> EditorAction;
+
+		/// <summary>Plays the keyboard's action key: raises EditorAction.</summary>
+		public virtual void OnEditorAction (Android.Views.InputMethods.ImeAction actionCode) =>
+			EditorAction?.Invoke (this, new EditorActionEventArgs (false, this, actionCode));
+
+		/// <summary>Compound drawables, by resource id (0 for none).</summary>
+		public int [] CompoundDrawables { get; private set; } = new int [4];
+
+		public virtual void SetCompoundDrawablesWithIntrinsicBounds (int left, int top, int right, int bottom) => CompoundDrawables = new [] { left, top, right, bottom };
+
+		public class EditorActionEventArgs : EventArgs
+		{
+			public EditorActionEventArgs (bool handled, TextView v, Android.Views.InputMethods.ImeAction actionId)
+			{
+				Handled = handled;
+				ActionId = actionId;
+			}
+
+			public bool Handled { get; set; }
+
+			public Android.Views.InputMethods.ImeAction ActionId { get; }
+		}
 	}
 }

@@ -2,5 +2,6 @@ namespace Mobile.Models
 {
     public class Note
     {
+        public string Content { get; set; }
     }
 }

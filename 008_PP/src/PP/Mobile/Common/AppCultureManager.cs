@@ -36,5 +36,20 @@ namespace PP.Mobile.Common
 
             return Languages.FirstOrDefault(l => l.ISOCode == stored) ?? Languages.FirstOrDefault();
         }
+
+        public AppDateFormat GetDateFormat()
+        {
+            var stored = SecureStore.Retrieve<string>(DateFormatKey);
+
+            return DateFormats.FirstOrDefault(f => f.ShortDateFormat == stored) ?? DateFormats.FirstOrDefault();
+        }
+
+        /// <summary>The local date in the user's short date format and the time of day.</summary>
+        public string DateTimeToStringUsingAppDateFormat(System.DateTime dateTime)
+        {
+            var local = dateTime.ToLocalTime();
+
+            return local.ToString(GetDateFormat()?.ShortDateFormat ?? "d") + " " + local.ToString("t");
+        }
     }
 }

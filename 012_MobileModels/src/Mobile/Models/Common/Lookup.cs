@@ -1,15 +1,18 @@
 namespace Mobile.Models.Common
 {
     /// <summary>
-    /// An entry of a pick list (spinners, lookup lists): its id and the text it shows. A blank
-    /// entry (new T()) is the "no selection" row.
+    /// An entry of a pick list: its id and the text shown for it (lists and spinners show an
+    /// entry as its ToString, the display text).
     /// </summary>
     public abstract class Lookup
     {
-        public virtual int LookupId() => 0;
+        public abstract int LookupId();
 
-        public virtual string DisplayText() => string.Empty;
+        public abstract string DisplayText();
 
-        public override string ToString() => DisplayText();
+        public override string ToString()
+        {
+            return DisplayText();
+        }
     }
 }

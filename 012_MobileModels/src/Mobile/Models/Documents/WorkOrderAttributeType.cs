@@ -1,0 +1,10 @@
+namespace Mobile.Models.Documents
+{
+    public enum WorkOrderAttributeType
+    {
+        YesNo,
+        FreeText,
+        FreeForm,
+        Basic,
+    }
+}
