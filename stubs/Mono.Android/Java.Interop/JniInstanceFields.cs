@@ -27,5 +27,17 @@ namespace Java.Interop
 
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) =>
 			StandInJvm.SetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0], value.Handle);
+	
+		public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) =>
+			(sbyte) (StandInJvm.GetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0]) ?? default (sbyte));
+
+		public void SetValue (string encodedMember, IJavaPeerable self, sbyte value) =>
+			StandInJvm.SetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0], value);
+
+		public long GetInt64Value (string encodedMember, IJavaPeerable self) =>
+			(long) (StandInJvm.GetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0]) ?? default (long));
+
+		public void SetValue (string encodedMember, IJavaPeerable self, long value) =>
+			StandInJvm.SetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember) [0], value);
 	}
 }
