@@ -31,6 +31,18 @@ namespace Android.Views
 		/// <summary>A view that is not clickable takes no tap.</summary>
 		public virtual bool Clickable { get; set; } = true;
 
+		public virtual bool Focusable { get; set; } = true;
+
+		public virtual float Alpha { get; set; } = 1f;
+
+		/// <summary>Visible, and so are all the views it is in.</summary>
+		public bool IsShown => Visibility == ViewStates.Visible && (Parent == null || Parent.IsShown);
+
+		/// <summary>The last animation started on it.</summary>
+		public Animations.Animation Animation { get; private set; }
+
+		public void StartAnimation (Animations.Animation animation) => Animation = animation;
+
 		/// <summary>The last colour given; the screen print does not show it.</summary>
 		public Graphics.Color? BackgroundColor { get; private set; }
 

@@ -16,6 +16,7 @@ namespace Android.Widget
 		{
 		}
 
+		/// <summary>The drawable shown.</summary>
 		public Android.Graphics.Drawables.Drawable Drawable { get; private set; }
 
 		public virtual void SetImageDrawable (Android.Graphics.Drawables.Drawable drawable) => Drawable = drawable;
