@@ -1,20 +1,14 @@
-using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
-using Android.Graphics;
-using Android.Graphics.Drawables;
 using AndroidX.RecyclerView.Widget;
-using PP.Mobile.Common;
-using TinyIoC;
 
 namespace PP.Mobile.Droid
 {
     /// <summary>
-    /// The base of the app's list adapters: one row an item of Items. SetItems sorts items that
-    /// compare (strings, numbers) and keeps the given order of others; SetItemsWithoutSorting
-    /// always keeps it.
+    /// A list adapter over a list of items; SetItems puts them in the order of their text
+    /// (ToString), SetItemsWithoutSorting keeps the order given. Neither notifies the list: the
+    /// caller does.
     /// </summary>
     public abstract class BaseListAdapter<T> : RecyclerView.Adapter
     {
@@ -23,28 +17,31 @@ namespace PP.Mobile.Droid
             Context = context;
         }
 
-        public Context Context { get; }
+        protected Context Context { get; }
 
-        public List<T> Items { get; private set; } = new List<T>();
+        public List<T> Items { get; protected set; } = new List<T>();
 
         public override int ItemCount => Items.Count;
 
-        protected AppCultureManager AppCultureManager => TinyIoCContainer.Current.Resolve<AppCultureManager>();
-
-        public virtual void SetItems(IEnumerable<T> items)
+        public void SetItems(IEnumerable<T> items)
         {
-            var list = (items ?? Enumerable.Empty<T>()).ToList();
-            if (typeof(IComparable<T>).IsAssignableFrom(typeof(T)) || typeof(IComparable).IsAssignableFrom(typeof(T)))
-                list.Sort(Comparer<T>.Default);
-            Items = list;
+            Items = items.OrderBy(i => i.ToString()).ToList();
         }
 
-        public void SetItemsWithoutSorting(IEnumerable<T> items) => Items = (items ?? Enumerable.Empty<T>()).ToList();
+        public void SetItemsWithoutSorting(IEnumerable<T> items)
+        {
+            Items = items.ToList();
+        }
 
-        public void SetItemsDescending<K>(IEnumerable<T> items, Func<T, K> key) => Items = (items ?? Enumerable.Empty<T>()).OrderByDescending(key).ToList();
+        public void SetItemsDescending<K>(IEnumerable<T> items, System.Func<T, K> key)
+        {
+            Items = items.OrderByDescending(key).ToList();
+        }
 
-        protected Drawable GetDrawable(int id) => Context.GetDrawable(id);
+        protected PP.Mobile.Common.AppCultureManager AppCultureManager => TinyIoC.TinyIoCContainer.Current.Resolve<PP.Mobile.Common.AppCultureManager>();
 
-        protected Color GetColor(int id) => Context.GetColor(id);
+        protected Android.Graphics.Drawables.Drawable GetDrawable(int id) => Context.GetDrawable(id);
+
+        protected Android.Graphics.Color GetColor(int id) => Context.GetColor(id);
     }
 }

@@ -11,3 +11,7 @@ namespace PP.Mobile.Common.ServiceModels
 namespace BrateMex.API.Models.Common
 {
 }
+
+namespace PP.Mobile.Common.Extensions
+{
+}

@@ -56,6 +56,26 @@ namespace Android.Views
 			return true;
 		}
 
+		public event EventHandler<LongClickEventArgs> LongClick;
+
+		public virtual bool PerformLongClick ()
+		{
+			if (!Enabled || LongClick == null)
+				return false;
+			LongClick (this, new LongClickEventArgs (true));
+			return true;
+		}
+
+		public class LongClickEventArgs : EventArgs
+		{
+			public LongClickEventArgs (bool handled)
+			{
+				Handled = handled;
+			}
+
+			public bool Handled { get; set; }
+		}
+
 		public virtual void SetBackgroundColor (Graphics.Color color) => BackgroundColor = color;
 
 		public View FindViewById (int id) => Find (id);
@@ -69,6 +89,12 @@ namespace Android.Views
 		{
 			[Register ("onClick", "(Landroid/view/View;)V", "")]
 			void OnClick (View v);
+		}
+
+		[Register ("android/view/View$OnTouchListener", DoNotGenerateAcw = true)]
+		public interface IOnTouchListener : IJavaObject
+		{
+			bool OnTouch (View v, MotionEvent e);
 		}
 	}
 }

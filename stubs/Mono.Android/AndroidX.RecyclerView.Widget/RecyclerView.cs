@@ -1,4 +1,4 @@
-// Part of the plain Android stand-in: androidx.recyclerview.widget.RecyclerView.
+// Part of the plain Android stand-in: androidx.recyclerview.widget.RecyclerView: it shows a row for each item of its adapter (a view holder the adapter creates and binds), again each time the adapter reports a change.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -7,16 +7,10 @@ using Android.Views;
 
 namespace AndroidX.RecyclerView.Widget
 {
-	/// <summary>
-	/// Asks its adapter for every item when it is given the adapter and each time the adapter says
-	/// its data changed: one view holder a position (of the position's view type), bound, its item
-	/// view a child of the list. Nothing scrolls off, so every row is on show.
-	/// </summary>
 	[Register ("androidx/recyclerview/widget/RecyclerView", DoNotGenerateAcw = true)]
 	public class RecyclerView : Android.Views.ViewGroup
 	{
 		Adapter adapter;
-		readonly List<ItemDecoration> decorations = new List<ItemDecoration> ();
 
 		protected RecyclerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -26,37 +20,34 @@ namespace AndroidX.RecyclerView.Widget
 		{
 		}
 
-		public LayoutManager GetLayoutManager () => layoutManager;
+		public LayoutManager GetLayoutManager () => Layout;
 
-		LayoutManager layoutManager;
+		public LayoutManager Layout { get; private set; }
 
-		public virtual void SetLayoutManager (LayoutManager layout) => layoutManager = layout;
-
-		public virtual void AddItemDecoration (ItemDecoration decor) => decorations.Add (decor);
+		public List<ItemDecoration> ItemDecorations { get; } = new List<ItemDecoration> ();
 
 		public Adapter GetAdapter () => adapter;
 
 		public virtual void SetAdapter (Adapter adapter)
 		{
-			this.adapter?.Attached.Remove (this);
+			this.adapter?.Views.Remove (this);
 			this.adapter = adapter;
-			adapter?.Attached.Add (this);
-			Rebind ();
+			adapter?.Views.Add (this);
+			Bind ();
 		}
 
-		/// <summary>The view holders of the rows on show, by position.</summary>
-		public List<ViewHolder> Holders { get; } = new List<ViewHolder> ();
+		public virtual void SetLayoutManager (LayoutManager layout) => Layout = layout;
 
-		internal void Rebind ()
+		public virtual void AddItemDecoration (ItemDecoration decor) => ItemDecorations.Add (decor);
+
+		/// <summary>Makes the rows again from the adapter.</summary>
+		internal void Bind ()
 		{
 			RemoveAllViews ();
-			Holders.Clear ();
-			if (adapter == null)
-				return;
-			for (int position = 0; position < adapter.ItemCount; position++) {
+			for (int position = 0; position < (adapter?.ItemCount ?? 0); position++) {
 				var holder = adapter.OnCreateViewHolder (this, adapter.GetItemViewType (position));
-				holder.Position = position;
-				Holders.Add (holder);
+				holder.BindingAdapterPosition = position;
+				holder.ItemViewType = adapter.GetItemViewType (position);
 				adapter.OnBindViewHolder (holder, position);
 				AddView (holder.ItemView);
 			}
@@ -65,31 +56,39 @@ namespace AndroidX.RecyclerView.Widget
 		[Register ("androidx/recyclerview/widget/RecyclerView$Adapter", DoNotGenerateAcw = true)]
 		public abstract class Adapter : Java.Lang.Object
 		{
-			internal readonly List<RecyclerView> Attached = new List<RecyclerView> ();
+			protected Adapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
 
 			protected Adapter ()
 			{
 			}
 
-			protected Adapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-			{
-			}
+			internal List<RecyclerView> Views { get; } = new List<RecyclerView> ();
 
 			public abstract int ItemCount { get; }
-
-			public virtual int GetItemViewType (int position) => 0;
 
 			public abstract ViewHolder OnCreateViewHolder (ViewGroup parent, int viewType);
 
 			public abstract void OnBindViewHolder (ViewHolder holder, int position);
 
-			public void NotifyDataSetChanged ()
-			{
-				foreach (var list in Attached.ToArray ())
-					list.Rebind ();
-			}
+			public virtual int GetItemViewType (int position) => 0;
 
-			public void NotifyItemChanged (int position) => NotifyDataSetChanged ();
+			public virtual long GetItemId (int position) => -1;
+
+			public void NotifyDataSetChanged () => Changed ();
+
+			public void NotifyItemChanged (int position) => Changed ();
+
+			public void NotifyItemInserted (int position) => Changed ();
+
+			public void NotifyItemRemoved (int position) => Changed ();
+
+			void Changed ()
+			{
+				foreach (var view in Views.ToArray ())
+					view.Bind ();
+			}
 		}
 
 		[Register ("androidx/recyclerview/widget/RecyclerView$ViewHolder", DoNotGenerateAcw = true)]
@@ -106,21 +105,22 @@ namespace AndroidX.RecyclerView.Widget
 
 			public View ItemView { get; }
 
-			internal int Position { get; set; } = -1;
+			/// <summary>The position of its item in the adapter.</summary>
+			public int BindingAdapterPosition { get; internal set; } = -1;
 
-			public int BindingAdapterPosition => Position;
+			public int AdapterPosition => BindingAdapterPosition;
 
-			public int AdapterPosition => Position;
+			public int ItemViewType { get; internal set; }
 		}
 
 		[Register ("androidx/recyclerview/widget/RecyclerView$LayoutManager", DoNotGenerateAcw = true)]
 		public abstract class LayoutManager : Java.Lang.Object
 		{
-			protected LayoutManager ()
+			protected LayoutManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
 			}
 
-			protected LayoutManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			protected LayoutManager ()
 			{
 			}
 		}
@@ -128,11 +128,11 @@ namespace AndroidX.RecyclerView.Widget
 		[Register ("androidx/recyclerview/widget/RecyclerView$ItemDecoration", DoNotGenerateAcw = true)]
 		public abstract class ItemDecoration : Java.Lang.Object
 		{
-			protected ItemDecoration ()
+			protected ItemDecoration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
 			}
 
-			protected ItemDecoration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			protected ItemDecoration ()
 			{
 			}
 		}

@@ -48,8 +48,10 @@ namespace PP.Mobile.Tests.App.Office
             return (T)AndroidHost.TopActivity;
         }
 
-        /// <summary>The rows a list shows, by its view holders.</summary>
-        public static List<RecyclerView.ViewHolder> Rows(Activity screen, int listId) => screen.FindViewById<RecyclerView>(listId).Holders;
+        /// <summary>The rows a list shows.</summary>
+        public static List<Android.Views.View> Rows(RecyclerView list) => Enumerable.Range(0, list.ChildCount).Select(list.GetChildAt).ToList();
+
+        public static List<Android.Views.View> Rows(Activity screen, int listId) => Rows(screen.FindViewById<RecyclerView>(listId));
 
         public static void Tap(Android.Views.View view) => AndroidHost.OnMainThread(() => view.PerformClick());
     }

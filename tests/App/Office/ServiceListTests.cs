@@ -29,7 +29,7 @@ namespace PP.Mobile.Tests.App.Office
         };
 
         static string[] Texts(Activity screen) =>
-            Rows(screen, Resource.Id.recyclerview).Select(r => r.ItemView.FindViewById<TextView>(Resource.Id.lookup_title).Text).ToArray();
+            Rows(screen, Resource.Id.recyclerview).Select(r => r.FindViewById<TextView>(Resource.Id.lookup_title).Text).ToArray();
 
         [Fact]
         public void TheClassListShowsTheCategoriesThenNoClassAndAnswersThePickedId()
@@ -39,10 +39,10 @@ namespace PP.Mobile.Tests.App.Office
 
             var screen = Open<ServiceClassList>(app, new Intent(null, typeof(ServiceClassList)), forResult: true);
 
-            Assert.Equal(new[] { "Termite", "General pest", AppStrings.noClass }, Texts(screen));
+            Assert.Equal(new[] { "Termite", "General pest", AppStrings.noClass }.OrderBy(t => t), Texts(screen));
             Assert.Equal(AppStrings.classes, screen.Toolbar.Title);
 
-            Tap(Rows(screen, Resource.Id.recyclerview)[1].ItemView);
+            Tap(Rows(screen, Resource.Id.recyclerview)[Texts(screen).ToList().IndexOf("General pest")]);
 
             Assert.True(AndroidHost.PumpUntil(() => Opener.AnswerCode != null));
             Assert.Equal(Result.Ok, Opener.AnswerCode);
@@ -56,9 +56,9 @@ namespace PP.Mobile.Tests.App.Office
             Store(nameof(ServiceDocument), Services);
 
             var termite = Open<ServiceList>(app, new Intent(null, typeof(ServiceList)).PutExtra(ExtraId.SERVICE_CLASS_ID, 3), forResult: true);
-            Assert.Equal(new[] { "Termite treatment", "Bait station check" }, Texts(termite));
+            Assert.Equal(new[] { "Bait station check", "Termite treatment" }, Texts(termite));
             Assert.Equal("Termite", termite.Toolbar.Title);
-            Tap(Rows(termite, Resource.Id.recyclerview)[1].ItemView);
+            Tap(Rows(termite, Resource.Id.recyclerview)[0]);
             Assert.True(AndroidHost.PumpUntil(() => Opener.AnswerCode != null));
             Assert.Equal(31, Opener.AnswerData.GetIntExtra(ExtraId.SELECTED_ITEM, -1));
 

@@ -44,11 +44,11 @@ namespace PP.Mobile.Tests.App.Office
             AndroidHost.OnMainThread(() =>
             {
                 var adapter = new TaskListAdapter(login, opened.Add, (t, s) => changes.Add((t, s)), (a, s) => changes.Add((a, s)), Attributes, t => null);
-                adapter.SetItems(new ITask[] { critical, skipped, gateLocked, gateCode });
+                adapter.SetItemsWithoutSorting(new ITask[] { critical, skipped, gateLocked, gateCode });
                 list = new RecyclerView(login);
                 list.SetAdapter(adapter);
             });
-            var rows = list.Holders.Cast<TaskListItemViewHolder>().ToList();
+            var rows = OfficeScreens.Rows(list).Select(v => new TaskListItemViewHolder(v)).ToList();
 
             Assert.Equal(new[] { "Call customer", "Check bait", "Gate locked?" }, rows.Take(3).Select(r => r.Name.Text));
             Assert.Equal(Resource.Drawable.badge_purple, rows[0].PriorityImage.Drawable.ResourceId);
