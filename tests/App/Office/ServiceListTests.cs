@@ -39,7 +39,7 @@ namespace PP.Mobile.Tests.App.Office
 
             var screen = Open<ServiceClassList>(app, new Intent(null, typeof(ServiceClassList)), forResult: true);
 
-            Assert.Equal(new[] { "Termite", "General pest", AppStrings.noClass }.OrderBy(t => t), Texts(screen));
+            Assert.Equal(new[] { "Termite", "General pest", AppStrings.noClass }, Texts(screen));
             Assert.Equal(AppStrings.classes, screen.Toolbar.Title);
 
             Tap(Rows(screen, Resource.Id.recyclerview)[Texts(screen).ToList().IndexOf("General pest")]);
@@ -56,9 +56,9 @@ namespace PP.Mobile.Tests.App.Office
             Store(nameof(ServiceDocument), Services);
 
             var termite = Open<ServiceList>(app, new Intent(null, typeof(ServiceList)).PutExtra(ExtraId.SERVICE_CLASS_ID, 3), forResult: true);
-            Assert.Equal(new[] { "Bait station check", "Termite treatment" }, Texts(termite));
+            Assert.Equal(new[] { "Termite treatment", "Bait station check" }, Texts(termite));
             Assert.Equal("Termite", termite.Toolbar.Title);
-            Tap(Rows(termite, Resource.Id.recyclerview)[0]);
+            Tap(Rows(termite, Resource.Id.recyclerview)[1]);
             Assert.True(AndroidHost.PumpUntil(() => Opener.AnswerCode != null));
             Assert.Equal(31, Opener.AnswerData.GetIntExtra(ExtraId.SELECTED_ITEM, -1));
 
