@@ -4,10 +4,12 @@ using System.Threading.Tasks;
 using Android.Content.PM;
 using Android.OS;
 using Android.Views;
+using Android.Widget;
 using AndroidX.AppCompat.App;
 using Mobile.Core.Bus;
 using Mobile.Core.Utilities;
 using PP.Mobile.Common;
+using PP.Mobile.Common.Resources;
 using TinyIoC;
 using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
 
@@ -46,6 +48,9 @@ namespace PP.Mobile.Droid
         public Toolbar Toolbar { get; private set; }
 
         protected abstract int LayoutResource { get; }
+
+        /// <summary>The root view of LayoutResource.</summary>
+        public View ContentView => FindViewById<ViewGroup>(Android.Resource.Id.Content).GetChildAt(0);
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
@@ -123,5 +128,37 @@ namespace PP.Mobile.Droid
                 RunOnUiThread(() => progressDialog.Dismiss());
             }
         }
+
+        /// <summary>
+        /// Runs work that needs the server; when it fails (no connection, a server error) the user
+        /// is told the app is offline and the answer is the type's default.
+        /// </summary>
+        public async Task<T> RunOffline<T>(Func<Task<T>> task)
+        {
+            try
+            {
+                return await task.Invoke();
+            }
+            catch (Exception e)
+            {
+                Logger.Error(e);
+                RunOnUiThread(() => Toast.MakeText(this, AppStrings.offlineError, ToastLength.Long).Show());
+                return default;
+            }
+        }
+
+        public Task RunOffline(Func<Task> task)
+        {
+            return RunOffline(async () =>
+            {
+                await task.Invoke();
+                return true;
+            });
+        }
+
+        /// <summary>Runs the action at once on the main thread, else posts it there.</summary>
+        public void EnsureInvokeOnUIThread(Action action) => global::Mobile.Core.Common.Droid.Utility.Extensions.ActivityExtensions.EnsureInvokeOnUIThread(this, action);
+
+        public void EnsureRunOnUiThread(Action action) => EnsureInvokeOnUIThread(action);
     }
 }

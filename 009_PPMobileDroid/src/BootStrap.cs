@@ -48,6 +48,8 @@ namespace PP.Mobile.Droid
             container.Register<AppCultureManager>();
             container.Register<LanguageUtility>();
             container.Register<AndroidPermission>();
+            container.Register<LocationAPIManager>();
+            container.Register<ContactManager>();
         }
     }
 }

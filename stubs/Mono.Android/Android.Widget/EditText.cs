@@ -15,5 +15,10 @@ namespace Android.Widget
 		public EditText (Context context) : base (context)
 		{
 		}
+
+		/// <summary>Where the cursor stands in the text.</summary>
+		public int SelectionStart { get; private set; }
+
+		public void SetSelection (int index) => SelectionStart = index;
 	}
 }

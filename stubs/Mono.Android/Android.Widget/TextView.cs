@@ -17,7 +17,13 @@ namespace Android.Widget
 		{
 		}
 
-		public virtual string Text { get; set; } = "";
+		string text = "";
+
+		/// <summary>Never null: null sets the empty text, as on Android.</summary>
+		public virtual string Text {
+			get => text;
+			set => text = value ?? "";
+		}
 
 		public virtual string Hint { get; set; }
 

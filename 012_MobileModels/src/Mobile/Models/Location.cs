@@ -20,5 +20,12 @@ namespace Mobile.Models
         public List<Device> Devices { get; set; } = new List<Device>();
         public List<Condition> Conditions { get; set; } = new List<Condition>();
         public List<PhoneNumber> PhoneNumbers { get; set; } = new List<PhoneNumber>();
+        public List<LocationTask> Tasks { get; set; } = new List<LocationTask>();
+        public List<Note> Notes { get; set; } = new List<Note>();
+        public List<Note> AlertNotes { get; set; } = new List<Note>();
+        public string Email { get; set; }
+        public string FirstName { get; set; }
+        public string LastName { get; set; }
+        public List<Contact> Contacts { get; set; } = new List<Contact>();
     }
 }

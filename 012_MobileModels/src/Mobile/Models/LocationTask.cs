@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Mobile.Models.Interfaces;
 
 namespace Mobile.Models
@@ -11,6 +12,8 @@ namespace Mobile.Models
         public int Priority { get; set; }
         public DateTime? DueDate { get; set; }
         public int TaskTypeId { get; set; }
+        public string MobileGuid { get; set; }
+        public List<Note> Notes { get; set; } = new List<Note>();
 
         public int GetPriority() => Priority;
     }

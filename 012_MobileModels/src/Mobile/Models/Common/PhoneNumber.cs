@@ -4,5 +4,6 @@ namespace Mobile.Models.Common
     {
         public string Number { get; set; }
         public string Description { get; set; }
+        public string Extension { get; set; }
     }
 }

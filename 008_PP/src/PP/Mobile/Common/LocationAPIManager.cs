@@ -1,0 +1,52 @@
+using System.Threading.Tasks;
+using BrateMex.API.Responses;
+using Mobile.Core.DL;
+using Mobile.Core.SAL;
+using Mobile.Core.Utilities;
+using Mobile.Models;
+
+namespace PP.Mobile.Common
+{
+    /// <summary>Updates of a location from the server.</summary>
+    public class LocationAPIManager
+    {
+        readonly DatabaseProxy Db;
+        readonly IConfiguration Configuration;
+
+        public LocationAPIManager(DatabaseProxy db, IConfiguration configuration)
+        {
+            Db = db;
+            Configuration = configuration;
+        }
+
+        /// <summary>Takes the location's notes and alerts as the server has them now, and stores the location.</summary>
+        public async Task UpdateNoteHistory(Location location)
+        {
+            var response = await JsonClient.GetAsync<DownloadResponse>(JsonClient.Url(Configuration.BaseUrl, $"api/download/location/{location.LocationId}"));
+
+            foreach (var latest in response.Locations ?? new Location[0])
+            {
+                if (latest.LocationId != location.LocationId)
+                    continue;
+
+                location.Notes = latest.Notes;
+                location.AlertNotes = latest.AlertNotes;
+                Db.Save(location.LocationId, location);
+            }
+        }
+
+        /// <summary>Stores the location as edited and queues its update for the server.</summary>
+        public async Task UpdateAsync(Location location)
+        {
+            Db.Save(location.LocationId, location);
+
+            var session = TinyIoC.TinyIoCContainer.Current.Resolve<UserManager>().GetCurrentSession(true);
+
+            await TinyIoC.TinyIoCContainer.Current.Resolve<PersistentClient>().PostAsync(new BrateMex.API.Models.LocationUpdated
+            {
+                Header = BrateMex.API.Models.StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Location = location
+            });
+        }
+    }
+}
