@@ -15,3 +15,15 @@ namespace BrateMex.API.Models.Common
 namespace PP.Mobile.Common.Extensions
 {
 }
+
+namespace Mobile.Core.Logic
+{
+}
+
+namespace Mobile.Core.Logic.Implementation
+{
+}
+
+namespace Mobile.Helpers
+{
+}

@@ -28,9 +28,6 @@ namespace Android.Views
 
 		public virtual bool Enabled { get; set; } = true;
 
-		/// <summary>A view that is not clickable takes no tap.</summary>
-		public virtual bool Clickable { get; set; } = true;
-
 		public virtual bool Focusable { get; set; } = true;
 
 		public virtual float Alpha { get; set; } = 1f;
@@ -50,7 +47,7 @@ namespace Android.Views
 
 		public virtual bool PerformClick ()
 		{
-			if (!Enabled || !Clickable || Click == null)
+			if (!Enabled || Click == null)
 				return false;
 			Click (this, EventArgs.Empty);
 			return true;
@@ -84,17 +81,17 @@ namespace Android.Views
 
 		internal virtual View Find (int id) => Id == id ? this : null;
 
+		[Register ("android/view/View$OnTouchListener", DoNotGenerateAcw = true)]
+		public interface IOnTouchListener : IJavaObject
+		{
+			bool OnTouch (View v, MotionEvent e);
+		}
+
 		[Register ("android/view/View$OnClickListener", "", "")]
 		public interface IOnClickListener : IJavaObject
 		{
 			[Register ("onClick", "(Landroid/view/View;)V", "")]
 			void OnClick (View v);
-		}
-
-		[Register ("android/view/View$OnTouchListener", DoNotGenerateAcw = true)]
-		public interface IOnTouchListener : IJavaObject
-		{
-			bool OnTouch (View v, MotionEvent e);
 		}
 	}
 }
