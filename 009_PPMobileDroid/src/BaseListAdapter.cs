@@ -25,7 +25,7 @@ namespace PP.Mobile.Droid
 
         public Context Context { get; }
 
-        public List<T> Items { get; private set; } = new List<T>();
+        public List<T> Items { get; protected set; } = new List<T>();
 
         public override int ItemCount => Items.Count;
 

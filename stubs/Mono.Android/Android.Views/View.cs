@@ -28,6 +28,9 @@ namespace Android.Views
 
 		public virtual bool Enabled { get; set; } = true;
 
+		/// <summary>A view that is not clickable takes no tap.</summary>
+		public virtual bool Clickable { get; set; } = true;
+
 		public virtual bool Focusable { get; set; } = true;
 
 		public virtual float Alpha { get; set; } = 1f;
@@ -47,7 +50,7 @@ namespace Android.Views
 
 		public virtual bool PerformClick ()
 		{
-			if (!Enabled || Click == null)
+			if (!Enabled || !Clickable || Click == null)
 				return false;
 			Click (this, EventArgs.Empty);
 			return true;
