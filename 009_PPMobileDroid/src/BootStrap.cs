@@ -50,6 +50,8 @@ namespace PP.Mobile.Droid
             container.Register<AndroidPermission>();
             container.Register<LocationAPIManager>();
             container.Register<ContactManager>();
+            container.Register<WorkOrderManager>();
+            container.Register<AppointmentManager>();
         }
     }
 }

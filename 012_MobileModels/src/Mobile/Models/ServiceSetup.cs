@@ -1,9 +1,14 @@
+using Mobile.Models.Common;
+
 namespace Mobile.Models
 {
-    public class ServiceSetup
+    public class ServiceSetup : Lookup
     {
         public int Id { get; set; }
         public string Code { get; set; }
         public string Type { get; set; }
+
+        public override int LookupId() => Id;
+        public override string DisplayText() => Code;
     }
 }

@@ -1,0 +1,34 @@
+using System.Threading.Tasks;
+using BrateMex.API.Models;
+using Mobile.Core.SAL;
+using Mobile.Models;
+
+namespace PP.Mobile.Common
+{
+    /// <summary>Work orders asked for from the device.</summary>
+    public class WorkOrderManager
+    {
+        readonly UserManager UserManager;
+        readonly PersistentClient PersistentClient;
+
+        public WorkOrderManager(UserManager userManager, PersistentClient persistentClient)
+        {
+            UserManager = userManager;
+            PersistentClient = persistentClient;
+        }
+
+        /// <summary>
+        /// Sends the request for a new order (as the signed-in employee) and answers the appointment
+        /// it asks for; the server gives that appointment its id when it creates the order.
+        /// </summary>
+        public async Task<Appointment> RequestNewOrderAsync(WorkOrderCreated order)
+        {
+            var session = UserManager.GetCurrentSession(true);
+            order.Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId);
+
+            await PersistentClient.PostAsync(order);
+
+            return new Appointment();
+        }
+    }
+}
