@@ -160,5 +160,8 @@ namespace PP.Mobile.Droid
         public void EnsureInvokeOnUIThread(Action action) => global::Mobile.Core.Common.Droid.Utility.Extensions.ActivityExtensions.EnsureInvokeOnUIThread(this, action);
 
         public void EnsureRunOnUiThread(Action action) => EnsureInvokeOnUIThread(action);
+
+        /// <summary>Density-independent pixels as the screen's pixels (the fraction dropped).</summary>
+        protected int DipsToPixels(int dps) => (int)Android.Util.TypedValue.ApplyDimension(Android.Util.ComplexUnitType.Dip, dps, Resources.DisplayMetrics);
     }
 }

@@ -52,6 +52,7 @@ namespace PP.Mobile.Droid
             container.Register<ContactManager>();
             container.Register<WorkOrderManager>();
             container.Register<AppointmentManager>();
+            container.Register<WorkOrderAttributeManager>();
         }
     }
 }

@@ -27,3 +27,7 @@ namespace Mobile.Core.Logic.Implementation
 namespace Mobile.Helpers
 {
 }
+
+namespace Mobile.Core.Common.Constant
+{
+}

@@ -7,6 +7,7 @@ namespace Mobile.Models
         public int AttributeId { get; set; }
         public string Answer { get; set; }
         public int Priority { get; set; }
+        public string MobileGuid { get; set; }
 
         public int GetPriority() => Priority;
     }

@@ -51,5 +51,23 @@ namespace PP.Mobile.Common
 
             return local.ToString(GetDateFormat()?.ShortDateFormat ?? "d") + " " + local.ToString("t");
         }
+
+        /// <summary>The local date in the user's short date format, with the time of day only when withTime.</summary>
+        public string DateTimeToStringUsingAppDateFormat(System.DateTime dateTime, bool withTime)
+        {
+            return withTime ? DateTimeToStringUsingAppDateFormat(dateTime) : dateTime.ToLocalTime().ToString(GetDateFormat()?.ShortDateFormat ?? "d");
+        }
+
+        /// <summary>Keeps the user's language (a culture name such as "fr-CA").</summary>
+        public void StoreLanguage(string isoCode)
+        {
+            SecureStore.Store(LanguageKey, isoCode);
+        }
+
+        /// <summary>Keeps the user's date format (its short date pattern).</summary>
+        public void StoreDateFormat(string shortDateFormat)
+        {
+            SecureStore.Store(DateFormatKey, shortDateFormat);
+        }
     }
 }

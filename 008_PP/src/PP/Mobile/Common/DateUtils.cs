@@ -16,5 +16,11 @@ namespace PP.Mobile.Common
 
             return dueDate.ToString(appCultureManager.GetDateFormat()?.ShortDateFormat ?? "d");
         }
+
+        /// <summary>"Today" for a date of today (local time), else the local date in the user's short date format.</summary>
+        public static string GetDateOrTodayLabel(DateTime date, AppCultureManager appCultureManager)
+        {
+            return IsSameDay(date.ToLocalTime(), DateTime.Today) ? AppStrings.today : appCultureManager.DateTimeToStringUsingAppDateFormat(date, false);
+        }
     }
 }
