@@ -7,6 +7,7 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.AppCompat.App;
 using Mobile.Core.Bus;
+using Mobile.Core.Common.Droid.Utility.Extensions;
 using Mobile.Core.Utilities;
 using PP.Mobile.Common;
 using PP.Mobile.Common.Resources;
@@ -94,6 +95,12 @@ namespace PP.Mobile.Droid
             Finish();
         }
 
+        /// <summary>Runs the action on the main thread: at once when called there, else posted to it.</summary>
+        protected void EnsureRunOnUiThread(Action action)
+        {
+            this.EnsureInvokeOnUIThread(action);
+        }
+
         public override void OnBackPressed()
         {
             GoBack();
@@ -158,8 +165,6 @@ namespace PP.Mobile.Droid
 
         /// <summary>Runs the action at once on the main thread, else posts it there.</summary>
         public void EnsureInvokeOnUIThread(Action action) => global::Mobile.Core.Common.Droid.Utility.Extensions.ActivityExtensions.EnsureInvokeOnUIThread(this, action);
-
-        public void EnsureRunOnUiThread(Action action) => EnsureInvokeOnUIThread(action);
 
         /// <summary>Density-independent pixels as the screen's pixels (the fraction dropped).</summary>
         protected int DipsToPixels(int dps) => (int)Android.Util.TypedValue.ApplyDimension(Android.Util.ComplexUnitType.Dip, dps, Resources.DisplayMetrics);

@@ -16,6 +16,10 @@ namespace PP.Mobile.Common.Extensions
 {
 }
 
+namespace Mobile.Core.Scanning.Container
+{
+}
+
 namespace Mobile.Core.Logic
 {
 }
@@ -25,6 +29,10 @@ namespace Mobile.Core.Logic.Implementation
 }
 
 namespace Mobile.Helpers
+{
+}
+
+namespace PP.Mobile.Common.Interfaces
 {
 }
 

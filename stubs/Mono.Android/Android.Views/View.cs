@@ -28,8 +28,8 @@ namespace Android.Views
 
 		public virtual bool Enabled { get; set; } = true;
 
-		/// <summary>A view that is not clickable takes no tap.</summary>
-		public virtual bool Clickable { get; set; } = true;
+		/// <summary>A selected row is drawn highlighted.</summary>
+		public virtual bool Selected { get; set; }
 
 		public virtual bool Focusable { get; set; } = true;
 
@@ -42,6 +42,9 @@ namespace Android.Views
 		public Animations.Animation Animation { get; private set; }
 
 		public void StartAnimation (Animations.Animation animation) => Animation = animation;
+
+		/// <summary>A view that is not clickable takes no tap.</summary>
+		public virtual bool Clickable { get; set; } = true;
 
 		/// <summary>The last colour given; the screen print does not show it.</summary>
 		public Graphics.Color? BackgroundColor { get; private set; }
@@ -77,6 +80,11 @@ namespace Android.Views
 		}
 
 		public virtual void SetBackgroundColor (Graphics.Color color) => BackgroundColor = color;
+
+		/// <summary>The last background resource given (a drawable or a theme's ripple).</summary>
+		public int BackgroundResource { get; private set; }
+
+		public virtual void SetBackgroundResource (int resid) => BackgroundResource = resid;
 
 		public View FindViewById (int id) => Find (id);
 

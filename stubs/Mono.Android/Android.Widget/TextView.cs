@@ -19,11 +19,18 @@ namespace Android.Widget
 
 		string text = "";
 
-		/// <summary>Never null: null sets the empty text, as on Android.</summary>
+		/// <summary>Setting a different text raises TextChanged, as typing does.</summary>
 		public virtual string Text {
 			get => text;
-			set => text = value ?? "";
+			set {
+				var before = text;
+				text = value ?? "";
+				if (before != text)
+					TextChanged?.Invoke (this, new Android.Text.TextChangedEventArgs (text, 0, before.Length, text.Length));
+			}
 		}
+
+		public event EventHandler<Android.Text.TextChangedEventArgs> TextChanged;
 
 		public virtual string Hint { get; set; }
 

@@ -27,5 +27,6 @@ namespace Mobile.Models
         public string FirstName { get; set; }
         public string LastName { get; set; }
         public List<Contact> Contacts { get; set; } = new List<Contact>();
+        public List<Form> Forms { get; set; } = new List<Form>();
     }
 }

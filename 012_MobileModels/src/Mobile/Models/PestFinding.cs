@@ -6,5 +6,6 @@ namespace Mobile.Models
         public string FindingType { get; set; }
         public int NumCaught { get; set; }
         public int? TargetEvidenceTypeId { get; set; }
+        public string MobileGuid { get; set; }
     }
 }

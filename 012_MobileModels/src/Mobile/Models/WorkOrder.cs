@@ -9,6 +9,7 @@ namespace Mobile.Models
     public class WorkOrder : IBusinessEntity
     {
         public int WorkOrderId { get; set; }
+        public string Id { get; set; }
         public int LocationId { get; set; }
         public int BillToId { get; set; }
         public string Number { get; set; }
@@ -30,6 +31,7 @@ namespace Mobile.Models
         public List<AreaActivity> AreaActivities { get; set; } = new List<AreaActivity>();
         public List<AreaSkipped> AreasSkipped { get; set; }
         public List<DeviceActivity> DeviceActivities { get; set; } = new List<DeviceActivity>();
+        public List<SentriconActivity> SentriconDeviceActivities { get; set; } = new List<SentriconActivity>();
         public List<MaterialApplication> MaterialApplications { get; set; } = new List<MaterialApplication>();
 
         /// <summary>
