@@ -185,5 +185,11 @@ namespace PP.Mobile.Droid
                 return true;
             });
         }
+
+        /// <summary>Runs the action at once on the main thread, else posts it there.</summary>
+        public void EnsureInvokeOnUIThread(Action action) => global::Mobile.Core.Common.Droid.Utility.Extensions.ActivityExtensions.EnsureInvokeOnUIThread(this, action);
+
+        /// <summary>Density-independent pixels as the screen's pixels (the fraction dropped).</summary>
+        protected int DipsToPixels(int dps) => (int)Android.Util.TypedValue.ApplyDimension(Android.Util.ComplexUnitType.Dip, dps, Resources.DisplayMetrics);
     }
 }

@@ -51,3 +51,7 @@ namespace Mobile.Services.Implementation
 namespace Mobile.Services.Interfaces
 {
 }
+
+namespace Mobile.Core.Common.Constant
+{
+}

@@ -5,5 +5,6 @@ namespace Mobile.Models.Documents
         YesNo,
         FreeText,
         FreeForm,
+        Basic,
     }
 }
