@@ -66,5 +66,31 @@ namespace PP.Mobile.Tests.App.Office
             Assert.Equal(new[] { "Inspection fee" }, Texts(none));
             Assert.Equal(AppStrings.noClass, none.Toolbar.Title);
         }
+
+        [Fact]
+        public void ALeadsServicePickerCarriesTheLeadToTheLineEditorAndBackingOutKeepsEachListOpen()
+        {
+            using var app = new AppOnHost();
+            Store(nameof(ServiceDocument), Services);
+            var classes = Open<LeadServicesClassesList>(app, new Intent(null, typeof(LeadServicesClassesList)).PutExtra(ExtraId.LEAD_ID, "lead-7"));
+
+            Tap(Rows(classes, Resource.Id.recyclerview)[0]);
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is LeadServiceList));
+            var services = AndroidHost.TopActivity;
+            Assert.Equal(new[] { "Termite treatment", "Bait station check" }, Texts(services));
+
+            Tap(Rows(services, Resource.Id.recyclerview)[1]);
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is LeadLineItemEdit));
+            var editor = (LeadLineItemEdit)AndroidHost.TopActivity;
+            Assert.Equal("lead-7", editor.Intent.GetStringExtra(ExtraId.LEAD_ID));
+            Assert.Equal(31, editor.Intent.GetIntExtra(ExtraId.SERVICE_ID, -1));
+            Assert.Equal("Bait station check", editor.Toolbar.Title);
+
+            AndroidHost.OnMainThread(editor.OnBackPressed);
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == services));
+            AndroidHost.OnMainThread(services.OnBackPressed);
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == classes));
+            Assert.False(classes.IsFinishing);
+        }
     }
 }

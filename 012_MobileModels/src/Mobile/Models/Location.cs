@@ -28,9 +28,5 @@ namespace Mobile.Models
         public string LastName { get; set; }
         public List<Contact> Contacts { get; set; } = new List<Contact>();
         public List<Form> Forms { get; set; } = new List<Form>();
-        public List<Contact> Contacts { get; set; } = new List<Contact>();
-        public string Email { get; set; }
-        public string FirstName { get; set; }
-        public string LastName { get; set; }
     }
 }
