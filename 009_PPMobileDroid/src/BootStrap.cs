@@ -58,6 +58,8 @@ namespace PP.Mobile.Droid
             container.Register<NoteManager>();
             container.Register<LocationAPIManager>();
             container.Register<FormManager>();
+            container.Register<SignatureManager>();
+            container.Register<TimeSheetManager>();
         }
     }
 }

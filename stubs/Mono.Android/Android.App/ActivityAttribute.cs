@@ -14,5 +14,6 @@ namespace Android.App
 		/// <summary>The activity leaves the back stack once another one covers it.</summary>
 		public bool NoHistory { get; set; }
 		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
+		public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
 	}
 }

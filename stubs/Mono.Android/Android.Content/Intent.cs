@@ -87,6 +87,7 @@ namespace Android.Content
 
 		public virtual Intent PutExtra (string name, bool value) => Put (name, value);
 		public virtual Intent PutExtra (string name, int value) => Put (name, value);
+		public virtual Intent PutExtra (string name, long value) => Put (name, value);
 		public virtual Intent PutExtra (string name, string value) => Put (name, value);
 		public virtual Intent PutExtra (string name, int [] value) => Put (name, value);
 		public virtual Intent PutExtra (string name, string [] value) => Put (name, value);

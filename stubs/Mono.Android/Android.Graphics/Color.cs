@@ -10,6 +10,10 @@ namespace Android.Graphics
 
 		public int ToArgb { get; }
 
+		public static Color Black => new Color (unchecked ((int) 0xff000000));
+
+		public static Color White => new Color (unchecked ((int) 0xffffffff));
+
 		public override string ToString () => "#" + ToArgb.ToString ("x8");
 	}
 }

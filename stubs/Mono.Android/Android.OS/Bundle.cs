@@ -30,5 +30,7 @@ namespace Android.OS
 		public int GetInt (string key, int defaultValue) => values.TryGetValue (key, out var v) && v is int i ? i : defaultValue;
 
 		public string GetString (string key) => values.TryGetValue (key, out var v) ? v as string : null;
+
+		public long GetLong (string key) => values.TryGetValue (key, out var v) && v is long l ? l : 0;
 	}
 }

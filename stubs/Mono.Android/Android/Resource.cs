@@ -9,6 +9,11 @@ namespace Android
 			public const int TextViewStyle = 0x01010084;
 		}
 
+		public sealed class Color
+		{
+			public const int Black = 0x0106000c;
+		}
+
 		public sealed class Id
 		{
 			public const int Content = 0x01020002;

@@ -80,6 +80,8 @@ namespace StandIn
 			lock (ids)
 				if (names.TryGetValue (id, out var n) && values.TryGetValue (n, out var v))
 					return unchecked ((int) Convert.ToUInt32 ((v.Trim ().Length == 7 ? "ff" : "") + v.Trim ().TrimStart ('#'), 16));
+			if (id == Android.Resource.Color.Black)
+				return unchecked ((int) 0xff000000);
 			throw new InvalidOperationException ($"No colour resource 0x{id:x8}");
 		}
 

@@ -4,5 +4,7 @@ namespace Mobile.Models
     {
         CustomerSignature,
         TechnicianSignature,
+        Customer,
+        Tech,
     }
 }
