@@ -95,6 +95,29 @@ namespace PP.Mobile.Droid
             Finish();
         }
 
+        /// <summary>
+        /// Runs work that needs the server under a progress dialog with the message. When it fails,
+        /// the fallback gives the answer; without one the user is told the app is offline and the
+        /// answer is the type's default.
+        /// </summary>
+        public async Task<T> RunOfflineWithProgressDialog<T>(Func<Task<T>> task, string message, Func<Task<T>> fallBackMethod = null)
+        {
+            try
+            {
+                T result = default;
+                await RunWithProgressDialog(message, async () => result = await task.Invoke());
+                return result;
+            }
+            catch (Exception)
+            {
+                if (fallBackMethod != null)
+                    return await fallBackMethod.Invoke();
+
+                RunOnUiThread(() => Toast.MakeText(this, AppStrings.offlineError, ToastLength.Long).Show());
+                return default;
+            }
+        }
+
         /// <summary>Runs the action on the main thread: at once when called there, else posted to it.</summary>
         protected void EnsureRunOnUiThread(Action action)
         {
@@ -162,5 +185,11 @@ namespace PP.Mobile.Droid
                 return true;
             });
         }
+
+        /// <summary>Runs the action at once on the main thread, else posts it there.</summary>
+        public void EnsureInvokeOnUIThread(Action action) => global::Mobile.Core.Common.Droid.Utility.Extensions.ActivityExtensions.EnsureInvokeOnUIThread(this, action);
+
+        /// <summary>Density-independent pixels as the screen's pixels (the fraction dropped).</summary>
+        protected int DipsToPixels(int dps) => (int)Android.Util.TypedValue.ApplyDimension(Android.Util.ComplexUnitType.Dip, dps, Resources.DisplayMetrics);
     }
 }

@@ -58,6 +58,10 @@ namespace PP.Mobile.Droid
             container.Register<NoteManager>();
             container.Register<LocationAPIManager>();
             container.Register<FormManager>();
+            container.Register<ContactManager>();
+            container.Register<WorkOrderManager>();
+            container.Register<AppointmentManager>();
+            container.Register<WorkOrderAttributeManager>();
             container.Register<SignatureManager>();
             container.Register<TimeSheetManager>();
         }

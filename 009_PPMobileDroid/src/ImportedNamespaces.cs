@@ -35,3 +35,23 @@ namespace Mobile.Helpers
 namespace PP.Mobile.Common.Interfaces
 {
 }
+
+namespace PP.Mobile.Droid.Adapters.ViewHolders
+{
+}
+
+namespace Mobile.Models.Jobsite
+{
+}
+
+namespace Mobile.Services.Implementation
+{
+}
+
+namespace Mobile.Services.Interfaces
+{
+}
+
+namespace Mobile.Core.Common.Constant
+{
+}

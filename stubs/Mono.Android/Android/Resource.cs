@@ -5,8 +5,8 @@ namespace Android
 	{
 		public sealed class Attribute
 		{
-			public const int SelectableItemBackground = 0x0101030e;
 			public const int TextViewStyle = 0x01010084;
+			public const int SelectableItemBackground = 0x0101030e;
 		}
 
 		public sealed class Color

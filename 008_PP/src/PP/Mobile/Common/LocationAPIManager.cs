@@ -34,5 +34,19 @@ namespace PP.Mobile.Common
                 Db.Save(location.LocationId, location);
             }
         }
+
+        /// <summary>Stores the location as edited and queues its update for the server.</summary>
+        public async Task UpdateAsync(Location location)
+        {
+            Db.Save(location.LocationId, location);
+
+            var session = TinyIoC.TinyIoCContainer.Current.Resolve<UserManager>().GetCurrentSession(true);
+
+            await TinyIoC.TinyIoCContainer.Current.Resolve<PersistentClient>().PostAsync(new BrateMex.API.Models.LocationUpdated
+            {
+                Header = BrateMex.API.Models.StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Location = location
+            });
+        }
     }
 }
