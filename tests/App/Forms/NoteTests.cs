@@ -199,6 +199,31 @@ namespace PP.Mobile.Tests.App.Forms
         }
 
         [Fact]
+        public void OneNoteOpenedByItsGuidIsShownAloneUnderItsWriterAndDate()
+        {
+            var server = StartServer();
+            try
+            {
+                using var app = new AppOnHost();
+                app.SignIn(server.Url, "tech@example.com", "right-one");
+                var intent = NotesOf(100);
+                intent.PutExtra(ExtraId.MOBILE_GUID, "n-1");
+                var list = Open<NoteList>(intent);
+
+                Assert.True(AndroidHost.PumpUntil(() => Rows(list).Length == 1));
+                Assert.Equal("Dog in the yard", Rows(list)[0]);
+                var date = new System.DateTime(2024, 3, 1, 10, 0, 0, System.DateTimeKind.Utc);
+                var shortFormat = TinyIoCContainer.Current.Resolve<AppCultureManager>().DateFormats[0].ShortDateFormat;
+                Assert.Equal("ann - " + date.ToLocalTime().ToString(shortFormat), list.Toolbar.Title);
+                Assert.False(MenuOf(list).FindItem(Resource.Id.BaseAddActionBarButton).IsVisible);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
         public void DownloadBringsTheNotesTheServerHasNow()
         {
             var server = StartServer(out var data);
