@@ -62,6 +62,8 @@ namespace PP.Mobile.Droid
             container.Register<WorkOrderManager>();
             container.Register<AppointmentManager>();
             container.Register<WorkOrderAttributeManager>();
+            container.Register<SignatureManager>();
+            container.Register<TimeSheetManager>();
         }
     }
 }
