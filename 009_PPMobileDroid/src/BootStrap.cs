@@ -60,6 +60,13 @@ namespace PP.Mobile.Droid
             container.Register<AndroidPermission>();
             container.Register<NoteManager>();
             container.Register<LocationAPIManager>();
+            container.Register<FormManager>();
+            container.Register<ContactManager>();
+            container.Register<WorkOrderManager>();
+            container.Register<AppointmentManager>();
+            container.Register<WorkOrderAttributeManager>();
+            container.Register<SignatureManager>();
+            container.Register<TimeSheetManager>();
         }
     }
 }

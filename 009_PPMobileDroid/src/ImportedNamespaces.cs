@@ -39,3 +39,19 @@ namespace PP.Mobile.Common.Interfaces
 namespace PP.Mobile.Droid.Adapters.ViewHolders
 {
 }
+
+namespace Mobile.Models.Jobsite
+{
+}
+
+namespace Mobile.Services.Implementation
+{
+}
+
+namespace Mobile.Services.Interfaces
+{
+}
+
+namespace Mobile.Core.Common.Constant
+{
+}

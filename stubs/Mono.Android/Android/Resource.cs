@@ -14,6 +14,11 @@ namespace Android
 			public const int IcDialogAlert = 0x01080027;
 		}
 
+		public sealed class Color
+		{
+			public const int Black = 0x0106000c;
+		}
+
 		public sealed class Id
 		{
 			public const int Content = 0x01020002;

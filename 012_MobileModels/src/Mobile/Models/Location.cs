@@ -23,6 +23,10 @@ namespace Mobile.Models
         public List<LocationTask> Tasks { get; set; } = new List<LocationTask>();
         public List<Note> Notes { get; set; } = new List<Note>();
         public List<Note> AlertNotes { get; set; } = new List<Note>();
+        public string Email { get; set; }
+        public string FirstName { get; set; }
+        public string LastName { get; set; }
+        public List<Contact> Contacts { get; set; } = new List<Contact>();
         public List<Form> Forms { get; set; } = new List<Form>();
     }
 }
