@@ -84,6 +84,11 @@ namespace Android.App
 		{
 		}
 
+		/// <summary>The host keeps no state across a restart, so it never asks for it.</summary>
+		protected virtual void OnSaveInstanceState (Bundle outState)
+		{
+		}
+
 		protected virtual void OnActivityResult (int requestCode, Result resultCode, Intent data)
 		{
 		}

@@ -29,6 +29,8 @@ namespace Android.OS
 
 		public int GetInt (string key, int defaultValue) => values.TryGetValue (key, out var v) && v is int i ? i : defaultValue;
 
+		public void PutString (string key, string value) => values [key] = value;
+
 		public string GetString (string key) => values.TryGetValue (key, out var v) ? v as string : null;
 	}
 }
