@@ -47,3 +47,7 @@ namespace Mobile.Services.Implementation
 namespace Mobile.Services.Interfaces
 {
 }
+
+namespace Mobile.Core.Common
+{
+}
