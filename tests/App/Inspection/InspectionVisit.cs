@@ -81,8 +81,11 @@ namespace PP.Mobile.Tests.App.Inspection
             return Taken();
         }
 
+        /// <summary>Lets the client actions still on their way reach the server before the app's folder goes.</summary>
         public void Dispose()
         {
+            AndroidHost.PumpUntil(() => TinyIoCContainer.Current.Resolve<global::Mobile.Core.SAL.PersistentClient>().QueueCount == 0, 5000);
+            AndroidHost.Pump();
             App.Dispose();
             Server.Stop();
         }

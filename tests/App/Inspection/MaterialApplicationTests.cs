@@ -16,14 +16,14 @@ namespace PP.Mobile.Tests.App.Inspection
     public class MaterialApplicationTests
     {
         const string Materials = @"{
-          'Materials': [ { 'MaterialId': 40, 'Description': 'Termite foam', 'EPARegistrationNumber': '432-1',
+          'Materials': [ { 'MaterialId': 40, 'Description': 'Termite foam', 'EPARegistrationNumber': '432-1', 'ChemicalGroup': 'Termiticides',
                            'ApprovedUnitsOfMeasure': [ 1, 2 ],
                            'ApprovedDilutionFactorsAndDescriptions': [ { 'Value': 0.5, 'Description': '0.5%' } ],
                            'MaxQuantitiesPerUnitOfMeasure': [ { 'Id': 1, 'MaxQuantity': 10 } ],
                            'MaterialDefaults': { 'DefaultUnitOfMeasure': { 'Id': 1 }, 'DefaultApplicationTarget': { 'Id': 31 } },
                            'MaterialCalculation': { 'DilutionCalculationType': 'C' } },
-                         { 'MaterialId': 41, 'Description': 'Ant bait', 'EPARegistrationNumber': '100-7' } ],
-          'Favorites': [ { 'MobileGuid': 'fav-1', 'Name': 'Foam 4 GAL', 'ChemicalId': 40 }, { 'MobileGuid': 'fav-2', 'Name': 'Bait dab', 'ChemicalId': 41 } ],
+                         { 'MaterialId': 41, 'Description': 'Ant bait', 'EPARegistrationNumber': '100-7', 'ChemicalGroup': 'Baits' } ],
+          'Favorites': [ { 'MobileGuid': 'fav-1', 'Name': 'Foam 4 GAL', 'ChemicalId': 40, 'Description': 'Termite foam' }, { 'MobileGuid': 'fav-2', 'Name': 'Bait dab', 'ChemicalId': 41, 'Description': 'Ant bait' } ],
           'UnitsOfMeasure': { '1': { 'Id': 1, 'Description': 'Gallons', 'Code': 'GAL' }, '2': { 'Id': 2, 'Description': 'Ounces', 'Code': 'OZ' } } }";
 
         static InspectionVisit Visit()
@@ -103,6 +103,26 @@ namespace PP.Mobile.Tests.App.Inspection
             Assert.Equal("fav-1", (string)visit.Posted("MaterialFavoriteDeleted").Single()["MobileGuid"]);
             Assert.True(AndroidHost.PumpUntil(() => screen.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(Resource.Id.single_list_recyclerView).Holders
                 .Cast<LookupListViewHolder>().Select(r => r.Title.Text).SequenceEqual(new[] { "Bait dab" })));
+        }
+
+        [Fact]
+        public void TheMaterialGroupsListTheGroupsAndTheSearchFindsAMaterial()
+        {
+            using var visit = Visit();
+            var screen = visit.Open<MaterialGroupList>(i => i,
+                s => s.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(Resource.Id.single_list_recyclerView).Holders.Count == 3, forResult: true);
+            Assert.Equal(new[] { "Baits", AppStrings.favorites, "Termiticides" }, screen.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(Resource.Id.single_list_recyclerView)
+                .Holders.Cast<LookupListViewHolder>().Select(r => r.Title.Text));
+            var search = screen.FindViewById<global::Mobile.Core.Common.Droid.SearchSlideBarOverlay>(Resource.Id.searchSliderOverlay);
+
+            AndroidHost.OnMainThread(() => search.SearchBox.Text = "FOAM");
+
+            var found = search.PopupList.Holders.Cast<MaterialLookupSearchAdapter.MaterialSearchItemViewHolder>().ToList();
+            Assert.Equal(new[] { "Termite foam", "Foam 4 GAL" }, found.Select(r => r.Description.Text).OrderByDescending(t => t.StartsWith("T")));
+            AndroidHost.OnMainThread(() => found.Single(r => r.Description.Text == "Termite foam").ItemView.PerformClick());
+
+            Assert.True(AndroidHost.PumpUntil(() => ResultOpener.AnswerCode == Android.App.Result.Ok));
+            Assert.Equal(40, (int)JObject.Parse(ResultOpener.AnswerData.GetStringExtra(ExtraId.SELECTED_ITEM))["MaterialId"]);
         }
 
         [Theory]
