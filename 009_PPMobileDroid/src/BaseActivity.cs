@@ -50,6 +50,9 @@ namespace PP.Mobile.Droid
 
         protected abstract int LayoutResource { get; }
 
+        /// <summary>The root view of LayoutResource.</summary>
+        public View ContentView => FindViewById<ViewGroup>(Android.Resource.Id.Content).GetChildAt(0);
+
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
@@ -155,5 +158,38 @@ namespace PP.Mobile.Droid
                 RunOnUiThread(() => progressDialog.Dismiss());
             }
         }
+
+        /// <summary>
+        /// Runs work that needs the server; when it fails (no connection, a server error) the user
+        /// is told the app is offline and the answer is the type's default.
+        /// </summary>
+        public async Task<T> RunOffline<T>(Func<Task<T>> task)
+        {
+            try
+            {
+                return await task.Invoke();
+            }
+            catch (Exception e)
+            {
+                Logger.Error(e);
+                RunOnUiThread(() => Toast.MakeText(this, AppStrings.offlineError, ToastLength.Long).Show());
+                return default;
+            }
+        }
+
+        public Task RunOffline(Func<Task> task)
+        {
+            return RunOffline(async () =>
+            {
+                await task.Invoke();
+                return true;
+            });
+        }
+
+        /// <summary>Runs the action at once on the main thread, else posts it there.</summary>
+        public void EnsureInvokeOnUIThread(Action action) => global::Mobile.Core.Common.Droid.Utility.Extensions.ActivityExtensions.EnsureInvokeOnUIThread(this, action);
+
+        /// <summary>Density-independent pixels as the screen's pixels (the fraction dropped).</summary>
+        protected int DipsToPixels(int dps) => (int)Android.Util.TypedValue.ApplyDimension(Android.Util.ComplexUnitType.Dip, dps, Resources.DisplayMetrics);
     }
 }

@@ -55,6 +55,15 @@ namespace PP.Mobile.Droid
             container.Register<DateFormatUtility>();
             container.Register<DebugManager>();
             container.Register<AndroidPermission>();
+            container.Register<NoteManager>();
+            container.Register<LocationAPIManager>();
+            container.Register<FormManager>();
+            container.Register<ContactManager>();
+            container.Register<WorkOrderManager>();
+            container.Register<AppointmentManager>();
+            container.Register<WorkOrderAttributeManager>();
+            container.Register<SignatureManager>();
+            container.Register<TimeSheetManager>();
         }
     }
 }

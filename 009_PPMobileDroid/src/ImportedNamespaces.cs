@@ -36,6 +36,10 @@ namespace PP.Mobile.Common.Interfaces
 {
 }
 
+namespace PP.Mobile.Droid.Adapters.ViewHolders
+{
+}
+
 namespace Mobile.Models.Jobsite
 {
 }
@@ -49,5 +53,9 @@ namespace Mobile.Services.Interfaces
 }
 
 namespace Mobile.Core.Common
+{
+}
+
+namespace Mobile.Core.Common.Constant
 {
 }

@@ -32,5 +32,7 @@ namespace Android.OS
 		public void PutString (string key, string value) => values [key] = value;
 
 		public string GetString (string key) => values.TryGetValue (key, out var v) ? v as string : null;
+
+		public long GetLong (string key) => values.TryGetValue (key, out var v) && v is long l ? l : 0;
 	}
 }

@@ -5,7 +5,13 @@ namespace Android
 	{
 		public sealed class Attribute
 		{
+			public const int TextViewStyle = 0x01010084;
 			public const int SelectableItemBackground = 0x0101030e;
+		}
+
+		public sealed class Color
+		{
+			public const int Black = 0x0106000c;
 		}
 
 		public sealed class Id
