@@ -63,6 +63,24 @@ namespace PP.Mobile.Tests.App.Inspection
         }
 
         [Fact]
+        public void TheGroupsOfferedAreThoseWithConditionsAndTheSearchPicksOneCondition()
+        {
+            using var visit = Visit(dallanix: false);
+            var screen = visit.Open<ConditionGroupList>(i => i.PutExtra(ExtraId.LOCATION_ID, 100), forResult: true);
+            Assert.Equal(new[] { "Moisture", "(Ungrouped)" }, Rows(screen, Resource.Id.list));
+            var search = screen.FindViewById<global::Mobile.Core.Common.Droid.SearchSlideBarOverlay>(Resource.Id.search_bar_overlay);
+
+            AndroidHost.OnMainThread(() => search.SearchBox.Text = "moist");
+
+            var found = search.PopupList.Holders.Cast<ConditionSearchItemViewHolder>().ToList();
+            Assert.Equal(new[] { "Standing water", "Leaking pipe" }, found.Select(r => r.Description.Text));
+            AndroidHost.OnMainThread(() => found[1].ItemView.PerformClick());
+
+            Assert.True(AndroidHost.PumpUntil(() => ResultOpener.AnswerCode == Result.Ok));
+            Assert.Equal(2, (int)JObject.Parse(ResultOpener.AnswerData.GetStringExtra(ExtraId.SELECTED_ITEM))["ConditionId"]);
+        }
+
+        [Fact]
         public void PickingAnActionAnswersItsDescription()
         {
             using var visit = Visit(dallanix: false);
