@@ -52,6 +52,10 @@ namespace Mobile.Services.Interfaces
 {
 }
 
+namespace Mobile.Core.Common
+{
+}
+
 namespace Mobile.Core.Common.Constant
 {
 }
