@@ -75,22 +75,6 @@ namespace Android.Widget
 
 		public virtual void SetTextColor (Color color) => TextColor = color;
 
-		public enum BufferType
-		{
-			Normal,
-			Spannable,
-			Editable,
-		}
-
-		/// <summary>Styled text (a SpannableStringBuilder) as it was given.</summary>
-		public Java.Lang.Object StyledText { get; private set; }
-
-		public void SetText (Java.Lang.Object text, BufferType type)
-		{
-			StyledText = text;
-			Text = text?.ToString ();
-		}
-
 		public virtual void SetTypeface (Typeface tf, TypefaceStyle style) => TypefaceStyle = style;
 
 		/// <summary>The keyboard's action key (Done, Next, ...) pressed on this field.</summary>
