@@ -2,9 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.App;
+using Android.Content;
 using Android.Content.PM;
+using Android.Provider;
 using Android.Widget;
 using AndroidX.Core.Content;
+using Google.Android.Material.Snackbar;
 
 namespace PP.Mobile.Droid
 {
@@ -30,6 +33,15 @@ namespace PP.Mobile.Droid
             Toast.MakeText(activity, message, ToastLength.Short).Show();
             activity.RequestPermissions(missing, requestCode);
         }
+
+        /// <summary>
+        /// What to do on a refusal: a snackbar telling the user to grant the permissions, whose
+        /// action opens the app's settings.
+        /// </summary>
+        public Action ShowSnackbarWithAction(Activity activity, string message, string actionText) => () =>
+            Snackbar.Make(activity.FindViewById(Android.Resource.Id.Content), message, Snackbar.LengthLong)
+                .SetAction(actionText, v => activity.StartActivity(new Intent(Settings.ActionApplicationDetailsSettings, Android.Net.Uri.Parse("package:" + activity.PackageName))))
+                .Show();
 
         /// <summary>The activity's answer from the user, for a request made above.</summary>
         public void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults)

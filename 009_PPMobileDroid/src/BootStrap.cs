@@ -66,6 +66,7 @@ namespace PP.Mobile.Droid
             container.Register<AppointmentManager>();
             container.Register<WorkOrderAttributeManager>();
             container.Register<SignatureManager>();
+            container.Register<ReportUtil>();
             container.Register<TimeSheetManager>();
         }
     }

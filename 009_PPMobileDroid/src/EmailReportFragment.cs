@@ -8,7 +8,7 @@ using Mobile.Models.Common;
 using BrateMex.API.Models;
 using PP.Mobile.Common;
 using PP.Mobile.Common.Reports;
-using PP.Mobile.Common.Reports.Enums;
+using static PP.Mobile.Common.Reports.Enums;
 using PP.Mobile.Common.Resources;
 using PP.Mobile.Common.WS.Responses;
 using System;

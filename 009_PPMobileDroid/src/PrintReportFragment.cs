@@ -14,7 +14,7 @@ using Mobile.Models.Common;
 using Newtonsoft.Json;
 using PP.Mobile.Common;
 using PP.Mobile.Common.Reports;
-using PP.Mobile.Common.Reports.Enums;
+using static PP.Mobile.Common.Reports.Enums;
 using PP.Mobile.Common.Resources;
 using PP.Mobile.Droid.Activities;
 using PP.Mobile.Droid.Utilities;
@@ -188,19 +188,19 @@ namespace PP.Mobile.Droid
 		{
 			List<string> listItems = new List<string>();
 			List<ReportTypes> optKeyList = new List<ReportTypes>();
-			listItems.Add(ReportUtil.GetLocalisedReportTypeName("Default Settings")); optKeyList.Add(ReportTypes.DefSettings);
+			listItems.Add(ReportUtil.GetLocalisedReportTypeName("Default Settings")); optKeyList.Add(ReportTypes.DefaultSettings);
 
 			if (AccessRights.ShowPrices)
 			{
-				listItems.Add(ReportUtil.GetLocalisedReportTypeName("Summary With Prices")); optKeyList.Add(ReportTypes.SumWithPrices);
+				listItems.Add(ReportUtil.GetLocalisedReportTypeName("Summary With Prices")); optKeyList.Add(ReportTypes.SummaryWithPrices);
 			}
-			listItems.Add(ReportUtil.GetLocalisedReportTypeName("Summary Without Prices")); optKeyList.Add(ReportTypes.SumWithoutPrices);
+			listItems.Add(ReportUtil.GetLocalisedReportTypeName("Summary Without Prices")); optKeyList.Add(ReportTypes.SummaryWithoutPrices);
 			
 			if (AccessRights.ShowPrices)
 			{
-				listItems.Add(ReportUtil.GetLocalisedReportTypeName("Detail With Prices")); optKeyList.Add(ReportTypes.DetWithPrices);
+				listItems.Add(ReportUtil.GetLocalisedReportTypeName("Detail With Prices")); optKeyList.Add(ReportTypes.DetailWithPrices);
 			}
-			listItems.Add(ReportUtil.GetLocalisedReportTypeName("Detail Without Prices")); optKeyList.Add(ReportTypes.DetWithoutPrices);
+			listItems.Add(ReportUtil.GetLocalisedReportTypeName("Detail Without Prices")); optKeyList.Add(ReportTypes.DetailWithoutPrices);
 
 			var listMenu = new AlertDialog.Builder(Activity);
 			listMenu.SetTitle(AppStrings.selectTitle);
@@ -219,7 +219,7 @@ namespace PP.Mobile.Droid
 				return;
 			}
 
-			url = ReportUtil.GetUrlWithParams(url, selectedItem);
+			url = ReportUtil.GetUrlWithParams(url, selectedItem, ZENRIREN.Mobile.Common.Reports.Enums.ReportUsage.Onsite);
 			OpenReportUrl(url);
 		}
 

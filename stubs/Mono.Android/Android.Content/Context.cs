@@ -10,6 +10,7 @@ namespace Android.Content
 	{
 		public const string NotificationService = "notification";
 		public const string BluetoothService = "bluetooth";
+		public const string PrintService = "print";
 
 		Res.Resources resources;
 

@@ -30,6 +30,8 @@ namespace AndroidX.Fragment.App
 
 		public FragmentActivity Activity { get; internal set; }
 
+		public FragmentActivity RequireActivity () => Activity ?? throw new System.InvalidOperationException ($"Fragment {this} not attached to an activity.");
+
 		public Context Context => Activity;
 
 		public Android.Content.Res.Resources Resources => Activity.Resources;

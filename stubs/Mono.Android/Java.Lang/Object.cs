@@ -30,6 +30,9 @@ namespace Java.Lang
 
 		public IntPtr Handle => handle;
 
+		/// <summary>The Java class of this object (getClass()).</summary>
+		public Class Class => new Class (StandInJvm.ClassOf (handle));
+
 		public JniObjectReference PeerReference => new JniObjectReference (handle);
 
 		public virtual JniPeerMembers JniPeerMembers => _members;

@@ -291,7 +291,7 @@ namespace StandIn
 		}
 
 		internal static Java.Lang.Object GetSystemService (string name) =>
-			name == Context.NotificationService ? NotificationManager : null;
+			name == Context.NotificationService ? NotificationManager : name == Context.PrintService ? new Android.Print.PrintManager () : null;
 
 		internal static void StartService (Intent service) => StartedServices.Add (service);
 

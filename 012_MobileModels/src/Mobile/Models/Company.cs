@@ -14,5 +14,6 @@ namespace Mobile.Models
         /// </summary>
         public string ServiceLocale { get; set; }
         public string LicenseNumber { get; set; }
+        public bool IsDallanixPartner { get; set; }
     }
 }

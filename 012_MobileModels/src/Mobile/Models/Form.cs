@@ -6,5 +6,6 @@ namespace Mobile.Models
         public string MobileGuid { get; set; }
         public string Name { get; set; }
         public int OrderId { get; set; }
+        public string Data { get; set; }
     }
 }

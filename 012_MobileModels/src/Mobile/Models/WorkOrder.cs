@@ -44,5 +44,6 @@ namespace Mobile.Models
         /// </summary>
         public bool IsAssociated() => ChildOrders?.Count > 0;
         public decimal TotalPrice { get; set; }
+        public List<WorkOrderReport> Reports { get; set; } = new List<WorkOrderReport>();
     }
 }

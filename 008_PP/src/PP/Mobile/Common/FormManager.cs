@@ -1,7 +1,10 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using BrateMex.API.Models;
 using Mobile.Core.SAL;
+using Mobile.Models.Documents;
+using TinyIoC;
 
 namespace PP.Mobile.Common
 {
@@ -30,5 +33,13 @@ namespace PP.Mobile.Common
                 Documents = documents,
             });
         }
+
+        /// <summary>The URL of the form's PDF as the server makes it.</summary>
+        public string GetOnlineFormUrl(string mobileGuid) =>
+            JsonClient.Url(UserManager.GetCurrentSession(true).MobileUrl, $"api/forms/{mobileGuid}/pdf");
+
+        /// <summary>The form's HTML, from the company's form document.</summary>
+        public string GetFormHtml(string formName) =>
+            TinyIoCContainer.Current.Resolve<DocumentManager>().GetDocument<FormDocument>()?.Forms.FirstOrDefault(f => f.Name == formName)?.Html;
     }
 }

@@ -10,6 +10,7 @@ namespace Mobile.Models.Documents
     {
         public string Name { get; set; }
         public DateTime? LastModified { get; set; }
+        public string Html { get; set; }
 
         public override int LookupId() => 0;
 

@@ -5,6 +5,7 @@ namespace PP.Mobile.Common.Reports
     /// <summary>
     /// The report's data, its order of sections and its section headers.
     /// </summary>
+    [ReportName("Inspection Report")]
     public partial class InspectionReport : ReportBase
     {
         private InspectionReportSection Section { get; set; }

@@ -7,6 +7,7 @@ namespace PP.Mobile.Common.Reports
     /// <summary>
     /// The report's data, its order of sections and its page header and footer.
     /// </summary>
+    [ReportName("Inspection Report", true)]
     public partial class InspectionReportDallanix : ReportBase
     {
         private InspectionReportSection Section { get; set; }

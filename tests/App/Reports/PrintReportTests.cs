@@ -1,0 +1,55 @@
+using System.Linq;
+using Android.Content;
+using Android.Widget;
+using AndroidX.RecyclerView.Widget;
+using PP.Mobile.Common.Resources;
+using PP.Mobile.Droid;
+using PP.Mobile.Tests.App.Base;
+using PP.Mobile.Tests.App.Office;
+using PP.Mobile.Tests.Reports;
+using StandIn;
+using Xunit;
+using Resource = PP.Mobile.Droid.Resource;
+
+namespace PP.Mobile.Tests.App.Reports
+{
+    [Collection("App")]
+    public class PrintReportTests
+    {
+        /// <summary>The print screen of work order 2001 (the report store's), over the login screen.</summary>
+        static ProgressCircleFragmentTests.FrameActivity Open(AppOnHost app, PrintReportFragment fragment)
+        {
+            var login = app.WaitForLogin();
+            var intent = new Intent(login, typeof(ProgressCircleFragmentTests.FrameActivity));
+            intent.PutExtra(ExtraId.WORKORDER_ID, 2001);
+            AndroidHost.OnMainThread(() => login.StartActivity(intent));
+            AndroidHost.PumpUntil(() => AndroidHost.TopActivity is ProgressCircleFragmentTests.FrameActivity);
+            var host = (ProgressCircleFragmentTests.FrameActivity)AndroidHost.TopActivity;
+            AndroidHost.OnMainThread(() => host.SupportFragmentManager.BeginTransaction().Add(ProgressCircleFragmentTests.FrameActivity.Frame, fragment).Commit());
+            return host;
+        }
+
+        static string RowText(Android.Views.View row) => row.FindViewById<TextView>(Resource.Id.lookup_title).Text;
+
+        [Fact]
+        public void PrintingTheInspectionReportHandsItsPdfToThePrintService()
+        {
+            using var app = new AppOnHost();
+            using var store = new ReportStore();
+            var host = Open(app, new PrintReportFragment());
+            var printed = PrintSpooler.Jobs.Count;
+
+            var rows = OfficeScreens.Rows(host, Resource.Id.recyclerView);
+            Assert.Equal(new[] { AppStrings.inspectionOffLine, "Inspection Report" }.OrderBy(t => t), rows.Select(RowText).OrderBy(t => t));
+            OfficeScreens.Tap(rows.Single(r => RowText(r) == "Inspection Report"));
+            AndroidHost.PumpUntil(() => AndroidHost.Dialogs.Any());
+            var menu = AndroidHost.Dialogs.Single();
+            AndroidHost.OnMainThread(() => menu.ClickItem(0));
+            Assert.True(AndroidHost.PumpUntil(() => PrintSpooler.Jobs.Count > printed));
+
+            var text = ReportStore.Text(PrintSpooler.Jobs.Last().Bytes);
+            Assert.Contains("Corner Bakery", text);
+            Assert.Contains("12 Baker Street", text);
+        }
+    }
+}
