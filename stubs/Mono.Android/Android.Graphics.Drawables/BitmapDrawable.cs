@@ -10,5 +10,14 @@ namespace Android.Graphics.Drawables
 		protected BitmapDrawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public BitmapDrawable (Android.Content.Res.Resources res, Bitmap bitmap) : base (0)
+		{
+			Bitmap = bitmap;
+		}
+
+		public Bitmap Bitmap { get; }
+
+		public override int IntrinsicWidth => Bitmap?.Width ?? -1;
 	}
 }

@@ -7,6 +7,7 @@ namespace Android.Views
 	public enum GravityFlags
 	{
 		NoGravity = 0,
+		CenterVertical = 16,
 		Bottom = 80,
 	}
 }

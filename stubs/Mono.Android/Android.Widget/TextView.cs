@@ -28,6 +28,8 @@ namespace Android.Widget
 
 		public virtual int CompoundDrawablePadding { get; set; }
 
+		public virtual Android.Views.GravityFlags Gravity { get; set; }
+
 		public Paint Paint { get; } = new Paint ();
 
 		string text = "";
@@ -88,6 +90,14 @@ namespace Android.Widget
 		public int [] CompoundDrawables { get; private set; } = new int [4];
 
 		public virtual void SetCompoundDrawablesWithIntrinsicBounds (int left, int top, int right, int bottom) => CompoundDrawables = new [] { left, top, right, bottom };
+
+		public virtual void SetCompoundDrawablesWithIntrinsicBounds (Android.Graphics.Drawables.Drawable left, Android.Graphics.Drawables.Drawable top, Android.Graphics.Drawables.Drawable right, Android.Graphics.Drawables.Drawable bottom)
+		{
+			compoundDrawables [0] = left;
+			compoundDrawables [1] = top;
+			compoundDrawables [2] = right;
+			compoundDrawables [3] = bottom;
+		}
 
 		public class EditorActionEventArgs : EventArgs
 		{

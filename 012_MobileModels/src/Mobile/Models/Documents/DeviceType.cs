@@ -1,11 +1,19 @@
 using System.Collections.Generic;
+using Mobile.Models.Common;
 
 namespace Mobile.Models.Documents
 {
-    public class DeviceType
+    public class DeviceType : Lookup
     {
         public int DeviceTypeId { get; set; }
         public string Description { get; set; }
         public List<DeviceQuestion> Questions { get; set; } = new List<DeviceQuestion>();
+        /// <summary>The name of the device type's icon.</summary>
+        public string Icon { get; set; }
+        /// <summary>The colour its icon is drawn in, as #RRGGBB (null: none set).</summary>
+        public string DeviceColor { get; set; }
+
+        public override int LookupId() => DeviceTypeId;
+        public override string DisplayText() => Description;
     }
 }
