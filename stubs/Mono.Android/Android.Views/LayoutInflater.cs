@@ -24,7 +24,10 @@ namespace Android.Views
 
 		public virtual View Inflate (int resource, ViewGroup root, bool attachToRoot)
 		{
-			var view = ResourceTable.Inflate (resource, context);
+			// The platform's spinner item layouts are one TextView, android:id/text1.
+			var view = resource == Android.Resource.Layout.SimpleSpinnerItem || resource == Android.Resource.Layout.SimpleSpinnerDropDownItem
+				? new Android.Widget.TextView (context) { Id = Android.Resource.Id.Text1 }
+				: ResourceTable.Inflate (resource, context);
 			if (root != null && attachToRoot) {
 				root.AddView (view);
 				return root;
