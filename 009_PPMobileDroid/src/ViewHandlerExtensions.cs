@@ -1,18 +1,24 @@
 using System;
+using System.Runtime.CompilerServices;
 using Android.Views;
 
 namespace PP.Mobile.Droid
 {
     public static class ViewHandlerExtensions
     {
+        static readonly ConditionalWeakTable<View, EventHandler> handlers = new ConditionalWeakTable<View, EventHandler>();
+
         /// <summary>
         /// Runs the action when the view is clicked; clicks that come within the given time of the
-        /// last one that ran are ignored, so a double tap does not run it twice.
+        /// last one that ran are ignored, so a double tap does not run it twice. It replaces the
+        /// handler that it gave the view before, so a rebound list row keeps only its latest one.
         /// </summary>
         public static void AddClickHandler(this View view, Action action, int delayMilliseconds = 500)
         {
+            if (handlers.TryGetValue(view, out var old))
+                view.Click -= old;
             var last = DateTime.MinValue;
-            view.Click += (sender, e) =>
+            EventHandler handler = (sender, e) =>
             {
                 var now = DateTime.UtcNow;
                 if ((now - last).TotalMilliseconds < delayMilliseconds)
@@ -23,6 +29,8 @@ namespace PP.Mobile.Droid
                 last = now;
                 action();
             };
+            handlers.AddOrUpdate(view, handler);
+            view.Click += handler;
         }
 
         public static void AddLongClickHandler(this View view, Action action)
