@@ -106,7 +106,7 @@ namespace PP.Mobile.Droid
                 Name = "Inspection Report",
                 Option = "Default Settings",
                 type = ReportType.Report,
-                subType = ReportTypes.Default,
+                subType = ReportTypes.DefaultSettings,
             });
 
             // The with-price variants are only added when the user may see prices. The list order
@@ -119,7 +119,7 @@ namespace PP.Mobile.Droid
                     Name = "Inspection Report",
                     Option = "Summary With Prices",
                     type = ReportType.Report,
-                    subType = ReportTypes.SummaryWithPricing,
+                    subType = ReportTypes.SummaryWithPrices,
                 });
             }
 
@@ -129,7 +129,7 @@ namespace PP.Mobile.Droid
                 Name = "Inspection Report",
                 Option = "Summary Without Prices",
                 type = ReportType.Report,
-                subType = ReportTypes.SummaryWithoutPricing,
+                subType = ReportTypes.SummaryWithoutPrices,
             });
 
             if (AccessRights.ShowPrices)
@@ -140,7 +140,7 @@ namespace PP.Mobile.Droid
                     Name = "Inspection Report",
                     Option = "Detail With Prices",
                     type = ReportType.Report,
-                    subType = ReportTypes.StandardWithPricing,
+                    subType = ReportTypes.DetailWithPrices,
                 });
             }
 
@@ -150,7 +150,7 @@ namespace PP.Mobile.Droid
                 Name = "Inspection Report",
                 Option = "Detail Without Prices",
                 type = ReportType.Report,
-                subType = ReportTypes.StandardWithoutPricing,
+                subType = ReportTypes.DetailWithoutPrices,
             });
 
             // The multi-unit entry is offered only when the work order already lists a report
@@ -392,7 +392,7 @@ namespace PP.Mobile.Droid
                         }
                         else
                         {
-                            reportTypes.Add(EmailableReport.Report);
+                            reportTypes.Add(EmailableReport.Inspection);
                         }
                         
 
@@ -427,7 +427,7 @@ namespace PP.Mobile.Droid
             // Option, so it falls through to its own Url.
             if (reportTypeName.IsNotEmpty())
             {
-                return ReportUtil.GetParams(subType, ReportUsage.Email);
+                return ReportUtil.GetParams(subType, ZENRIREN.Mobile.Common.Reports.Enums.ReportUsage.Email);
             }
 
             return url;

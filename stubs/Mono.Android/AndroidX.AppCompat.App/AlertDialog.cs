@@ -29,6 +29,8 @@ namespace AndroidX.AppCompat.App
 		/// <summary>The view set in place of a message (an input the dialog asks for).</summary>
 		public Android.Views.View View { get; internal set; }
 
+		public T FindViewById<T> (int id) where T : Android.Views.View => View?.FindViewById<T> (id);
+
 		/// <summary>The button of a DialogButtonType, or null if the dialog has none.</summary>
 		public Button GetButton (int whichButton) => buttons.TryGetValue (whichButton, out var b) ? b : null;
 

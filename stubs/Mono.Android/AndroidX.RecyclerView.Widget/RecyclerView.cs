@@ -90,6 +90,8 @@ namespace AndroidX.RecyclerView.Widget
 			}
 
 			public void NotifyItemChanged (int position) => NotifyDataSetChanged ();
+
+			public void NotifyItemInserted (int position) => NotifyDataSetChanged ();
 		}
 
 		[Register ("androidx/recyclerview/widget/RecyclerView$ViewHolder", DoNotGenerateAcw = true)]

@@ -5,6 +5,7 @@ namespace Mobile.Models
         /// <summary>The user gets push notifications from the server.</summary>
         public bool UseMobilePush { get; set; }
         public bool ShowPrices { get; set; }
+        public bool ShowForms { get; set; }
         public bool UseMultiUnit { get; set; }
         public bool FormUseBranch { get; set; }
         public bool ShowIPM { get; set; }

@@ -9,6 +9,7 @@ namespace Mobile.Models
         public int Id => ConditionId;
         public int? ConditionTypeId { get; set; }
         public string Description { get; set; }
+        public List<AttachedDocument> Documents { get; set; } = new List<AttachedDocument>();
         public bool IsDallanix { get; set; }
         public string MobileGuid { get; set; }
         public string Status { get; set; }

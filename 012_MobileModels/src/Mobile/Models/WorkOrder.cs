@@ -45,5 +45,7 @@ namespace Mobile.Models
         public bool IsAssociated() => ChildOrders?.Count > 0;
         public decimal TotalPrice { get; set; }
         public List<WorkOrderReport> Reports { get; set; } = new List<WorkOrderReport>();
+        public List<AttachedDocument> Documents { get; set; } = new List<AttachedDocument>();
+        public List<string> ConditionDocuments { get; set; } = new List<string>();
     }
 }

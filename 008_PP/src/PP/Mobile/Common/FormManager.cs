@@ -34,6 +34,20 @@ namespace PP.Mobile.Common
             });
         }
 
+        /// <summary>Queues EmailForm for the forms (by their GUIDs) to the addresses, with the documents.</summary>
+        public Task EmailAsync(List<string> formGuids, List<string> emails, IEnumerable<string> documents)
+        {
+            var session = UserManager.GetCurrentSession(true);
+
+            return PersistentClient.PostAsync(new EmailForm
+            {
+                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                FormGuids = formGuids,
+                Emails = emails,
+                Documents = documents.ToList(),
+            });
+        }
+
         /// <summary>The URL of the form's PDF as the server makes it.</summary>
         public string GetOnlineFormUrl(string mobileGuid) =>
             JsonClient.Url(UserManager.GetCurrentSession(true).MobileUrl, $"api/forms/{mobileGuid}/pdf");

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using BrateMex.API.Models;
 using Mobile.Core.SAL;
@@ -29,6 +31,22 @@ namespace PP.Mobile.Common
             await PersistentClient.PostAsync(order);
 
             return new Appointment();
+        }
+
+        /// <summary>Queues EmailReport: the server mails the order's reports, with the documents and the report parameters, to the addresses.</summary>
+        public Task EmailReport(WorkOrder workOrder, List<EmailableReport> reports, List<string> emails, IEnumerable<string> documents, string parameters)
+        {
+            var session = UserManager.GetCurrentSession(true);
+
+            return PersistentClient.PostAsync(new EmailReport
+            {
+                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                OrderId = workOrder.WorkOrderId,
+                Reports = reports,
+                Emails = emails,
+                Documents = documents.ToList(),
+                Parameters = parameters,
+            });
         }
     }
 }

@@ -5,6 +5,7 @@ namespace Mobile.Core.Extensions
     public static class StringExtensions
     {
         public static bool IsEmpty(this string value) => string.IsNullOrEmpty(value);
+        public static bool IsNotEmpty(this string value) => !string.IsNullOrEmpty(value);
 
         /// <summary>
         /// Null when the text is not a number (current culture, currency symbols allowed).

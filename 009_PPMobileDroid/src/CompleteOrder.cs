@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
 
-namespace PP.Mobile.Droid.Activities
+namespace PP.Mobile.Droid
 {
     /// <summary>
     /// The screen that completes a work order; the report fragments it hosts ask it to validate
