@@ -51,5 +51,28 @@ namespace PP.Mobile.Tests.App.Reports
             Assert.Equal(2001, (int)body["OrderId"]);
             Assert.Equal(new[] { "owner@example.com" }, body["Emails"].Select(e => (string)e));
         }
+
+        [Fact]
+        public void WithNoAddressChosenNothingIsSent()
+        {
+            using var app = new AppOnHost();
+            using var store = new ReportStore();
+            var login = app.WaitForLogin();
+            var intent = new Intent(login, typeof(ProgressCircleFragmentTests.FrameActivity));
+            intent.PutExtra(ExtraId.WORKORDER_ID, 2001);
+            AndroidHost.OnMainThread(() => login.StartActivity(intent));
+            AndroidHost.PumpUntil(() => AndroidHost.TopActivity is ProgressCircleFragmentTests.FrameActivity);
+            var host = (ProgressCircleFragmentTests.FrameActivity)AndroidHost.TopActivity;
+            var fragment = new EmailReportFragment();
+            AndroidHost.OnMainThread(() => host.SupportFragmentManager.BeginTransaction().Add(ProgressCircleFragmentTests.FrameActivity.Frame, fragment).Commit());
+
+            System.Threading.Tasks.Task<bool> sent = null;
+            AndroidHost.OnMainThread(() => sent = fragment.SendReportEmail());
+            AndroidHost.PumpUntil(() => sent.IsCompleted);
+
+            Assert.False(sent.Result);
+            Assert.Equal(PP.Mobile.Common.Resources.AppStrings.emailReportEmailSelectOne, AndroidHost.Toasts.Last());
+            Assert.DoesNotContain(TinyIoCContainer.Current.Resolve<PersistentClient>().PendingMessages, m => m.Url.EndsWith("/EmailReport"));
+        }
     }
 }

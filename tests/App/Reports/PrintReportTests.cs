@@ -51,5 +51,43 @@ namespace PP.Mobile.Tests.App.Reports
             Assert.Contains("Corner Bakery", text);
             Assert.Contains("12 Baker Street", text);
         }
+
+        static void ChangeSession(ReportStore store, System.Action<global::Mobile.Core.Utilities.SessionInfo> change)
+        {
+            var session = TinyIoC.TinyIoCContainer.Current.Resolve<PP.Mobile.Common.UserManager>().GetCurrentSession(true);
+            change(session);
+            store.SecureStore.Store(PP.Mobile.Common.UserManager.SessionKey, session);
+        }
+
+        [Fact]
+        public void APartnerCompanyPrintsThePartnersInspectionLayout()
+        {
+            using var app = new AppOnHost();
+            using var store = new ReportStore();
+            ChangeSession(store, s => s.Company.IsDallanixPartner = true);
+            var host = Open(app, new PrintReportFragment());
+            var printed = PrintSpooler.Jobs.Count;
+
+            OfficeScreens.Tap(OfficeScreens.Rows(host, Resource.Id.recyclerView).Single(r => RowText(r) == AppStrings.inspectionOffLine));
+            AndroidHost.PumpUntil(() => AndroidHost.Dialogs.Any());
+            AndroidHost.OnMainThread(() => AndroidHost.Dialogs.Single().ClickItem(0));
+            Assert.True(AndroidHost.PumpUntil(() => PrintSpooler.Jobs.Count > printed));
+
+            Assert.Equal(nameof(PP.Mobile.Common.Reports.InspectionReportDallanix), PrintSpooler.Jobs.Last().Job);
+        }
+
+        [Fact]
+        public void WithoutPricesTheInspectionLayoutsAreThoseWithoutPrices()
+        {
+            using var app = new AppOnHost();
+            using var store = new ReportStore();
+            ChangeSession(store, s => s.AccessRights.ShowPrices = false);
+            var host = Open(app, new PrintReportFragment());
+
+            OfficeScreens.Tap(OfficeScreens.Rows(host, Resource.Id.recyclerView).Single(r => RowText(r) == "Inspection Report"));
+            AndroidHost.PumpUntil(() => AndroidHost.Dialogs.Any());
+
+            Assert.Equal(new[] { "Default Settings", "Summary Without Prices", "Detail Without Prices" }, AndroidHost.Dialogs.Single().Items);
+        }
     }
 }
