@@ -5,6 +5,7 @@ using Android.OS;
 using Android.Runtime;
 using Mobile.Models;
 using Mobile.Models.Documents;
+using Service = Mobile.Models.Documents.Service;
 
 namespace PP.Mobile.Droid
 {
