@@ -1,5 +1,5 @@
 // Namespaces that the app's files import but of which they use no type: declared here, empty, so
-// that the imports resolve (ServiceSetupListAdapter, SketchPadBar*List, SentriconInspectionTabViewPagerAdapter).
+// that the imports resolve (ServiceSetupListAdapter, SketchPadBar*List, SentriconInspectionTabViewPagerAdapter, AreaTreeSelectionFragment).
 namespace Google.Android.Material.Chip
 {
 }
@@ -57,5 +57,9 @@ namespace Mobile.Core.Common
 }
 
 namespace Mobile.Core.Common.Constant
+{
+}
+
+namespace Plugin.Media.Abstractions
 {
 }

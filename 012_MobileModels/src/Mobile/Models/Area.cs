@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Mobile.Models
 {
@@ -10,5 +11,6 @@ namespace Mobile.Models
         public string Description { get; set; }
         public string Category { get; set; }
         public DateTime? LastChecked { get; set; }
+        public List<Area> Areas { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using BrateMex.API.Models;
@@ -43,6 +44,31 @@ namespace PP.Mobile.Common
         public Task DeletePestFindingAsync(string areaGuid, PestFinding pestFinding, WorkOrder workOrder, Location location)
         {
             return RecordAsync(areaGuid, workOrder, activity => activity.PestFindings.RemoveAll(pf => pf.MobileGuid == pestFinding.MobileGuid));
+        }
+
+        /// <summary>
+        /// The areas by category: buildings, units, then areas (an area with no category counts as
+        /// an Area); only the categories that have areas.
+        /// </summary>
+        public Dictionary<string, IEnumerable<Area>> CreateAreasDictionary(IEnumerable<Area> areas)
+        {
+            return new[] { "Building", "Unit", "Area" }
+                .Select(category => (category, areas: areas.Where(a => (a.Category ?? "Area") == category).ToList()))
+                .Where(x => x.areas.Any())
+                .ToDictionary(x => x.category, x => (IEnumerable<Area>)x.areas);
+        }
+
+        /// <summary>An area with areas under it cannot be deactivated.</summary>
+        public bool CanDeactivate(Location location, Area area)
+        {
+            return !location.Areas.Any(a => a.ParentGuid == area.MobileGuid) && !(area.Areas?.Any() ?? false);
+        }
+
+        /// <summary>The area leaves the location, as the local store keeps it.</summary>
+        public async Task DeactivateAsync(Area area, Location location)
+        {
+            location.Areas.Remove(area);
+            await Task.Run(() => Db.Save(location.LocationId, location));
         }
 
         async Task RecordAsync(string areaGuid, WorkOrder workOrder, Action<AreaActivity> change)

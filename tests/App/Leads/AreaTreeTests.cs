@@ -1,0 +1,105 @@
+using System.Collections.Generic;
+using System.Linq;
+using Android.Content;
+using Android.OS;
+using Android.Widget;
+using AndroidX.AppCompat.App;
+using AndroidX.RecyclerView.Widget;
+using Mobile.Models;
+using PP.Mobile.Common;
+using PP.Mobile.Common.Resources;
+using PP.Mobile.Droid;
+using PP.Mobile.Droid.Activities;
+using StandIn;
+using TinyIoC;
+using Xunit;
+using Resource = PP.Mobile.Droid.Resource;
+using static PP.Mobile.Tests.App.Office.OfficeScreens;
+
+namespace PP.Mobile.Tests.App.Leads
+{
+    [Collection("App")]
+    public class AreaTreeTests
+    {
+        /// <summary>A screen showing a location's area tree, as the app's area screens do.</summary>
+        public class AreasScreen : AppCompatActivity, IHandleAreas
+        {
+            public const int Frame = 0x7d000002;
+            public static Location Shown;
+            public AreaTreeFragment Tree;
+
+            public Location Location => Shown;
+            public string AreaGuid { get; private set; }
+            public WorkOrder Order { get; } = new WorkOrder { WorkOrderId = 812 };
+            public AreaManager AreaManager => TinyIoCContainer.Current.Resolve<AreaManager>();
+            public DocumentManager DocumentManager => TinyIoCContainer.Current.Resolve<DocumentManager>();
+            public UserManager UserManager => TinyIoCContainer.Current.Resolve<UserManager>();
+
+            public void RefreshArea(string areaGuid)
+            {
+                AreaGuid = areaGuid;
+                Tree.Refresh();
+            }
+
+            protected override void OnCreate(Bundle savedInstanceState)
+            {
+                base.OnCreate(savedInstanceState);
+                SetContentView(new FrameLayout(this) { Id = Frame });
+                Tree = new AreaTreeSelectionFragment();
+                SupportFragmentManager.BeginTransaction().Add(Frame, Tree).Commit();
+            }
+        }
+
+        static string[] Texts(RecyclerView list) =>
+            Rows(list).Select(r => (r.FindViewById<TextView>(Resource.Id.lblListHeader) ?? r.FindViewById<TextView>(Resource.Id.area_title)).Text).ToArray();
+
+        [Fact]
+        public void TheTreeListsTheLocationsAreasByCategoryAndTickingOneInSingleModeSelectsOnlyIt()
+        {
+            var server = AppOnHost.StartServer();
+            using var app = new AppOnHost();
+            try
+            {
+                app.SignIn(server.Url, "tech@example.com", "right-one");
+                var dock = new Area { MobileGuid = "dock", ParentGuid = "warehouse", Title = "Loading dock" };
+                AreasScreen.Shown = new Location
+                {
+                    Areas =
+                    {
+                        new Area { MobileGuid = "kitchen", Title = "Kitchen" },
+                        new Area { MobileGuid = "other", Title = "General/Other" },
+                        new Area { MobileGuid = "warehouse", Title = "Warehouse", Category = "Building", Areas = new List<Area> { dock } },
+                    }
+                };
+                var login = app.WaitForLogin();
+                AndroidHost.OnMainThread(() => login.StartActivity(new Intent(login, typeof(AreasScreen))
+                    .PutExtra(ExtraId.MODE, (int)AreaMode.SingleSelection).PutExtra(ExtraId.SELECTED_ITEM, new[] { "kitchen" })));
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is AreasScreen));
+                var screen = (AreasScreen)AndroidHost.TopActivity;
+                var fragment = (AreaTreeSelectionFragment)screen.Tree;
+                var list = screen.FindViewById<RecyclerView>(Resource.Id.recyclerView);
+
+                Assert.True(AndroidHost.PumpUntil(() => list.ChildCount == 4));
+                Assert.Equal(new[] { AppStrings.buildings, "Warehouse", AppStrings.areas, "Kitchen" }, Texts(list));
+                Assert.True(Rows(list)[3].FindViewById<CheckBox>(Resource.Id.area_checkbox).Checked);
+
+                // Picking the warehouse in single mode leaves it the one selected area.
+                var box = Rows(list)[1].FindViewById<CheckBox>(Resource.Id.area_checkbox);
+                AndroidHost.OnMainThread(() => box.PerformClick());
+                Assert.Equal(new[] { "warehouse" }, fragment.SelectedAreaGuids);
+                Assert.False(Rows(list)[3].FindViewById<CheckBox>(Resource.Id.area_checkbox).Checked);
+
+                // Opening it shows the areas within it, under a breadcrumb back to the location.
+                Tap(Rows(list)[1]);
+                Assert.True(AndroidHost.PumpUntil(() => screen.AreaGuid == "warehouse" && list.ChildCount == 2));
+                Assert.Equal(new[] { AppStrings.areas, "Loading dock" }, Texts(list));
+                Assert.Equal(AppStrings.location, screen.FindViewById<TextView>(Resource.Id.tvBreadcrumb2).Text);
+                Assert.Equal("Warehouse", screen.FindViewById<TextView>(Resource.Id.tvBreadcrumb3).Text);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+    }
+}
