@@ -39,6 +39,8 @@ namespace PP.Mobile.Tests.App.Leads
             Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == classes));
             Assert.False(classes.IsFinishing);
 
+            // A row ignores a second tap within half a second (the debounced click handler).
+            System.Threading.Thread.Sleep(600);
             Tap(Rows(classes, Resource.Id.recyclerview)[0]);
             Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is ServicesList));
             services = AndroidHost.TopActivity;

@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using BrateMex.API.Models;
+using Mobile.Core.DL;
 using Mobile.Core.SAL;
 using Mobile.Models;
 
@@ -13,12 +15,44 @@ namespace PP.Mobile.Common
     {
         readonly PersistentClient PersistentClient;
         readonly UserManager UserManager;
+        readonly DatabaseProxy Db;
 
-        public TimeSheetManager(PersistentClient persistentClient, UserManager userManager)
+        public TimeSheetManager(PersistentClient persistentClient, UserManager userManager, DatabaseProxy db)
         {
             PersistentClient = persistentClient;
             UserManager = userManager;
+            Db = db;
         }
+
+        /// <summary>
+        /// The days of the date's week (the week starts on the culture's first day) that have punches
+        /// in the stored timesheet: paid time is work plus paid breaks; a day is approved when an
+        /// approval has its date.
+        /// </summary>
+        public List<EmployeeTimesheetDailySummary> GetWeeklySummary(DateTime date, CultureInfo culture)
+        {
+            var timesheet = Db.Get<EmployeeTimesheet>(nameof(EmployeeTimesheet)) ?? new EmployeeTimesheet();
+            var first = FirstDayOfWeek(date, culture);
+
+            double Minutes(IEnumerable<EmployeeTimesheetPunch> punches) => punches.Sum(p => ((p.End ?? p.Start) - p.Start).TotalMinutes);
+
+            return timesheet.Punches
+                .Where(p => p.Start.Date >= first && p.Start.Date < first.AddDays(7))
+                .GroupBy(p => p.Start.Date)
+                .OrderBy(day => day.Key)
+                .Select(day => new EmployeeTimesheetDailySummary
+                {
+                    Date = day.Key,
+                    IsApproved = timesheet.Approvals.Any(a => a.Date.Date == day.Key),
+                    Duration = TimeSpan.FromMinutes(Minutes(day.Where(p => !p.IsBreak || p.IsPaid))),
+                    UnpaidBreaksDuration = Minutes(day.Where(p => p.IsBreak && !p.IsPaid)),
+                    PaidBreaksDuration = Minutes(day.Where(p => p.IsBreak && p.IsPaid)),
+                })
+                .ToList();
+        }
+
+        static DateTime FirstDayOfWeek(DateTime date, CultureInfo culture) =>
+            date.Date.AddDays(-(((int)date.DayOfWeek - (int)culture.DateTimeFormat.FirstDayOfWeek + 7) % 7));
 
         /// <summary>Approves the day with the signature.</summary>
         public Task UpsertTimeSheetApprovalAsync(DateTime date, Signature signature)

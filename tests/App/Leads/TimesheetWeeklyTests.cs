@@ -1,0 +1,89 @@
+using System;
+using System.Linq;
+using Android.Content;
+using Android.OS;
+using Android.Widget;
+using AndroidX.AppCompat.App;
+using AndroidX.RecyclerView.Widget;
+using Mobile.Models;
+using PP.Mobile.Common;
+using PP.Mobile.Common.Resources;
+using PP.Mobile.Droid;
+using StandIn;
+using TinyIoC;
+using Xunit;
+using Resource = PP.Mobile.Droid.Resource;
+using static PP.Mobile.Tests.App.Office.OfficeScreens;
+
+namespace PP.Mobile.Tests.App.Leads
+{
+    [Collection("App")]
+    public class TimesheetWeeklyTests
+    {
+        /// <summary>A timesheet screen showing the week of 8 December 2026, as the app's timesheet screens do.</summary>
+        public class WeekScreen : AppCompatActivity, ITimesheetActivity
+        {
+            public const int Frame = 0x7d000003;
+            public TimesheetWeeklyViewFragment Week;
+            public bool? SignedForWeek;
+
+            public DateTime Date => new DateTime(2026, 12, 8);
+            public TimeSheetManager TimesheetManager => TinyIoCContainer.Current.Resolve<TimeSheetManager>();
+            public void OpenSignatureScreen(bool allWeek) => SignedForWeek = allWeek;
+
+            protected override void OnCreate(Bundle savedInstanceState)
+            {
+                base.OnCreate(savedInstanceState);
+                SetContentView(new FrameLayout(this) { Id = Frame });
+                Week = TimesheetWeeklyViewFragment.NewInstance();
+                SupportFragmentManager.BeginTransaction().Add(Frame, Week).Commit();
+            }
+        }
+
+        static EmployeeTimesheetPunch Punch(int day, int fromHour, TimeSpan length, bool isBreak = false, bool isPaid = false)
+        {
+            var start = new DateTime(2026, 12, day, fromHour, 0, 0);
+            return new EmployeeTimesheetPunch { Start = start, End = start + length, IsBreak = isBreak, IsPaid = isPaid };
+        }
+
+        [Fact]
+        public void TheWeekShowsItsDaysTotalsAndUnapprovedCountAndApprovingItOpensTheSignatureForTheWeek()
+        {
+            using var app = new AppOnHost();
+            Store(nameof(EmployeeTimesheet), new EmployeeTimesheet
+            {
+                Punches =
+                {
+                    Punch(7, 8, TimeSpan.FromHours(8)),
+                    Punch(7, 12, TimeSpan.FromMinutes(30), isBreak: true),
+                    Punch(8, 8, new TimeSpan(7, 59, 40)),
+                    Punch(8, 12, TimeSpan.FromMinutes(15), isBreak: true, isPaid: true),
+                    Punch(14, 8, TimeSpan.FromHours(6)),
+                },
+                Approvals = { new EmployeeTimesheetApproval { Date = new DateTime(2026, 12, 7) } },
+            });
+            var login = app.WaitForLogin();
+            AndroidHost.OnMainThread(() => login.StartActivity(new Intent(login, typeof(WeekScreen))));
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is WeekScreen));
+            var screen = (WeekScreen)AndroidHost.TopActivity;
+
+            AndroidHost.OnMainThread(screen.Week.Refresh);
+            var days = screen.FindViewById<RecyclerView>(Resource.Id.id_entryList);
+            Assert.True(AndroidHost.PumpUntil(() => days.ChildCount == 2));
+
+            Assert.Equal($"1 {AppStrings.unapprovedTimesheet}", screen.FindViewById<TextView>(Resource.Id.id_timesheetStatusLabel).Text);
+            // 8h, then 7h59m40s truncated to 479 minutes plus a paid 15-minute break.
+            Assert.Equal(TimeSpan.FromMinutes(480 + 494).ToHrsAndMins(screen), screen.FindViewById<TextView>(Resource.Id.id_totalPaidTime).Text);
+            Assert.Equal(TimeSpan.FromMinutes(30).ToHrsAndMins(screen), screen.FindViewById<TextView>(Resource.Id.id_unpaidBreakTotal).Text);
+            Assert.Equal(TimeSpan.FromMinutes(15).ToHrsAndMins(screen), screen.FindViewById<TextView>(Resource.Id.id_totalBreakTotal).Text);
+
+            var approve = screen.FindViewById(Resource.Id.id_approveButton);
+            Assert.Equal(Android.Views.ViewStates.Visible, approve.Visibility);
+            Tap(approve);
+            var dialog = AndroidHost.Dialogs.Last();
+            Assert.Equal(AppStrings.confirmTimesheet, dialog.Message);
+            AndroidHost.OnMainThread(() => dialog.GetButton((int)DialogButtonType.Positive).PerformClick());
+            Assert.True(screen.SignedForWeek);
+        }
+    }
+}
