@@ -85,5 +85,25 @@ namespace PP.Mobile.Tests.App.Leads
             AndroidHost.OnMainThread(() => dialog.GetButton((int)DialogButtonType.Positive).PerformClick());
             Assert.True(screen.SignedForWeek);
         }
+
+        [Fact]
+        public void AWeekWithEveryDayApprovedShowsApprovedAndNoApproveButton()
+        {
+            using var app = new AppOnHost();
+            Store(nameof(EmployeeTimesheet), new EmployeeTimesheet
+            {
+                Punches = { Punch(7, 8, TimeSpan.FromHours(8)), Punch(9, 8, TimeSpan.FromHours(4)) },
+                Approvals = { new EmployeeTimesheetApproval { Date = new DateTime(2026, 12, 7) }, new EmployeeTimesheetApproval { Date = new DateTime(2026, 12, 9, 15, 0, 0) } },
+            });
+            var login = app.WaitForLogin();
+            AndroidHost.OnMainThread(() => login.StartActivity(new Intent(login, typeof(WeekScreen))));
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is WeekScreen));
+            var screen = (WeekScreen)AndroidHost.TopActivity;
+
+            AndroidHost.OnMainThread(screen.Week.Refresh);
+
+            Assert.Equal(AppStrings.approvedTimesheet, screen.FindViewById<TextView>(Resource.Id.id_timesheetStatusLabel).Text);
+            Assert.Equal(Android.Views.ViewStates.Gone, screen.FindViewById(Resource.Id.id_approveButton).Visibility);
+        }
     }
 }
