@@ -1,5 +1,5 @@
 // Namespaces that the app's files import but of which they use no type: declared here, empty, so
-// that the imports resolve (ServiceSetupListAdapter, SketchPadBar*List, SentriconInspectionTabViewPagerAdapter, EmailReportFragment, PrintReportFragment).
+// that the imports resolve (ServiceSetupListAdapter, SketchPadBar*List, SentriconInspectionTabViewPagerAdapter, AreaTreeSelectionFragment, EmailReportFragment).
 namespace Google.Android.Material.Chip
 {
 }
@@ -60,10 +60,10 @@ namespace Mobile.Core.Common.Constant
 {
 }
 
-namespace PP.Mobile.Common.WS.Responses
+namespace Plugin.Media.Abstractions
 {
 }
 
-namespace PP.Mobile.Droid.Activities
+namespace PP.Mobile.Common.WS.Responses
 {
 }
