@@ -31,6 +31,23 @@ namespace PP.Mobile.Droid
             activity.RequestPermissions(missing, requestCode);
         }
 
+        /// <summary>
+        /// What to do when the user refuses: a snackbar with the message over the activity, whose
+        /// action opens the app's settings page, where the permission can still be granted.
+        /// </summary>
+        public Action ShowSnackbarWithAction(Activity activity, string message, string actionText)
+        {
+            return () =>
+            {
+                var view = activity.Window.DecorView.FindViewById(Android.Resource.Id.Content);
+                Google.Android.Material.Snackbar.Snackbar.Make(view, message, Google.Android.Material.Snackbar.Snackbar.LengthLong)
+                    .SetAction(actionText, v => activity.StartActivity(new Android.Content.Intent(ApplicationDetailsSettings, Android.Net.Uri.Parse("package:" + activity.PackageName))))
+                    .Show();
+            };
+        }
+
+        const string ApplicationDetailsSettings = "android.settings.APPLICATION_DETAILS_SETTINGS";
+
         /// <summary>The activity's answer from the user, for a request made above.</summary>
         public void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults)
         {

@@ -67,6 +67,9 @@ namespace PP.Mobile.Droid
             container.Register<WorkOrderAttributeManager>();
             container.Register<SignatureManager>();
             container.Register<TimeSheetManager>();
+            container.Register<SketchManager>();
+            container.Register<LocationDocumentManager>();
+            container.Register<global::Mobile.Core.Sketch.Common.Interfaces.ISketchStrings, PP.Mobile.Common.Resources.Strings.SketchStrings>();
         }
     }
 }

@@ -12,6 +12,8 @@ namespace Android.Content
 		public const string ActionMain = "android.intent.action.MAIN";
 		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
 		public const string ActionView = "android.intent.action.VIEW";
+		public const string ActionGetContent = "android.intent.action.GET_CONTENT";
+		public const string CategoryOpenable = "android.intent.category.OPENABLE";
 
 		readonly Dictionary<string, object> extras = new Dictionary<string, object> ();
 		readonly HashSet<string> categories = new HashSet<string> ();
@@ -53,6 +55,12 @@ namespace Android.Content
 		public virtual Intent SetDataAndType (Android.Net.Uri data, string type)
 		{
 			Data = data;
+			Type = type;
+			return this;
+		}
+
+		public virtual Intent SetType (string type)
+		{
 			Type = type;
 			return this;
 		}

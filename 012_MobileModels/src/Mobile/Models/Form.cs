@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Mobile.Models
 {
     /// <summary>A form filled in at a location, on a work order (OrderId) or none.</summary>
@@ -6,5 +8,6 @@ namespace Mobile.Models
         public string MobileGuid { get; set; }
         public string Name { get; set; }
         public int OrderId { get; set; }
+        public List<Sketch> Sketches { get; set; } = new List<Sketch>();
     }
 }

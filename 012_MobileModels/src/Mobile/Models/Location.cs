@@ -28,5 +28,6 @@ namespace Mobile.Models
         public string LastName { get; set; }
         public List<Contact> Contacts { get; set; } = new List<Contact>();
         public List<Form> Forms { get; set; } = new List<Form>();
+        public List<LocationSketch> Sketches { get; set; } = new List<LocationSketch>();
     }
 }

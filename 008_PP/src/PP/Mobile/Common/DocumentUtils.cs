@@ -12,6 +12,8 @@ namespace PP.Mobile.Common
             Video,
             Voice,
             None,
+            ImageDocuments,
+            MergedBlueprints,
 
         }
 

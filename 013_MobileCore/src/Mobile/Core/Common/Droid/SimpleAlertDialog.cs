@@ -30,7 +30,7 @@ namespace Mobile.Core.Common.Droid
 
         public event EventHandler<DialogClickEventArgs> EventDialog;
 
-        public void Show(bool cancelable)
+        public void Show(bool cancelable = true)
         {
             dialog = builder.SetCancelable(cancelable).Show();
         }
