@@ -13,6 +13,7 @@ namespace Android.Content
 		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string ActionGetContent = "android.intent.action.GET_CONTENT";
+		public const string ActionOpenDocument = "android.intent.action.OPEN_DOCUMENT";
 		public const string CategoryOpenable = "android.intent.category.OPENABLE";
 
 		readonly Dictionary<string, object> extras = new Dictionary<string, object> ();

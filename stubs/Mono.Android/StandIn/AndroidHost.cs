@@ -102,6 +102,8 @@ namespace StandIn
 			AskedPermissions.Clear ();
 			StartedServices.Clear ();
 			ExternalIntents.Clear ();
+			lock (picks)
+				picks.Clear ();
 			NotificationManager = new NotificationManager ();
 			ProcessLifecycleOwner.Get ().Lifecycle.Clear ();
 			Application = null;
@@ -156,9 +158,28 @@ namespace StandIn
 				ExternalIntents.Add (intent);
 				return;
 			}
+			if (intent.Component == null && (intent.Action == Intent.ActionGetContent || intent.Action == Intent.ActionOpenDocument)) {
+				ExternalIntents.Add (intent);
+				lock (picks)
+					picks.Add ((from as Activity, requestCode));
+				return;
+			}
 			if (intent.Component == null || !typeof (Activity).IsAssignableFrom (intent.Component))
 				throw new InvalidOperationException ("No activity found to handle the intent " + intent.Action);
 			Post (() => Launch (from as Activity, intent, requestCode));
+		}
+
+		static readonly List<(Activity Caller, int RequestCode)> picks = new List<(Activity, int)> ();
+
+		/// <summary>The system's content picker answers the last pick asked for: the result goes back to the activity that asked.</summary>
+		public static void AnswerPick (Result resultCode, Intent data)
+		{
+			(Activity Caller, int RequestCode) pick;
+			lock (picks) {
+				pick = picks [picks.Count - 1];
+				picks.RemoveAt (picks.Count - 1);
+			}
+			OnMainThread (() => pick.Caller.PerformActivityResult (pick.RequestCode, resultCode, data));
 		}
 
 		static void Launch (Activity caller, Intent intent, int requestCode)

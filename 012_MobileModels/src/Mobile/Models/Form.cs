@@ -9,5 +9,6 @@ namespace Mobile.Models
         public string Name { get; set; }
         public int OrderId { get; set; }
         public List<Sketch> Sketches { get; set; } = new List<Sketch>();
+        public List<Picture> Pictures { get; set; } = new List<Picture>();
     }
 }

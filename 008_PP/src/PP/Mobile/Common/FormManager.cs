@@ -1,7 +1,9 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using BrateMex.API.Models;
+using Mobile.Core.DL;
 using Mobile.Core.SAL;
+using Mobile.Models;
 
 namespace PP.Mobile.Common
 {
@@ -10,9 +12,11 @@ namespace PP.Mobile.Common
     {
         readonly PersistentClient PersistentClient;
         readonly UserManager UserManager;
+        readonly DatabaseProxy Db;
 
-        public FormManager(PersistentClient persistentClient, UserManager userManager)
+        public FormManager(PersistentClient persistentClient, UserManager userManager, DatabaseProxy db)
         {
+            Db = db;
             PersistentClient = persistentClient;
             UserManager = userManager;
         }
@@ -28,6 +32,29 @@ namespace PP.Mobile.Common
                 FormGuids = new[] { formId },
                 Emails = emails,
                 Documents = documents,
+            });
+        }
+
+        /// <summary>Puts the uploaded picture on the form, stores the location and queues the upload.</summary>
+        public async Task AddPictureAsync(LocationDocumentCreatedOrUpdated payload, Form form, Location location)
+        {
+            form.Pictures.Add(new Picture { MobileGuid = payload.Document.MobileGuid, Name = payload.Document.Name, FilePath = payload.Document.FilePath });
+            await Task.Run(() => Db.Save(location.LocationId, location));
+            await PersistentClient.PostAsync(payload);
+        }
+
+        /// <summary>Takes the picture off the form, stores the location and queues LocationDocumentDeleted.</summary>
+        public async Task DeletePictureAsync(Picture picture, Form form, Location location)
+        {
+            form.Pictures.RemoveAll(p => p.MobileGuid == picture.MobileGuid);
+            await Task.Run(() => Db.Save(location.LocationId, location));
+
+            var session = UserManager.GetCurrentSession(true);
+            await PersistentClient.PostAsync(new LocationDocumentDeleted
+            {
+                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                LocDocumentId = picture.Id,
+                MobileGuid = picture.MobileGuid,
             });
         }
     }
