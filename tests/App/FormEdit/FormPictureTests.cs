@@ -102,5 +102,34 @@ namespace PP.Mobile.Tests.App.FormEdit
                 server.Stop();
             }
         }
+
+        [Fact]
+        public void AnEmptyPictureNameIsRefusedAndAskedAgainWithNothingPicked()
+        {
+            var server = AppOnHost.StartServer();
+            try
+            {
+                using var app = new AppOnHost();
+                var list = OpenPictures(app, server);
+
+                AndroidHost.OnMainThread(() => list.FindViewById(Resource.Id.imageButtonAdd).PerformClick());
+                AndroidHost.OnMainThread(() => AndroidHost.Dialogs.Last().ClickItem(1));
+                var prompt = AndroidHost.Dialogs.Last();
+                AndroidHost.OnMainThread(() =>
+                {
+                    ((EditText)prompt.View).Text = " / ";
+                    prompt.GetButton((int)DialogButtonType.Positive).PerformClick();
+                });
+
+                Assert.Contains(AppStrings.fileNameCannotBeEmpty, AndroidHost.Toasts);
+                Assert.NotSame(prompt, AndroidHost.Dialogs.Last());
+                Assert.Equal(AppStrings.fileNameEnter, AndroidHost.Dialogs.Last().Title);
+                Assert.DoesNotContain(AndroidHost.ExternalIntents, i => i.Action == Intent.ActionOpenDocument);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
     }
 }

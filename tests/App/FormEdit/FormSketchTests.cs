@@ -76,6 +76,24 @@ namespace PP.Mobile.Tests.App.FormEdit
         }
 
         [Fact]
+        public void SortingZToAListsTheFormsSketchesByNameDescending()
+        {
+            using var app = new AppOnHost();
+            app.WaitForLogin();
+            StoreFormWithSketches();
+            var list = Open<FormSketchList>(SketchesOf(typeof(FormSketchList)));
+            Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.recyclerView).Length == 2));
+
+            AndroidHost.OnMainThread(() => list.FindViewById(Resource.Id.imageButtonAdd).PerformLongClick());
+            var sorts = AndroidHost.Dialogs.Last();
+            Assert.Equal(new[] { AppStrings.sketch_az, AppStrings.sketch_za }, sorts.Items);
+            AndroidHost.OnMainThread(() => sorts.ClickItem(1));
+
+            Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.recyclerView)[0] == "Yard"));
+            Assert.Equal(new[] { "Yard", "Attic" }, Rows(list, Resource.Id.recyclerView));
+        }
+
+        [Fact]
         public void AddingASketchOffersTheBackgroundsAndAGridOneOpensTheSketchPadForTheForm()
         {
             using var app = new AppOnHost();
