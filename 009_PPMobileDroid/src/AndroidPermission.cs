@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.App;
-using Android.Content;
 using Android.Content.PM;
-using Android.Provider;
 using Android.Widget;
 using AndroidX.Core.Content;
-using Google.Android.Material.Snackbar;
 
 namespace PP.Mobile.Droid
 {
@@ -35,13 +32,21 @@ namespace PP.Mobile.Droid
         }
 
         /// <summary>
-        /// What to do on a refusal: a snackbar telling the user to grant the permissions, whose
-        /// action opens the app's settings.
+        /// What to do when the user refuses: a snackbar with the message over the activity, whose
+        /// action opens the app's settings page, where the permission can still be granted.
         /// </summary>
-        public Action ShowSnackbarWithAction(Activity activity, string message, string actionText) => () =>
-            Snackbar.Make(activity.FindViewById(Android.Resource.Id.Content), message, Snackbar.LengthLong)
-                .SetAction(actionText, v => activity.StartActivity(new Intent(Settings.ActionApplicationDetailsSettings, Android.Net.Uri.Parse("package:" + activity.PackageName))))
-                .Show();
+        public Action ShowSnackbarWithAction(Activity activity, string message, string actionText)
+        {
+            return () =>
+            {
+                var view = activity.Window.DecorView.FindViewById(Android.Resource.Id.Content);
+                Google.Android.Material.Snackbar.Snackbar.Make(view, message, Google.Android.Material.Snackbar.Snackbar.LengthLong)
+                    .SetAction(actionText, v => activity.StartActivity(new Android.Content.Intent(ApplicationDetailsSettings, Android.Net.Uri.Parse("package:" + activity.PackageName))))
+                    .Show();
+            };
+        }
+
+        const string ApplicationDetailsSettings = "android.settings.APPLICATION_DETAILS_SETTINGS";
 
         /// <summary>The activity's answer from the user, for a request made above.</summary>
         public void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults)

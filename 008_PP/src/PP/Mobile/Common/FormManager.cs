@@ -2,8 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using BrateMex.API.Models;
+using Mobile.Core.DL;
 using Mobile.Core.SAL;
-using Mobile.Models.Documents;
+using Mobile.Models;
 using TinyIoC;
 
 namespace PP.Mobile.Common
@@ -13,9 +14,11 @@ namespace PP.Mobile.Common
     {
         readonly PersistentClient PersistentClient;
         readonly UserManager UserManager;
+        readonly DatabaseProxy Db;
 
-        public FormManager(PersistentClient persistentClient, UserManager userManager)
+        public FormManager(PersistentClient persistentClient, UserManager userManager, DatabaseProxy db)
         {
+            Db = db;
             PersistentClient = persistentClient;
             UserManager = userManager;
         }
@@ -31,6 +34,29 @@ namespace PP.Mobile.Common
                 FormGuids = new[] { formId },
                 Emails = emails,
                 Documents = documents,
+            });
+        }
+
+        /// <summary>Puts the uploaded picture on the form, stores the location and queues the upload.</summary>
+        public async Task AddPictureAsync(LocationDocumentCreatedOrUpdated payload, Form form, Location location)
+        {
+            form.Pictures.Add(new Picture { MobileGuid = payload.Document.MobileGuid, Name = payload.Document.Name, FilePath = payload.Document.FilePath });
+            await Task.Run(() => Db.Save(location.LocationId, location));
+            await PersistentClient.PostAsync(payload);
+        }
+
+        /// <summary>Takes the picture off the form, stores the location and queues LocationDocumentDeleted.</summary>
+        public async Task DeletePictureAsync(Picture picture, Form form, Location location)
+        {
+            form.Pictures.RemoveAll(p => p.MobileGuid == picture.MobileGuid);
+            await Task.Run(() => Db.Save(location.LocationId, location));
+
+            var session = UserManager.GetCurrentSession(true);
+            await PersistentClient.PostAsync(new LocationDocumentDeleted
+            {
+                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                LocDocumentId = picture.Id,
+                MobileGuid = picture.MobileGuid,
             });
         }
 
@@ -54,6 +80,6 @@ namespace PP.Mobile.Common
 
         /// <summary>The form's HTML, from the company's form document.</summary>
         public string GetFormHtml(string formName) =>
-            TinyIoCContainer.Current.Resolve<DocumentManager>().GetDocument<FormDocument>()?.Forms.FirstOrDefault(f => f.Name == formName)?.Html;
+            TinyIoCContainer.Current.Resolve<DocumentManager>().GetDocument<global::Mobile.Models.Documents.FormDocument>()?.Forms.FirstOrDefault(f => f.Name == formName)?.Html;
     }
 }
