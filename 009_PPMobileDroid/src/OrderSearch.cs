@@ -79,7 +79,7 @@ namespace PP.Mobile.Droid
             };
             // Collapsing the search view leaves the screen. It opens expanded so typing can start
             // at once.
-            menu.FindItem(Resource.Id.search).SetOnActionExpandListener(new SearchViewExpandListener(GoBack));
+            menu.FindItem(Resource.Id.search).SetOnActionExpandListener(new SearchViewExpandListener(GoBack, null));
             menu.FindItem(Resource.Id.search).ExpandActionView();
             return base.OnCreateOptionsMenu(menu);
         }

@@ -110,6 +110,7 @@ namespace BrateMexServer
                     ("GET", 4, "download", "location") => DownloadLocation(int.Parse(path[3])),
                     ("GET", 4, "devices", _) when path[3] == "history" => DeviceHistory(path[2], DateTime.Parse(request.QueryString["since"], CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind)),
                     ("GET", 3, "documents", _) => Data["Documents"]?[path[2]] ?? throw new KeyNotFoundException($"No document {path[2]}."),
+                    ("GET", 3, "appointments", "search") => SearchAppointments(request.QueryString["text"] ?? ""),
                     ("POST", 3, "clientactions", _) => Take(path[2], JObject.Parse(body)),
                     _ => throw new KeyNotFoundException($"No call {request.HttpMethod} {request.Url.AbsolutePath}.")
                 };
@@ -190,6 +191,16 @@ namespace BrateMexServer
             var findings = Data["DeviceHistory"]?[deviceGuid] ?? throw new KeyNotFoundException($"No history of device {deviceGuid}.");
 
             return findings.Where(f => (DateTime)f["ObservationDate"] >= since).ToArray();
+        }
+
+        /// <summary>The appointments of the work orders whose number or location's customer name holds the text.</summary>
+        object SearchAppointments(string text)
+        {
+            return (Data["WorkOrders"] ?? new JArray())
+                .Where(o => ((string)o["WorkOrderId"]).Contains(text, StringComparison.OrdinalIgnoreCase)
+                    || ((string)(Data["Locations"] ?? new JArray()).FirstOrDefault(l => (int?)l["LocationId"] == (int?)o["LocationId"])?["CustomerName"] ?? "").Contains(text, StringComparison.OrdinalIgnoreCase))
+                .Select(o => new { AppointmentId = (string)o["WorkOrderId"], ParentOrderId = (string)o["ParentOrderId"] })
+                .ToArray();
         }
 
         object DownloadLocation(int locationId)

@@ -19,5 +19,11 @@ namespace Android.Views
 		IMenuItem SetVisible (bool visible);
 
 		IMenuItem SetEnabled (bool enabled);
+
+		View ActionView { get; }
+
+		IMenuItem SetOnActionExpandListener (IMenuItemOnActionExpandListener listener);
+
+		bool ExpandActionView ();
 	}
 }

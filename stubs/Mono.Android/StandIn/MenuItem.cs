@@ -35,5 +35,17 @@ namespace StandIn
 			IsEnabled = enabled;
 			return this;
 		}
+
+		public View ActionView { get; internal set; }
+
+		IMenuItemOnActionExpandListener expandListener;
+
+		public IMenuItem SetOnActionExpandListener (IMenuItemOnActionExpandListener listener)
+		{
+			expandListener = listener;
+			return this;
+		}
+
+		public bool ExpandActionView () => ActionView != null && (expandListener?.OnMenuItemActionExpand (this) ?? true);
 	}
 }

@@ -20,6 +20,7 @@ namespace StandIn
 	public static class ResourceTable
 	{
 		static readonly XNamespace android = "http://schemas.android.com/apk/res/android";
+		static readonly XNamespace appNs = "http://schemas.android.com/apk/res-auto";
 		static readonly Dictionary<(string Kind, string Name), int> ids = new Dictionary<(string, string), int> ();
 		static readonly Dictionary<int, (string Kind, string Name)> names = new Dictionary<int, (string, string)> ();
 		static readonly Dictionary<(string Kind, string Name), string> values = new Dictionary<(string, string), string> ();
@@ -123,6 +124,7 @@ namespace StandIn
 					TitleFormatted = Text ((string) item.Attribute (android + "title")),
 					IsVisible = (string) item.Attribute (android + "visible") != "false",
 					IsEnabled = (string) item.Attribute (android + "enabled") != "false",
+					ActionView = item.Attribute (appNs + "actionViewClass") is XAttribute view ? (View) Activator.CreateInstance (ViewType ((string) view), new object [] { null }) : null,
 				});
 			}
 		}
