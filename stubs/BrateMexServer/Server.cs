@@ -17,7 +17,7 @@ using Newtonsoft.Json.Linq;
 
 namespace BrateMexServer
 {
-    public sealed class Server : IDisposable
+    public sealed partial class Server : IDisposable
     {
         readonly HttpListener Listener = new HttpListener();
         readonly JObject Data;

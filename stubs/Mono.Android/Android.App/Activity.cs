@@ -101,6 +101,12 @@ namespace Android.App
 
 		public virtual bool OnOptionsItemSelected (IMenuItem item) => false;
 
+		internal virtual void DispatchCreateOptionsMenu (IMenu menu)
+		{
+		}
+
+		internal virtual bool DispatchOptionsItemSelected (IMenuItem item) => false;
+
 		public virtual void OnBackPressed () => Finish ();
 
 		public virtual void SetContentView (int layoutResID)
@@ -150,6 +156,13 @@ namespace Android.App
 		internal virtual void DispatchFragments (int state)
 		{
 		}
+
+		/// <summary>An intent for this activity when it is already on top (SingleTop) or above the ones ClearTop finished.</summary>
+		protected virtual void OnNewIntent (Intent intent)
+		{
+		}
+
+		internal void PerformNewIntent (Intent intent) => OnNewIntent (intent);
 
 		internal void PerformCreate (Bundle state)
 		{

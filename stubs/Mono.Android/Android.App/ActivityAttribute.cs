@@ -13,6 +13,7 @@ namespace Android.App
 		public bool Exported { get; set; }
 		/// <summary>The activity leaves the back stack once another one covers it.</summary>
 		public bool NoHistory { get; set; }
+		public Android.Content.PM.LaunchMode LaunchMode { get; set; }
 		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
 		public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
 	}

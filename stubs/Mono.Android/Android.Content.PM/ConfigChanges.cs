@@ -6,6 +6,7 @@ namespace Android.Content.PM
 	[Flags]
 	public enum ConfigChanges
 	{
+		KeyboardHidden = 32,
 		Orientation = 128,
 		ScreenSize = 1024,
 	}

@@ -57,6 +57,8 @@ namespace Android.Views
 		/// <summary>The last colour given; the screen print does not show it.</summary>
 		public Graphics.Color? BackgroundColor { get; private set; }
 
+		public virtual ScrollbarStyles ScrollBarStyle { get; set; }
+
 		public event EventHandler Click;
 
 		public virtual bool PerformClick ()

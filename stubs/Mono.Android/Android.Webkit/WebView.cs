@@ -1,5 +1,8 @@
-// Part of the plain Android stand-in: android.webkit.WebView (it loads no page).
+// Part of the plain Android stand-in: android.webkit.WebView. It renders nothing: it keeps the page
+// loaded (its HTML or its URL) and the JavaScript interfaces added, so that a test or the host's user
+// reads the page and calls an interface as the page's script would.
 using System;
+using System.Collections.Generic;
 using Android.Content;
 using Android.Runtime;
 
@@ -16,8 +19,46 @@ namespace Android.Webkit
 		{
 		}
 
+		public virtual WebSettings Settings { get; } = new WebSettings ();
+
+		public WebViewClient WebViewClient { get; private set; }
+
+		/// <summary>The HTML of the page loaded with LoadDataWithBaseURL, or null.</summary>
+		public string Html { get; private set; }
+
+		public virtual string Url { get; private set; }
+
+		/// <summary>The objects that the page's script may call, by the name it calls them under.</summary>
+		public IDictionary<string, Java.Lang.Object> JavascriptInterfaces { get; } = new Dictionary<string, Java.Lang.Object> ();
+
+		public virtual void SetWebViewClient (WebViewClient client) => WebViewClient = client;
+
+		public virtual void AddJavascriptInterface (Java.Lang.Object obj, string interfaceName) => JavascriptInterfaces [interfaceName] = obj;
+
 		public virtual void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl)
 		{
+			Html = data;
+			Url = baseUrl;
+		}
+
+		public virtual void LoadUrl (string url)
+		{
+			Url = url;
+			Html = null;
+		}
+
+		/// <summary>The page goes to the URL (a link followed, a redirect): the client may take it, else the view loads it.</summary>
+		public void Navigate (string url)
+		{
+			if (WebViewClient == null || !WebViewClient.ShouldOverrideUrlLoading (this, new Request (Android.Net.Uri.Parse (url))))
+				LoadUrl (url);
+		}
+
+		sealed class Request : Java.Lang.Object, IWebResourceRequest
+		{
+			public Request (Android.Net.Uri url) => Url = url;
+
+			public Android.Net.Uri Url { get; }
 		}
 
 		/// <summary>Prints what the view shows: the stand-in renders no page, so the document has no pages.</summary>

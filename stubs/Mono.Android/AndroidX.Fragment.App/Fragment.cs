@@ -90,6 +90,28 @@ namespace AndroidX.Fragment.App
 		{
 		}
 
+		/// <summary>When set, the activity's options menu takes this fragment's items too.</summary>
+		public bool HasOptionsMenu { get; set; }
+
+		public virtual void OnCreateOptionsMenu (IMenu menu, MenuInflater inflater)
+		{
+		}
+
+		public virtual void OnPrepareOptionsMenu (IMenu menu)
+		{
+		}
+
+		public virtual bool OnOptionsItemSelected (IMenuItem item) => false;
+
+		/// <summary>The host keeps no state across a restart, so it never asks for it.</summary>
+		public virtual void OnSaveInstanceState (Bundle outState)
+		{
+		}
+
+		public virtual void OnViewStateRestored (Bundle savedInstanceState)
+		{
+		}
+
 		/// <summary>Launch starts the contract's intent from the activity; its result comes back to the callback.</summary>
 		public ActivityResultLauncher RegisterForActivityResult (ActivityResultContract contract, IActivityResultCallback callback)
 		{

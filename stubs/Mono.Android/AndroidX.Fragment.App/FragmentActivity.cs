@@ -20,5 +20,24 @@ namespace AndroidX.Fragment.App
 		public FragmentManager SupportFragmentManager => fragments ??= new FragmentManager (this);
 
 		internal override void DispatchFragments (int state) => SupportFragmentManager.MoveAll (state);
+
+		/// <summary>The shown fragments that have an options menu add their items, then prepare the menu.</summary>
+		internal override void DispatchCreateOptionsMenu (Android.Views.IMenu menu)
+		{
+			foreach (var f in SupportFragmentManager.Fragments)
+				if (f.HasOptionsMenu && !f.IsHidden)
+					f.OnCreateOptionsMenu (menu, MenuInflater);
+			foreach (var f in SupportFragmentManager.Fragments)
+				if (f.HasOptionsMenu && !f.IsHidden)
+					f.OnPrepareOptionsMenu (menu);
+		}
+
+		internal override bool DispatchOptionsItemSelected (Android.Views.IMenuItem item)
+		{
+			foreach (var f in SupportFragmentManager.Fragments)
+				if (f.HasOptionsMenu && !f.IsHidden && f.OnOptionsItemSelected (item))
+					return true;
+			return false;
+		}
 	}
 }

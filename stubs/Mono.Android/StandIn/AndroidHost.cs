@@ -185,6 +185,23 @@ namespace StandIn
 		static void Launch (Activity caller, Intent intent, int requestCode)
 		{
 			var previous = stack.LastOrDefault ();
+			// ClearTop finishes the activities above one of the intent's class; with SingleTop (as an
+			// intent flag or the activity's launch mode) that one takes the intent through OnNewIntent.
+			var existing = intent.Flags.HasFlag (ActivityFlags.ClearTop) ? stack.LastOrDefault (r => r.Activity.GetType () == intent.Component && !r.Activity.IsFinishing)
+				: previous?.Activity.GetType () == intent.Component ? previous : null;
+			bool singleTop = intent.Flags.HasFlag (ActivityFlags.SingleTop) || intent.Component.GetCustomAttribute<ActivityAttribute> ()?.LaunchMode == Android.Content.PM.LaunchMode.SingleTop;
+			if (existing != null && (singleTop || intent.Flags.HasFlag (ActivityFlags.ClearTop))) {
+				foreach (var above in stack.Skip (stack.IndexOf (existing) + 1).Reverse ().ToList ())
+					Destroy (above);
+				if (singleTop) {
+					Pause (existing);
+					existing.Activity.PerformNewIntent (intent);
+					StartAndResume (existing, !existing.Started);
+					return;
+				}
+				Destroy (existing);
+				previous = stack.LastOrDefault ();
+			}
 			Pause (previous);
 			var clear = intent.Flags.HasFlag (ActivityFlags.ClearTask) ? stack.ToList () : new List<Record> ();
 			var record = new Record { Activity = (Activity) Activator.CreateInstance (intent.Component), Caller = caller, RequestCode = requestCode };
@@ -219,6 +236,7 @@ namespace StandIn
 			Raise (c => c.OnActivityResumed (record.Activity));
 			var menu = new Menu ();
 			if (record.Activity.OnCreateOptionsMenu (menu)) {
+				record.Activity.DispatchCreateOptionsMenu (menu);
 				record.Activity.OptionsMenu = menu;
 				record.Activity.Window.ShowMenu (menu);
 			}
@@ -291,7 +309,11 @@ namespace StandIn
 
 		/// <summary>Taps the item of the top activity's options menu that has the id (on the main queue).</summary>
 		public static void SelectMenuItem (int itemId) =>
-			OnMainThread (() => TopActivity.OnOptionsItemSelected (TopActivity.OptionsMenu.FindItem (itemId)));
+			OnMainThread (() => {
+				var item = TopActivity.OptionsMenu.FindItem (itemId);
+				if (!TopActivity.OnOptionsItemSelected (item))
+					TopActivity.DispatchOptionsItemSelected (item);
+			});
 
 		internal static bool IsTaskRoot (Activity activity) => stack.FirstOrDefault ()?.Activity == activity;
 
