@@ -166,6 +166,25 @@ namespace PP.Mobile.Droid
         }
 
         /// <summary>
+        /// Runs the action (off the main thread, as callers do) under a progress dialog with the
+        /// message, shown and taken down on the main thread.
+        /// </summary>
+        public void RunWithProgressDialog(string message, Action action)
+        {
+            AlertDialog progressDialog = null;
+            RunOnUiThread(() => progressDialog = new AlertDialog.Builder(this).SetMessage(message).SetCancelable(false).Show());
+
+            try
+            {
+                action.Invoke();
+            }
+            finally
+            {
+                RunOnUiThread(() => progressDialog?.Dismiss());
+            }
+        }
+
+        /// <summary>
         /// Runs work that needs the server; when it fails (no connection, a server error) the user
         /// is told the app is offline and the answer is the type's default.
         /// </summary>

@@ -18,6 +18,7 @@ using Mobile.Core.Utilities;
 using PP.Mobile.Common;
 using PP.Mobile.Common.Resources;
 using TinyIoC;
+using Form = Mobile.Models.Form;
 
 namespace PP.Mobile.Droid
 {

@@ -47,6 +47,11 @@ namespace Android.Webkit
 			Html = null;
 		}
 
+		/// <summary>The scripts run on the page, oldest first; the stand-in runs none, so the callback is not called.</summary>
+		public List<string> Scripts { get; } = new List<string> ();
+
+		public virtual void EvaluateJavascript (string script, IValueCallback resultCallback) => Scripts.Add (script);
+
 		/// <summary>The page goes to the URL (a link followed, a redirect): the client may take it, else the view loads it.</summary>
 		public void Navigate (string url)
 		{

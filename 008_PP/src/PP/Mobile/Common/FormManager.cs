@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -71,6 +72,40 @@ namespace PP.Mobile.Common
                 FormGuids = formGuids,
                 Emails = emails,
                 Documents = documents.ToList(),
+            });
+        }
+
+        /// <summary>
+        /// Keeps the form on the location (in place of the one with its MobileGuid), stores the
+        /// location and queues FormCreatedOrUpdated.
+        /// </summary>
+        public async Task UpsertAsync(Form form, Location location)
+        {
+            location.Forms.RemoveAll(f => f.MobileGuid == form.MobileGuid);
+            location.Forms.Add(form);
+            await Task.Run(() => Db.Save(location.LocationId, location));
+
+            var session = UserManager.GetCurrentSession(true);
+            await PersistentClient.PostAsync(new FormCreatedOrUpdated
+            {
+                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                LocationId = location.LocationId,
+                Form = form,
+            });
+        }
+
+        /// <summary>Queues FormSignatureCaptured: the signature of the type on the form (by its GUID).</summary>
+        public Task UpsertSignatureAsync(string mobileGuid, string signatureType, Signature signature, DateTime captureDate)
+        {
+            var session = UserManager.GetCurrentSession(true);
+
+            return PersistentClient.PostAsync(new FormSignatureCaptured
+            {
+                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                MobileGuid = mobileGuid,
+                SignatureType = signatureType,
+                Signature = signature,
+                CaptureDate = captureDate,
             });
         }
 
