@@ -45,7 +45,7 @@ namespace PP.Mobile.Droid
             {
                 // Only Activities supplies an order, so inside Attachments this fragment always
                 // works at location level.
-                if (Activity is Activities act)
+                if (Activity is Activities.Activities act)
                 {
                     return act.Location;
                 }
@@ -60,7 +60,7 @@ namespace PP.Mobile.Droid
         {
             get
             {
-                if (Activity is Activities act)
+                if (Activity is Activities.Activities act)
                 {
                     return act.Order;
                 }

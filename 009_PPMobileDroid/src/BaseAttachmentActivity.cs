@@ -302,7 +302,7 @@ namespace PP.Mobile.Droid
                 // "pump_20240131143005", so two captures with the same name in different seconds
                 // do not share a file name.
                 var fileName = DocumentUtils.FormatFileName($"{name}_{DateTime.Now:yyyyMMddHHmmss}",
-                    DocumentUtils.TypeOfAttachments.Image);
+                    DocumentUtils.TypeOfAttachments.Picture);
 
                 var photo = await CoreMediaPicker.CapturePhotoAsync();
                 if (photo != null)
@@ -413,7 +413,7 @@ namespace PP.Mobile.Droid
         {
             await RunWithProgressDialog(AppStrings.uploading, async () =>
             {
-                var temporalFileName = DocumentUtils.FormatFileName(fileName, DocumentUtils.TypeOfAttachments.Image);
+                var temporalFileName = DocumentUtils.FormatFileName(fileName, DocumentUtils.TypeOfAttachments.Picture);
                 var fileBytes = await file.GetFileAsArrayAsync();
 
                 var validFileBytes = await FileValidatorUtils.GetValidatedFileAsync(fileBytes, temporalFileName);
@@ -509,7 +509,7 @@ namespace PP.Mobile.Droid
                     //Images
                     if (fileName.IsImageExtension())
                     {
-                        var temporalFileName = DocumentUtils.FormatFileName(fileName, DocumentUtils.TypeOfAttachments.Image);
+                        var temporalFileName = DocumentUtils.FormatFileName(fileName, DocumentUtils.TypeOfAttachments.Picture);
                         var validFileBytes = await FileValidatorUtils.GetValidatedFileAsync(file, temporalFileName);
 
                         // A rejected image leaves operationCompleted false, so the user sees the

@@ -70,6 +70,7 @@ namespace PP.Mobile.Droid
             container.Register<TimeSheetManager>();
             container.Register<SketchManager>();
             container.Register<LocationDocumentManager>();
+            container.Register<ICoreMediaPicker, CoreMediaPicker>();
             container.Register<global::Mobile.Core.Sketch.Common.Interfaces.ISketchStrings, PP.Mobile.Common.Resources.Strings.SketchStrings>();
         }
     }

@@ -13,6 +13,8 @@ namespace Plugin.Media
             public bool IsCameraAvailable => false;
             public bool IsTakePhotoSupported => false;
             public System.Threading.Tasks.Task<MediaFile> TakePhotoAsync(StoreCameraMediaOptions options) => System.Threading.Tasks.Task.FromResult<MediaFile>(null);
+            public bool IsTakeVideoSupported => false;
+            public System.Threading.Tasks.Task<MediaFile> TakeVideoAsync(StoreVideoOptions options) => System.Threading.Tasks.Task.FromResult<MediaFile>(null);
         }
     }
 }

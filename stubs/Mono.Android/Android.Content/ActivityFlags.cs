@@ -10,5 +10,6 @@ namespace Android.Content
 		NewTask = 0x10000000,
 		ClearTop = 0x04000000,
 		ClearTask = 0x00008000,
+		GrantReadUriPermission = 0x00000001,
 	}
 }

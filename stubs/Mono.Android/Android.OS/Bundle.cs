@@ -34,5 +34,10 @@ namespace Android.OS
 		public string GetString (string key) => values.TryGetValue (key, out var v) ? v as string : null;
 
 		public long GetLong (string key) => values.TryGetValue (key, out var v) && v is long l ? l : 0;
+
+		public void PutBoolean (string key, bool value) => values [key] = value;
+
+		/// <summary>false when the key is absent or holds no bool.</summary>
+		public bool GetBoolean (string key) => values.TryGetValue (key, out var v) && v is bool b && b;
 	}
 }

@@ -20,5 +20,10 @@ namespace Android.Widget
 		public Android.Graphics.Drawables.Drawable Drawable { get; private set; }
 
 		public virtual void SetImageDrawable (Android.Graphics.Drawables.Drawable drawable) => Drawable = drawable;
+
+		/// <summary>The image's content or file Uri when it was shown from one.</summary>
+		public Android.Net.Uri ImageUri { get; private set; }
+
+		public virtual void SetImageURI (Android.Net.Uri uri) => ImageUri = uri;
 	}
 }

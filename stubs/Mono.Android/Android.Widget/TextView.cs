@@ -1,5 +1,6 @@
 // Part of the plain Android stand-in: android.widget.TextView.
 using System;
+using System.Linq;
 using Android.Content;
 using Android.Graphics;
 using Android.Runtime;
@@ -40,12 +41,19 @@ namespace Android.Widget
 			set {
 				var before = text;
 				text = value ?? "";
+				foreach (var filter in filters.OfType<Android.Text.InputFilterLengthFilter> ())
+					text = text.Length > filter.Max ? text.Substring (0, filter.Max) : text;
 				if (before != text)
 					TextChanged?.Invoke (this, new Android.Text.TextChangedEventArgs (text, 0, before.Length, text.Length));
 			}
 		}
 
 		public event EventHandler<Android.Text.TextChangedEventArgs> TextChanged;
+
+		Android.Text.IInputFilter [] filters = new Android.Text.IInputFilter [0];
+
+		/// <summary>The filters of what is typed or set; the stand-in applies the length filter.</summary>
+		public virtual void SetFilters (Android.Text.IInputFilter [] filters) => this.filters = filters ?? new Android.Text.IInputFilter [0];
 
 		/// <summary>The text with its spans (links, styles) when it was set with them.</summary>
 		public Java.Lang.ICharSequence TextFormatted { get; private set; }

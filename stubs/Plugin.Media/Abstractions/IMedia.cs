@@ -8,5 +8,7 @@ namespace Plugin.Media.Abstractions
         bool IsCameraAvailable { get; }
         bool IsTakePhotoSupported { get; }
         Task<MediaFile> TakePhotoAsync(StoreCameraMediaOptions options);
+        bool IsTakeVideoSupported { get; }
+        Task<MediaFile> TakeVideoAsync(StoreVideoOptions options);
     }
 }

@@ -1,6 +1,6 @@
 namespace Mobile.Models
 {
-    /// <summary>A document attached to an order or a condition; a customer-facing one goes out with the order's report.</summary>
+    /// <summary>A document attached to a condition; a customer-facing one goes out with the order's report.</summary>
     public class AttachedDocument
     {
         public string MobileGuid { get; set; }

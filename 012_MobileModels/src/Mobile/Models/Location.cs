@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Mobile.Models.Common;
 using Mobile.Core.BL.Contracts;
 
@@ -29,5 +30,15 @@ namespace Mobile.Models
         public List<Contact> Contacts { get; set; } = new List<Contact>();
         public List<Form> Forms { get; set; } = new List<Form>();
         public List<LocationSketch> Sketches { get; set; } = new List<LocationSketch>();
+        public List<LocationDocument> Documents { get; set; } = new List<LocationDocument>();
+
+        /// <summary>The location's documents, but for those of its forms (a form shows its own).</summary>
+        public IEnumerable<LocationDocument> DocumentsToShow() => Documents.Where(d => string.IsNullOrEmpty(d.FormGuid));
+
+        /// <summary>The documents to show that are images (by their file's or their own name).</summary>
+        public IEnumerable<LocationDocument> DocumentsImagesToShow() => DocumentsToShow().Where(d => IsImage(d.FileName) || IsImage(d.Name));
+
+        static bool IsImage(string name) =>
+            new[] { ".jpg", ".jpeg", ".gif", ".bmp", ".png" }.Any(e => name?.EndsWith(e, System.StringComparison.OrdinalIgnoreCase) == true);
     }
 }

@@ -45,7 +45,10 @@ namespace Mobile.Models
         public bool IsAssociated() => ChildOrders?.Count > 0;
         public decimal TotalPrice { get; set; }
         public List<WorkOrderReport> Reports { get; set; } = new List<WorkOrderReport>();
-        public List<AttachedDocument> Documents { get; set; } = new List<AttachedDocument>();
+        public List<LocationDocument> Documents { get; set; } = new List<LocationDocument>();
         public List<string> ConditionDocuments { get; set; } = new List<string>();
+    
+        /// <summary>The documents attached to the order, but for those of its forms (a form shows its own).</summary>
+        public IEnumerable<LocationDocument> DocumentsToShow() => Documents.Where(d => string.IsNullOrEmpty(d.FormGuid));
     }
 }

@@ -64,6 +64,9 @@ namespace PP.Mobile.Common
 
         public static int MaxNameAttachmentLength = 50;
 
+        /// <summary>The request under which a location's image is picked from its attachments.</summary>
+        public static int SelectLocationRequestCode = 109;
+
         public static int MaxPickedFileSizeInMB = 70;
         
         public static int MaxCompressedFileSizeInMB = 20;

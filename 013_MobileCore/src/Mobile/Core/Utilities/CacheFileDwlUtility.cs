@@ -2,11 +2,14 @@ using System.IO;
 using System.Net.Http;
 using System.Threading.Tasks;
 
-namespace PP.Mobile.Common.Utilities
+namespace Mobile.Core.Utilities
 {
     public static class CacheFileDwlUtility
     {
         static readonly HttpClient Client = new HttpClient();
+
+        /// <summary>The folder the downloads are kept in until they are moved to the app's storage.</summary>
+        public static string CacheFolder => Path.Combine(Path.GetTempPath(), "document-cache");
 
         /// <summary>Downloads the url into the cache folder as prefix + name; the file's path, or null when the download fails.</summary>
         public static async Task<string> GetPathName(string url, string name, string prefix)
@@ -14,7 +17,7 @@ namespace PP.Mobile.Common.Utilities
             try
             {
                 var bytes = await Client.GetByteArrayAsync(url);
-                var folder = Path.Combine(Path.GetTempPath(), "document-cache");
+                var folder = CacheFolder;
                 Directory.CreateDirectory(folder);
                 var path = Path.Combine(folder, prefix + name);
                 await File.WriteAllBytesAsync(path, bytes);

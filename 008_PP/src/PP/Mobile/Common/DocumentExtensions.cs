@@ -1,0 +1,17 @@
+using Mobile.Models;
+
+namespace PP.Mobile.Common
+{
+    /// <summary>DocumentUtils' checks of a file's kind, called on the name or the document.</summary>
+    public static class DocumentExtensions
+    {
+        public static bool IsImageExtension(this string fileName) => DocumentUtils.IsImageExtension(fileName);
+
+        public static bool IsVideoExtension(this string fileName) => DocumentUtils.IsVideoExtension(fileName);
+
+        public static bool IsVoiceNoteExtension(this string fileName) => DocumentUtils.IsVoiceNoteExtension(fileName);
+
+        /// <summary>An image by its file's name or its own name.</summary>
+        public static bool IsImageExtension(this IDocument document) => DocumentUtils.IsPicture(document);
+    }
+}
