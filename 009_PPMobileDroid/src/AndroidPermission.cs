@@ -12,7 +12,7 @@ namespace PP.Mobile.Droid
     /// Runs an action that needs permissions: at once when all are granted, else after asking the
     /// user for the missing ones (telling why), with onGranted or onDenied by the answer.
     /// </summary>
-    public class AndroidPermission
+    public class AndroidPermission : global::Mobile.Core.Common.Droid.IAndroidPermission
     {
         readonly Dictionary<int, (Action Granted, Action Denied)> Pending = new Dictionary<int, (Action, Action)>();
 

@@ -58,6 +58,7 @@ namespace PP.Mobile.Droid
             container.Register<DebugManager>();
             container.Register<ISupportInformation, SupportInformation>();
             container.Register<AndroidPermission>();
+            container.Register<IAndroidPermission>(container.Resolve<AndroidPermission>());
             container.Register<NoteManager>();
             container.Register<LocationAPIManager>();
             container.Register<FormManager>();
@@ -71,6 +72,8 @@ namespace PP.Mobile.Droid
             container.Register<SketchManager>();
             container.Register<LocationDocumentManager>();
             container.Register<ICoreMediaPicker, CoreMediaPicker>();
+            container.Register<global::Mobile.Core.Business.LookupManager>();
+            container.Register<global::Mobile.Core.Forms.Common.Interfaces.IFormsStrings, PP.Mobile.Common.Resources.Strings.FormsStrings>();
             container.Register<global::Mobile.Core.Sketch.Common.Interfaces.ISketchStrings, PP.Mobile.Common.Resources.Strings.SketchStrings>();
         }
     }

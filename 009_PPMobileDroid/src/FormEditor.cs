@@ -176,7 +176,7 @@ namespace PP.Mobile.Droid
                         // The validator gets the formatted name while the file is written under
                         // the raw name; a null return means the image was rejected and nothing is
                         // saved or added.
-                        string formatted = DocumentUtils.FormatFileName(fileName, DocumentUtils.TypeOfAttachments.Images);
+                        string formatted = DocumentUtils.FormatFileName(fileName, DocumentUtils.TypeOfAttachments.Picture);
                         var updatedFile = await FileValidatorUtils.GetValidatedFileAsync(PathUtility.ReadFile(file.Path), formatted);
                         if (updatedFile == null)
                         {
@@ -231,7 +231,7 @@ namespace PP.Mobile.Droid
         {
             string fileName =
                 $"Location#{Location.LocationCode}_Form_{DateTime.Now.ToString("yyyyMMddHHmmss")}.png";
-            string formatted = DocumentUtils.FormatFileName(fileName, DocumentUtils.TypeOfAttachments.Images);
+            string formatted = DocumentUtils.FormatFileName(fileName, DocumentUtils.TypeOfAttachments.Picture);
             var updatedFile = await FileValidatorUtils.GetValidatedFileAsync(PathUtility.ReadFile(filePickedpath), formatted);
             if (updatedFile == null)
             {

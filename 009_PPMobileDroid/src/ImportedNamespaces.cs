@@ -1,5 +1,5 @@
 // Namespaces that the app's files import but of which they use no type: declared here, empty, so
-// that the imports resolve (ServiceSetupListAdapter, SketchPadBar*List, SentriconInspectionTabViewPagerAdapter, AreaTreeSelectionFragment, EmailReportFragment).
+// that the imports resolve (ServiceSetupListAdapter, SketchPadBar*List, SentriconInspectionTabViewPagerAdapter, AreaTreeSelectionFragment, EmailReportFragment, FormManagerList).
 namespace Google.Android.Material.Chip
 {
 }
@@ -65,5 +65,9 @@ namespace Plugin.Media.Abstractions
 }
 
 namespace PP.Mobile.Common.WS.Responses
+{
+}
+
+namespace BrateMex.API.Responses.Login
 {
 }

@@ -12,5 +12,8 @@ namespace PP.Mobile.Droid
         public static void Show(this View view) => view.Visible(true);
 
         public static void Hide(this View view) => view.Visible(false);
+
+        /// <summary>Invisible (its room kept) when true, else visible.</summary>
+        public static void Invisible(this View view, bool invisible) => view.Visibility = invisible ? ViewStates.Invisible : ViewStates.Visible;
     }
 }

@@ -112,6 +112,7 @@ namespace BrateMexServer
                     ("GET", 3, "documents", _) => Data["Documents"]?[path[2]] ?? throw new KeyNotFoundException($"No document {path[2]}."),
                     ("GET", 3, "appointments", "search") => SearchAppointments(request.QueryString["text"] ?? ""),
                     ("POST", 3, "clientactions", _) => Take(path[2], JObject.Parse(body)),
+                    (_, >= 3, "formmanager", _) => FormManager(request.HttpMethod, path, request.QueryString, body),
                     _ => throw new KeyNotFoundException($"No call {request.HttpMethod} {request.Url.AbsolutePath}.")
                 };
             }

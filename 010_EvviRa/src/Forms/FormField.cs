@@ -31,5 +31,25 @@ namespace EvviRa.Forms {
 		protected FormField (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.forms']/class[@name='FormField']/method[@name='getName' and count(parameter)=0]"
+		public unsafe string Name {
+			[Register ("getName", "()Ljava/lang/String;", "")]
+			get {
+				const string __id = "getName.()Ljava/lang/String;";
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.forms']/class[@name='FormField']/method[@name='getFormElement' and count(parameter)=0]"
+		public unsafe global::EvviRa.Forms.FormElement FormElement {
+			[Register ("getFormElement", "()Lcom/evvira/forms/FormElement;", "")]
+			get {
+				const string __id = "getFormElement.()Lcom/evvira/forms/FormElement;";
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::EvviRa.Forms.FormElement> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
 	}
 }

@@ -21,6 +21,15 @@ namespace Android.App
 
 		public void Dismiss () => dialog.Dismiss ();
 
+		/// <summary>Whether a tap outside takes the dialog down; the stand-in only keeps it.</summary>
+		public bool CanceledOnTouchOutside { get; private set; }
+
+		public void SetCanceledOnTouchOutside (bool cancel) => CanceledOnTouchOutside = cancel;
+
+		public bool RequestWindowFeature (int featureId) => dialog.RequestWindowFeature (featureId);
+
+		public Android.Views.Window Window => dialog.Window;
+
 		[Register ("android/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
 		public class Builder : Java.Lang.Object
 		{

@@ -31,5 +31,20 @@ namespace EvviRa.Document.Processor {
 		protected PdfProcessorTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.document.processor']/class[@name='PdfProcessorTask']/method[@name='fromDocument' and count(parameter)=1 and parameter[1][@type='com.evvira.document.PdfDocument']]"
+		[Register ("fromDocument", "(Lcom/evvira/document/PdfDocument;)Lcom/evvira/document/processor/PdfProcessorTask;", "")]
+		public unsafe static global::EvviRa.Document.Processor.PdfProcessorTask FromDocument (global::EvviRa.Document.IPdfDocument document)
+		{
+			const string __id = "fromDocument.(Lcom/evvira/document/PdfDocument;)Lcom/evvira/document/processor/PdfProcessorTask;";
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((document == null) ? IntPtr.Zero : ((global::Java.Lang.Object) document).Handle);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+				return global::Java.Lang.Object.GetObject<global::EvviRa.Document.Processor.PdfProcessorTask> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			} finally {
+				global::System.GC.KeepAlive (document);
+			}
+		}
 	}
 }

@@ -10,7 +10,10 @@ namespace Mobile.Core.Forms.Common
         /// <summary>
         /// A form's status from the number the forms library keeps for it.
         /// </summary>
-        public static FormStatus ConvertIntToEnumStatus(int status) => (FormStatus)status;
+        public static Mobile.Models.FormStatus ConvertIntToEnumStatus(int status) => (Mobile.Models.FormStatus)status;
+
+        /// <summary>The forms library's status as the server's models keep it (the same name).</summary>
+        public static Mobile.Models.FormStatus ConvertStatus(FormStatus status) => System.Enum.Parse<Mobile.Models.FormStatus>(status.ToString());
 
         /// <summary>The addresses of an email field, which may hold several split by ';' or ','.</summary>
         public static List<string> GetEmailList(string emails)

@@ -1,0 +1,199 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Android.Content;
+using Android.Widget;
+using AndroidX.RecyclerView.Widget;
+using EvviRaSdk;
+using Mobile.Models;
+using Newtonsoft.Json.Linq;
+using PdfSharp.Drawing;
+using PdfSharp.Pdf;
+using PdfSharp.Pdf.AcroForms;
+using PdfSharp.Pdf.IO;
+using PP.Mobile.Common.Resources;
+using PP.Mobile.Droid;
+using StandIn;
+using Xunit;
+using static PP.Mobile.Tests.App.Forms.FormScreens;
+using Resource = PP.Mobile.Droid.Resource;
+
+namespace PP.Mobile.Tests.App.Forms
+{
+    [Collection("App")]
+    public class FormManagerTests
+    {
+        /// <summary>A PDF form with a text field Inspector, a push button Photo (for an image) and a signature field CustomerSign.</summary>
+        static byte[] TemplatePdf()
+        {
+            var document = new PdfDocument();
+            var page = document.AddPage();
+            var fields = new PdfArray(document);
+            var annotations = new PdfArray(document);
+            var y = 700;
+            foreach (var (name, type, flags) in new[] { ("Inspector", "/Tx", 0), ("Photo", "/Btn", 1 << 16), ("CustomerSign", "/Sig", 0) })
+            {
+                var field = new PdfDictionary(document);
+                field.Elements["/Type"] = new PdfName("/Annot");
+                field.Elements["/Subtype"] = new PdfName("/Widget");
+                field.Elements["/FT"] = new PdfName(type);
+                field.Elements["/Ff"] = new PdfInteger(flags);
+                field.Elements["/T"] = new PdfString(name);
+                field.Elements["/Rect"] = new PdfRectangle(new XRect(50, y -= 60, 200, 20));
+                field.Elements["/P"] = page.Reference;
+                document.Internals.AddObject(field);
+                fields.Elements.Add(field.Reference);
+                annotations.Elements.Add(field.Reference);
+            }
+            page.Elements["/Annots"] = annotations;
+            var form = new PdfDictionary(document);
+            form.Elements["/Fields"] = fields;
+            document.Internals.AddObject(form);
+            document.Internals.Catalog.Elements["/AcroForm"] = form.Reference;
+            var stream = new MemoryStream();
+            document.Save(stream);
+            return stream.ToArray();
+        }
+
+        /// <summary>The server stand-in with the forms of location 300 (one a Sales Center form), the template 7 and two employees.</summary>
+        static BrateMexServer.Server StartServer()
+        {
+            var data = JObject.Parse(PP.Mobile.Tests.DataCore.Backend.Data);
+            data["Users"][0]["Profile"]["AccessRights"] = new JObject();
+            data["FormManagerForms"] = JArray.FromObject(new object[]
+            {
+                new { FormId = 501, MobileGuid = "6f1c2a52-0c0e-4b6e-9d0a-000000000501", FormName = "Termite Inspection", TemplateId = 7, LocationId = 300 },
+                new { FormId = 502, MobileGuid = "6f1c2a52-0c0e-4b6e-9d0a-000000000502", FormName = "Moisture", TemplateId = 7, LocationId = 300 },
+                new { FormId = 503, MobileGuid = "6f1c2a52-0c0e-4b6e-9d0a-000000000503", FormName = "Web Agreement", TemplateId = 8, LocationId = 300, IsSalesCenter = true, UrlToEdit = "https://sales.example/forms/503" },
+                new { FormId = 504, MobileGuid = "6f1c2a52-0c0e-4b6e-9d0a-000000000504", FormName = "Elsewhere", TemplateId = 7, LocationId = 301 },
+            });
+            data["FormTemplates"] = JArray.FromObject(new[] { new { TemplateId = 7, TemplateFormName = "Termite Inspection", Pdf = Convert.ToBase64String(TemplatePdf()) } });
+            data["FormEmployees"] = JArray.FromObject(new[]
+            {
+                new { Id = 11, Name = "Ann Office", Email = "ann@example.com", RoleIds = new[] { 2 }, RoleList = new[] { "Office" } },
+                new { Id = 12, Name = "Bo Boss", Email = "bo@example.com", RoleIds = new[] { 3 }, RoleList = new[] { "Manager" } },
+            });
+            return BrateMexServer.Server.Start(data);
+        }
+
+        static FormManagerList OpenList(Location location)
+        {
+            Store(300, location);
+            Store(3001, new WorkOrder { WorkOrderId = 3001, LocationId = 300 });
+            var from = AndroidHost.TopActivity;
+            AndroidHost.OnMainThread(() => from.StartActivity(new Intent(null, typeof(FormManagerList)).PutExtra(ExtraId.WORKORDER_ID, 3001).PutExtra(ExtraId.LOCATION_ID, 300)));
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is FormManagerList));
+            return (FormManagerList)AndroidHost.TopActivity;
+        }
+
+        [Fact]
+        public void TheLocationsFormsAreListedBySectionAndOneDeletedIsQueuedAndTakenOff()
+        {
+            var server = StartServer();
+            try
+            {
+                using var app = new AppOnHost();
+                app.SignIn(server.Url, "tech@example.com", "right-one");
+                var list = OpenList(new Location { LocationId = 300 });
+                Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.FormManagerFormsRV).Length == 2));
+                Assert.Equal(new[] { "Termite Inspection", "Moisture" }, Rows(list, Resource.Id.FormManagerFormsRV));
+                Assert.Equal(new[] { "Web Agreement" }, Rows(list, Resource.Id.SalesCenterFormsRV));
+
+                TapRow(list, Resource.Id.SalesCenterFormsRV, 0);
+                Assert.Equal("https://sales.example/forms/503", AndroidHost.ExternalIntents.Last().Data.ToString());
+
+                AndroidHost.OnMainThread(() => list.FindViewById<RecyclerView>(Resource.Id.FormManagerFormsRV).Holders[1].ItemView.FindViewById(Resource.Id.lookup_delete).PerformClick());
+                var confirm = AndroidHost.Dialogs.Last();
+                Assert.Equal(AppStrings.deleteForm, confirm.Message);
+                AndroidHost.OnMainThread(() => confirm.GetButton((int)DialogButtonType.Positive).PerformClick());
+
+                Assert.True(AndroidHost.PumpUntil(() => server.Posted.Any(p => p.Type == "FormDeleted")));
+                var posted = server.Posted.Single(p => p.Type == "FormDeleted").Action;
+                Assert.Equal(502, (int)posted["FormId"]);
+                Assert.Equal("6f1c2a52-0c0e-4b6e-9d0a-000000000502", (string)posted["MobileGuid"]);
+                Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.FormManagerFormsRV).Length == 1));
+                Assert.Equal(new[] { "Termite Inspection" }, Rows(list, Resource.Id.FormManagerFormsRV));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void ANewFormWithALocationPictureIsSavedWithItAndSentToTheChosenRecipient()
+        {
+            EvviRaSdkJava.Install();
+            var server = StartServer();
+            try
+            {
+                using var app = new AppOnHost();
+                app.SignIn(server.Url, "tech@example.com", "right-one");
+                var porch = Path.Combine(Path.GetTempPath(), "porch-" + Guid.NewGuid().ToString("N") + ".png");
+                File.WriteAllBytes(porch, new byte[] { 137, 80, 78, 71 });
+                var list = OpenList(new Location
+                {
+                    LocationId = 300, LocationCode = 77,
+                    Documents = new List<LocationDocument> { new LocationDocument { Id = 61, MobileGuid = "d-61", Name = "Porch", FileName = "porch.png", FilePath = porch } },
+                });
+                Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.FormManagerFormsRV).Length == 2));
+
+                // A new form from the template.
+                AndroidHost.OnMainThread(() => list.FindViewById(Resource.Id.fab).PerformClick());
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.Dialogs.Any(d => d.Items?.Contains("Termite Inspection") == true)));
+                AndroidHost.OnMainThread(() => AndroidHost.Dialogs.Last().ClickItem(0));
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is FormEditor));
+                var editor = (FormEditor)AndroidHost.TopActivity;
+                var fields = Enumerable.Range(0, editor.FieldsView.ChildCount).Select(editor.FieldsView.GetChildAt).OfType<TextView>().ToList();
+                Assert.Equal(new[] { "Inspector", "Photo", "CustomerSign" }, fields.Select(f => f.Hint ?? f.Text));
+                AndroidHost.OnMainThread(() => ((EditText)fields[0]).Text = "Sam Field");
+
+                // The photo field's image: one of the location's images.
+                AndroidHost.OnMainThread(() => fields[1].PerformClick());
+                var sources = AndroidHost.Dialogs.Last();
+                Assert.Equal(new[] { AppStrings.pickFromGallery, AppStrings.takePhoto, AppStrings.locationImages, AppStrings.sketches }, sources.Items);
+                AndroidHost.OnMainThread(() => sources.ClickItem(2));
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is PP.Mobile.Droid.Attachments));
+                var images = AndroidHost.TopActivity;
+                Assert.True(AndroidHost.PumpUntil(() => images.FindViewById<RecyclerView>(Resource.Id.recyclerView).Holders.Count == 1));
+                AndroidHost.OnMainThread(() => images.FindViewById<RecyclerView>(Resource.Id.recyclerView).Holders[0].ItemView.PerformClick());
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is AttachmentShowImage));
+                AndroidHost.OnMainThread(() => AndroidHost.TopActivity.FindViewById(Resource.Id.attachmentSelect).PerformClick());
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == editor && editor.PdfWrapperService.SavingPictureManager.ImageOf("Photo") == porch));
+
+                // The next step: sent to Bo Boss.
+                AndroidHost.OnMainThread(() => editor.NextButton.PerformClick());
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is FormNext));
+                var next = (FormNext)AndroidHost.TopActivity;
+                Assert.Equal(new[] { "Ann Office (Office)", "Bo Boss (Manager)" }, next.RecipientBoxes.Select(b => b.Text));
+                AndroidHost.OnMainThread(() =>
+                {
+                    next.RecipientBoxes[1].PerformClick();
+                    next.SendButton.PerformClick();
+                });
+
+                Assert.True(AndroidHost.PumpUntil(() => server.FormNotifications.Count == 1));
+                var sent = server.FormNotifications.Single();
+                Assert.Equal(new[] { 12 }, sent["Recipients"].Select(r => (int)r["EmployeeId"]));
+                Assert.False((bool)sent["ToCustomer"]);
+                Assert.Equal((int)FormStatus.InProgress, (int)sent["Status"]);
+                var form = ((JArray)ServerForms(server)).Single(f => (string)f["MobileGuid"] == (string)sent["MobileGuid"]);
+                Assert.Equal((int)sent["FormId"], (int)form["FormId"]);
+                Assert.Equal(7, (int)form["TemplateId"]);
+                Assert.Equal(3001, (int)form["WorkOrderId"]);
+                Assert.Equal("Sam Field", (string)form["Fields"].Single(f => (string)f["Name"] == "Inspector")["Value"]);
+                Assert.Equal(Path.GetFileName(porch), (string)form["Fields"].Single(f => (string)f["Name"] == "Photo")["Value"]);
+                Assert.Equal(new byte[] { 137, 80, 78, 71 }, server.FormImages[Path.GetFileName(porch)]);
+                Assert.True(AndroidHost.PumpUntil(() => list.IsFinishing));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        static JToken ServerForms(BrateMexServer.Server server) =>
+            JToken.Parse(new System.Net.Http.HttpClient().GetStringAsync(server.Url + "api/formmanager/forms?locationId=300").Result);
+    }
+}
