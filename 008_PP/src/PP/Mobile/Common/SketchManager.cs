@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Threading.Tasks;
 using BrateMex.API.Models;
 using Mobile.Core.DL;
@@ -24,6 +25,34 @@ namespace PP.Mobile.Common
         public Task<Sketch> GetSketchAsync(Location location, LocationSketch locationSketch)
         {
             return Task.Run(() => Db.Get<Sketch>(locationSketch.MobileGuid));
+        }
+
+        /// <summary>
+        /// Stores the sketch (under its MobileGuid) with the form of the location that has the
+        /// GUID, queuing the form's FormCreatedOrUpdated; with no form, as one of the location's
+        /// sketches, queuing LocationSketchCreatedOrUpdated.
+        /// </summary>
+        public async Task SaveSketchAsync(Location location, string formGuid, Sketch sketch)
+        {
+            await Task.Run(() => Db.Save(sketch.MobileGuid, sketch));
+            var session = UserManager.GetCurrentSession(true);
+            var header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId);
+
+            if (!string.IsNullOrEmpty(formGuid))
+            {
+                var form = location.Forms.First(f => f.MobileGuid == formGuid);
+                form.Sketches.RemoveAll(s => s.MobileGuid == sketch.MobileGuid);
+                form.Sketches.Add(sketch);
+                await Task.Run(() => Db.Save(location.LocationId, location));
+                await PersistentClient.PostAsync(new FormCreatedOrUpdated { Header = header, LocationId = location.LocationId, Form = form });
+            }
+            else
+            {
+                location.Sketches.RemoveAll(s => s.MobileGuid == sketch.MobileGuid);
+                location.Sketches.Add(new LocationSketch { MobileGuid = sketch.MobileGuid, Name = sketch.Name });
+                await Task.Run(() => Db.Save(location.LocationId, location));
+                await PersistentClient.PostAsync(new LocationSketchCreatedOrUpdated(location.LocationId, sketch) { Header = header });
+            }
         }
 
         /// <summary>Takes the sketch off the form, stores the location and queues the form's FormCreatedOrUpdated.</summary>

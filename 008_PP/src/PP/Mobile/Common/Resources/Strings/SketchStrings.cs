@@ -6,5 +6,6 @@ namespace PP.Mobile.Common.Resources.Strings
     public class SketchStrings : ISketchStrings
     {
         public string SketchPickImage => AppStrings.pickFromGallery;
+        public string Save => AppStrings.save;
     }
 }

@@ -4,5 +4,6 @@ namespace Mobile.Core.Sketch.Common.Interfaces
     public interface ISketchStrings
     {
         string SketchPickImage { get; }
+        string Save { get; }
     }
 }
