@@ -63,7 +63,8 @@ namespace PP.Mobile.Tests.App.Forms
             data["Users"][0]["Profile"]["AccessRights"] = new JObject();
             data["FormManagerForms"] = JArray.FromObject(new object[]
             {
-                new { FormId = 501, MobileGuid = "6f1c2a52-0c0e-4b6e-9d0a-000000000501", FormName = "Termite Inspection", TemplateId = 7, LocationId = 300 },
+                new { FormId = 501, MobileGuid = "6f1c2a52-0c0e-4b6e-9d0a-000000000501", FormName = "Termite Inspection", TemplateId = 7, LocationId = 300, WorkOrderId = 3001, FormStatus = 1,
+                        Fields = new[] { new { Name = "Inspector", Type = "Text", Value = "Sam Field" } } },
                 new { FormId = 502, MobileGuid = "6f1c2a52-0c0e-4b6e-9d0a-000000000502", FormName = "Moisture", TemplateId = 7, LocationId = 300 },
                 new { FormId = 503, MobileGuid = "6f1c2a52-0c0e-4b6e-9d0a-000000000503", FormName = "Web Agreement", TemplateId = 8, LocationId = 300, IsSalesCenter = true, UrlToEdit = "https://sales.example/forms/503" },
                 new { FormId = 504, MobileGuid = "6f1c2a52-0c0e-4b6e-9d0a-000000000504", FormName = "Elsewhere", TemplateId = 7, LocationId = 301 },
@@ -186,6 +187,46 @@ namespace PP.Mobile.Tests.App.Forms
                 Assert.Equal(Path.GetFileName(porch), (string)form["Fields"].Single(f => (string)f["Name"] == "Photo")["Value"]);
                 Assert.Equal(new byte[] { 137, 80, 78, 71 }, server.FormImages[Path.GetFileName(porch)]);
                 Assert.True(AndroidHost.PumpUntil(() => list.IsFinishing));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void AListedFormCompletedIsSavedCompletedAndItsFilledPdfGoesToTheCompletionScreen()
+        {
+            EvviRaSdkJava.Install();
+            var server = StartServer();
+            try
+            {
+                using var app = new AppOnHost();
+                app.SignIn(server.Url, "tech@example.com", "right-one");
+                var list = OpenList(new Location { LocationId = 300 });
+                Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.FormManagerFormsRV).Length == 2));
+
+                TapRow(list, Resource.Id.FormManagerFormsRV, 0);
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is FormEditor));
+                var editor = (FormEditor)AndroidHost.TopActivity;
+                var inspector = (EditText)editor.FieldsView.GetChildAt(0);
+                Assert.Equal("Sam Field", inspector.Text);
+                AndroidHost.OnMainThread(() =>
+                {
+                    inspector.Text = "Sam Field Jr";
+                    editor.NextButton.PerformClick();
+                });
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is FormNext));
+                AndroidHost.OnMainThread(() => ((FormNext)AndroidHost.TopActivity).CompleteButton.PerformClick());
+
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is FormComplete));
+                var complete = AndroidHost.TopActivity.Intent;
+                Assert.Equal("6f1c2a52-0c0e-4b6e-9d0a-000000000501", complete.GetStringExtra(global::Mobile.Core.Forms.Droid.BaseFormComplete.GUID));
+                Assert.Equal("501", complete.GetStringExtra(FormComplete.FORM_ID));
+                var form = ((JArray)ServerForms(server)).Single(f => (int)f["FormId"] == 501);
+                Assert.Equal((int)FormStatus.Completed, (int)form["FormStatus"]);
+                using var pdf = PdfReader.Open(complete.GetStringExtra(global::Mobile.Core.Forms.Droid.BaseFormComplete.PDFPATH), PdfDocumentOpenMode.Import);
+                Assert.Equal("Sam Field Jr", ((PdfTextField)pdf.AcroForm.Fields["Inspector"]).Text);
             }
             finally
             {
