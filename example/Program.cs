@@ -40,7 +40,7 @@ if (args.Length == 3)
         login.FindViewById<EditText>(Resource.Id.password).Text = args[2];
         login.FindViewById<Button>(Resource.Id.signIn).PerformClick();
     });
-    AndroidHost.PumpUntil(() => userManager.HasCurrentSession() || login.FindViewById<TextView>(Resource.Id.errorMessage).Text != "");
+    AndroidHost.PumpUntil(() => (userManager.HasCurrentSession() && !AndroidHost.Dialogs.Any()) || login.FindViewById<TextView>(Resource.Id.errorMessage).Text != "");
     Console.WriteLine(AndroidHost.Screen());
     var session = userManager.GetCurrentSession();
     Console.WriteLine(session != null ? $"Signed in: {session.Name} ({session.TenantId}) at {session.MobileUrl}" : "Not signed in");

@@ -6,6 +6,7 @@ using Android.OS;
 using Android.Widget;
 using BrateMex.API.Responses;
 using PP.Mobile.Common.Resources;
+using TinyIoC;
 
 namespace PP.Mobile.Droid
 {
@@ -18,6 +19,9 @@ namespace PP.Mobile.Droid
     [Activity(Label = "@string/appName")]
     public class LoginActivity : BaseActivity
     {
+        [Inject]
+        public DocumentManager DocumentManager { get; set; }
+
         protected override int LayoutResource => Resource.Layout.LoginActivity;
 
         EditText Username => FindViewById<EditText>(Resource.Id.username);
@@ -89,11 +93,27 @@ namespace PP.Mobile.Droid
                 .Show();
         }
 
+        /// <summary>
+        /// Stores the tenant's session, then downloads the reference documents that the screens
+        /// read from the store; when they can't be had the session goes again.
+        /// </summary>
         async Task CompleteSignIn(AuthenticatedEmployee tenant)
         {
             try
             {
-                await RunWithProgressDialog(AppStrings.pleaseWait, () => UserManager.CompleteLoginAsync(tenant));
+                await RunWithProgressDialog(AppStrings.pleaseWait, async () =>
+                {
+                    await UserManager.CompleteLoginAsync(tenant);
+                    try
+                    {
+                        await DocumentManager.DownloadDocumentsAsync();
+                    }
+                    catch
+                    {
+                        UserManager.DeleteCurrentSession();
+                        throw;
+                    }
+                });
             }
             catch (Exception e)
             {

@@ -60,7 +60,8 @@ namespace PP.Mobile.Tests.App
                 login.FindViewById<EditText>(Resource.Id.password).Text = password;
                 login.FindViewById<Button>(Resource.Id.signIn).PerformClick();
             });
-            AndroidHost.PumpUntil(() => Application.UserManager.HasCurrentSession() || login.FindViewById<TextView>(Resource.Id.errorMessage).Text != "");
+            // Done when the sign-in's progress dialog has gone with a session kept, or with a message.
+            AndroidHost.PumpUntil(() => (Application.UserManager.HasCurrentSession() && !AndroidHost.Dialogs.Any()) || login.FindViewById<TextView>(Resource.Id.errorMessage).Text != "");
             return login;
         }
 

@@ -7,6 +7,10 @@ using Android.Widget;
 using PP.Mobile.Common;
 using PP.Mobile.Common.Resources;
 using PP.Mobile.Droid;
+using PP.Mobile.Tests.App.Office;
+using PP.Mobile.Tests.DataCore;
+using BrateMexServer;
+using Newtonsoft.Json.Linq;
 using StandIn;
 using TinyIoC;
 using Xunit;
@@ -60,6 +64,49 @@ namespace PP.Mobile.Tests.App
                 var session = app.Application.UserManager.GetCurrentSession();
                 Assert.Equal("Sam Field", session.Name);
                 Assert.Equal(server.Url, session.MobileUrl);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void AScreenOpenedRightAfterSignInFindsTheDocumentTheSignInDownloaded()
+        {
+            var data = JObject.Parse(Backend.Data);
+            data["Users"][0]["Profile"]["AccessRights"] = new JObject();
+            data["Documents"]["ServiceDocument"] = JObject.Parse("{ 'ServiceClasses': [ { 'Id': 3, 'Description': 'Termite' } ] }");
+            var server = Server.Start(data);
+            try
+            {
+                using var app = new AppOnHost();
+                app.SignIn(server.Url, "tech@example.com", "right-one");
+
+                var screen = OfficeScreens.Open<ServiceClassList>(app, new Intent(null, typeof(ServiceClassList)));
+
+                Assert.Equal(new[] { "Termite" }, OfficeScreens.Rows(screen, Resource.Id.recyclerview).Select(r => r.FindViewById<TextView>(Resource.Id.lookup_title).Text));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void ASignInWhoseDocumentsCantBeHadKeepsNoSession()
+        {
+            var data = JObject.Parse(Backend.Data);
+            ((JObject)data["Documents"]).Remove("NoteDocument");
+            var server = Server.Start(data);
+            try
+            {
+                using var app = new AppOnHost();
+
+                var login = app.SignIn(server.Url, "tech@example.com", "right-one");
+
+                Assert.Equal(AppStrings.noInternetDetail, login.FindViewById<TextView>(Resource.Id.errorMessage).Text);
+                Assert.False(app.Application.UserManager.HasCurrentSession());
             }
             finally
             {

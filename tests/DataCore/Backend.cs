@@ -16,7 +16,10 @@ namespace PP.Mobile.Tests.DataCore
           'Locations': [ { 'LocationId': 100, 'BillToId': 500, 'CustomerName': 'Corner Bakery' } ],
           'WorkOrders': [ { 'WorkOrderId': 2001, 'LocationId': 100, 'BillToId': 500 } ],
           'BillTos': [ { 'BillToId': 500, 'BillToName': 'Corner Bakery Ltd.' } ],
-          'Documents': { 'MaterialDocument': { 'Materials': [ 'Bait' ] } }
+          'Documents': { 'MaterialDocument': { 'Materials': [ { 'Description': 'Bait' } ] }, 'AreaSkipReasonDocument': {}, 'BranchDocument': {},
+                         'CommentDocument': {}, 'ConditionDocument': {}, 'ContactTypeDocument': {}, 'DeviceTypeDocument': {}, 'FormCommentDocument': {},
+                         'FormDocument': {}, 'LocationTemplateDocument': {}, 'NoteDocument': {}, 'QuestionDocument': {}, 'ServiceDocument': {},
+                         'TargetDocument': {}, 'TaskDocument': {}, 'TaxCodeDocument': {}, 'WorkOrderAttributeDocument': {} }
         }";
 
         public string Folder { get; } = Path.Combine(Path.GetTempPath(), "datacore-" + Guid.NewGuid().ToString("N"));

@@ -27,7 +27,12 @@ namespace PP.Mobile.Tests.DataCore
 
         class MaterialDocument
         {
-            public List<string> Materials { get; set; }
+            public List<Material> Materials { get; set; }
+        }
+
+        class Material
+        {
+            public string Description { get; set; }
         }
 
         [Fact]
@@ -41,7 +46,7 @@ namespace PP.Mobile.Tests.DataCore
             await documents.GetOrDownloadDocumentAsync<MaterialDocument>();
             backend.StopServer();
 
-            Assert.Equal(new[] { "Bait" }, documents.GetDocument<MaterialDocument>().Materials);
+            Assert.Equal("Bait", Assert.Single(documents.GetDocument<MaterialDocument>().Materials).Description);
         }
     }
 }

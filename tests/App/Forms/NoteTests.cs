@@ -68,7 +68,6 @@ namespace PP.Mobile.Tests.App.Forms
         static NoteEdit OpenEditor(AppOnHost app, Server server, Intent intent)
         {
             app.SignIn(server.Url, "tech@example.com", "right-one");
-            TinyIoCContainer.Current.Resolve<DocumentManager>().GetOrDownloadDocumentAsync<NoteDocument>().Wait();
             var edit = Open<NoteEdit>(intent);
             Assert.True(AndroidHost.PumpUntil(() => edit.FindViewById<Spinner>(Resource.Id.NoteCodeSpinner).Adapter != null));
             return edit;
@@ -82,8 +81,7 @@ namespace PP.Mobile.Tests.App.Forms
             {
                 using var app = new AppOnHost();
                 app.SignIn(server.Url, "tech@example.com", "right-one");
-                TinyIoCContainer.Current.Resolve<DocumentManager>().GetOrDownloadDocumentAsync<NoteDocument>().Wait();
-                var list = Open<NoteList>(NotesOf(100));
+                    var list = Open<NoteList>(NotesOf(100));
                 Assert.True(AndroidHost.PumpUntil(() => Rows(list).Length == 1));
 
                 Select(list, MenuOf(list), Resource.Id.BaseAddActionBarButton);

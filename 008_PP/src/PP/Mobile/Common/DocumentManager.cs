@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using Mobile.Core.DL;
+using Mobile.Models.Documents;
 using Mobile.Core.SAL;
 using Mobile.Core.Utilities;
 
@@ -34,6 +35,37 @@ namespace PP.Mobile.Common
             Db.Save(typeof(T).Name, document);
 
             return document;
+        }
+
+        /// <summary>
+        /// Downloads every reference document that the screens read from the store, replacing
+        /// the kept ones; the sign-in runs it before it is done.
+        /// </summary>
+        public async Task DownloadDocumentsAsync()
+        {
+            await DownloadAsync<AreaSkipReasonDocument>();
+            await DownloadAsync<BranchDocument>();
+            await DownloadAsync<CommentDocument>();
+            await DownloadAsync<ConditionDocument>();
+            await DownloadAsync<ContactTypeDocument>();
+            await DownloadAsync<DeviceTypeDocument>();
+            await DownloadAsync<FormCommentDocument>();
+            await DownloadAsync<FormDocument>();
+            await DownloadAsync<LocationTemplateDocument>();
+            await DownloadAsync<MaterialDocument>();
+            await DownloadAsync<NoteDocument>();
+            await DownloadAsync<QuestionDocument>();
+            await DownloadAsync<ServiceDocument>();
+            await DownloadAsync<TargetDocument>();
+            await DownloadAsync<TaskDocument>();
+            await DownloadAsync<TaxCodeDocument>();
+            await DownloadAsync<WorkOrderAttributeDocument>();
+        }
+
+        async Task DownloadAsync<T>() where T : class
+        {
+            var document = await JsonClient.GetAsync<T>(JsonClient.Url(Configuration.BaseUrl, "api/documents/" + typeof(T).Name));
+            Db.Save(typeof(T).Name, document);
         }
     }
 }
