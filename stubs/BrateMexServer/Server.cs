@@ -135,43 +135,53 @@ namespace BrateMexServer
             context.Response.Close();
         }
 
-        /// <summary>Checks the user's password and opens a session for the user's tenant.</summary>
+        /// <summary>
+        /// Checks the user's password and opens a session that names every tenant of the user (a
+        /// user of several tenants has one entry a tenant in Users).
+        /// </summary>
         LoginResponse Login(JObject credentials)
         {
-            var user = Users().FirstOrDefault(u => string.Equals((string)u["Username"], (string)credentials["Username"], StringComparison.OrdinalIgnoreCase));
+            var tenants = Users().Where(u => string.Equals((string)u["Username"], (string)credentials["Username"], StringComparison.OrdinalIgnoreCase)
+                && (string)u["Password"] == (string)credentials["Password"]).ToList();
 
-            if (user == null || (string)user["Password"] != (string)credentials["Password"])
+            if (tenants.Count == 0)
                 return new LoginResponse { Success = false, ErrorMessage = "The username or password is incorrect." };
 
             var sessionId = Guid.NewGuid().ToString();
             lock (Sessions)
-                Sessions[sessionId] = user;
+                Sessions[sessionId] = tenants[0];
 
             return new LoginResponse
             {
                 Success = true,
                 SessionId = sessionId,
-                AuthorizedTenants = new[]
+                AuthorizedTenants = tenants.Select(user => new AuthenticatedEmployee
                 {
-                    new AuthenticatedEmployee
-                    {
-                        EmployeeId = (string)user["Profile"]["EmployeeId"],
-                        TenantId = (string)user["TenantId"],
-                        TenantDescription = (string)user["TenantDescription"]
-                    }
-                }
+                    EmployeeId = (string)user["Profile"]["EmployeeId"],
+                    TenantId = (string)user["TenantId"],
+                    TenantDescription = (string)user["TenantDescription"]
+                }).ToArray()
             };
         }
 
-        /// <summary>Gives the profile of a session that Login opened, for its own tenant and employee.</summary>
+        /// <summary>
+        /// Gives the profile of a session that Login opened, for one of its user's tenants and
+        /// employees; the session goes on as that tenant's.
+        /// </summary>
         CompleteLoginResponse CompleteLogin(CompleteLoginRequest request)
         {
             JToken user = null;
             lock (Sessions)
                 Sessions.TryGetValue(request.SessionId ?? "", out user);
 
-            if (user == null || (string)user["TenantId"] != request.TenantId || (string)user["Profile"]["EmployeeId"] != request.EmployeeId)
+            user = user == null ? null : Users().FirstOrDefault(u => (string)u["Username"] == (string)user["Username"]
+                && (string)u["TenantId"] == request.TenantId && (string)u["Profile"]["EmployeeId"] == request.EmployeeId);
+
+            if (user == null)
                 throw new UnauthorizedAccessException("The session is not valid for this tenant and employee.");
+
+            lock (Sessions)
+                Sessions[request.SessionId] = user;
 
             return user["Profile"].ToObject<CompleteLoginResponse>();
         }

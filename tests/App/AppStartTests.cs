@@ -115,6 +115,44 @@ namespace PP.Mobile.Tests.App
         }
 
         [Fact]
+        public void AUserOfTwoTenantsPicksOneAndIsSignedInToIt()
+        {
+            var data = JObject.Parse(Backend.Data);
+            var north = data["Users"][0].DeepClone();
+            north["TenantId"] = "north";
+            north["TenantDescription"] = "North Branch";
+            north["Profile"]["Name"] = "Sam North";
+            north["Profile"]["EmployeeId"] = 12;
+            ((JArray)data["Users"]).Add(north);
+            var server = Server.Start(data);
+            try
+            {
+                using var app = new AppOnHost();
+                var login = app.WaitForLogin();
+                AndroidHost.OnMainThread(() =>
+                {
+                    login.FindViewById<EditText>(Resource.Id.serverAddress).Text = server.Url;
+                    login.FindViewById<EditText>(Resource.Id.username).Text = "tech@example.com";
+                    login.FindViewById<EditText>(Resource.Id.password).Text = "right-one";
+                    login.FindViewById<Button>(Resource.Id.signIn).PerformClick();
+                });
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.Dialogs.Any(d => d.Items != null)));
+                var tenants = AndroidHost.Dialogs.Single(d => d.Items != null);
+                Assert.Equal(new[] { "Demo", "North Branch" }, tenants.Items);
+
+                AndroidHost.OnMainThread(() => tenants.ClickItem(1));
+
+                Assert.True(AndroidHost.PumpUntil(() => app.Application.UserManager.HasCurrentSession() && !AndroidHost.Dialogs.Any()));
+                var session = app.Application.UserManager.GetCurrentSession();
+                Assert.Equal(("north", 12, "Sam North"), (session.TenantId, session.EmployeeId, session.Name));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
         public void AWrongPasswordShowsTheServersMessageOnTheLoginScreen()
         {
             var server = AppOnHost.StartServer();
