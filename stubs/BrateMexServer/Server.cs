@@ -112,6 +112,9 @@ namespace BrateMexServer
                     ("GET", 3, "documents", _) => Data["Documents"]?[path[2]] ?? throw new KeyNotFoundException($"No document {path[2]}."),
                     ("GET", 3, "appointments", "search") => SearchAppointments(request.QueryString["text"] ?? ""),
                     ("POST", 3, "clientactions", _) => Take(path[2], JObject.Parse(body)),
+                    ("GET", 2, _, _) when path[0] == "documents" => LocationDocumentFile(int.Parse(path[1])),
+                    ("GET", 4, "forms", _) when path[3] == "pdf" => FormPdf(path[2]),
+                    ("GET", 5, "locations", _) when path[3] == "sketches" => LocationSketch(int.Parse(path[2]), path[4]),
                     _ => throw new KeyNotFoundException($"No call {request.HttpMethod} {request.Url.AbsolutePath}.")
                 };
             }
@@ -128,9 +131,10 @@ namespace BrateMexServer
                 (status, answer) = (400, new { Message = e.Message });
             }
 
-            var bytes = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(answer));
+            // A file (byte[]) goes as it is; anything else as JSON.
+            var bytes = answer as byte[] ?? Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(answer));
             context.Response.StatusCode = status;
-            context.Response.ContentType = "application/json";
+            context.Response.ContentType = answer is byte[] ? "application/octet-stream" : "application/json";
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
             context.Response.Close();
         }

@@ -6,6 +6,7 @@ using Android.Content;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using Mobile.Models;
+using Newtonsoft.Json.Linq;
 using PP.Mobile.Common;
 using PP.Mobile.Common.Resources;
 using PP.Mobile.Droid;
@@ -71,6 +72,32 @@ namespace PP.Mobile.Tests.App.FormEdit
                 Assert.Equal(3001, (int)posted["Document"]["OrderId"]);
                 Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.recyclerView).Length == 2));
                 Assert.Equal(new[] { "Porch", "pump" }, TinyIoCContainer.Current.Resolve<DownloadManager>().GetLocation(300).Forms[0].Pictures.Select(p => p.Name));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void APictureHeldOnlyOnTheServerIsDownloadedAndShown()
+        {
+            var file = new byte[] { 137, 80, 78, 71, 41 };
+            var data = JObject.Parse(PP.Mobile.Tests.DataCore.Backend.Data);
+            data["Users"][0]["Profile"]["AccessRights"] = new JObject();
+            data["LocationDocuments"] = JArray.FromObject(new[] { new { Id = 41, FileName = "porch.png", File = System.Convert.ToBase64String(file) } });
+            var server = BrateMexServer.Server.Start(data);
+            try
+            {
+                using var app = new AppOnHost();
+                var list = OpenPictures(app, server);
+
+                AndroidHost.OnMainThread(() => list.FindViewById<RecyclerView>(Resource.Id.recyclerView).Holders[0].ItemView.PerformClick());
+
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is AttachmentShowImage));
+                var shown = AndroidHost.TopActivity.Intent;
+                Assert.Equal("Porch", shown.GetStringExtra(ExtraId.DOCUMENT_NAME));
+                Assert.Equal(file, File.ReadAllBytes(shown.GetStringExtra(ExtraId.DOCUMENT_FILE_PATH)));
             }
             finally
             {

@@ -5,6 +5,7 @@ using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using Mobile.Models;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using PP.Mobile.Common;
 using PP.Mobile.Common.Resources;
 using PP.Mobile.Droid;
@@ -152,6 +153,35 @@ namespace PP.Mobile.Tests.App.FormEdit
             Assert.True(AndroidHost.PumpUntil(() => PP.Mobile.Tests.App.Forms.FormOpener.AnswerCode != null));
             Assert.Equal(Android.App.Result.Ok, PP.Mobile.Tests.App.Forms.FormOpener.AnswerCode);
             Assert.Equal("s-2", PP.Mobile.Tests.App.Forms.FormOpener.AnswerData.GetStringExtra(ExtraId.SELECTED_ITEM));
+        }
+
+        [Fact]
+        public void ALocationSketchNotOnTheDeviceIsDownloadedKeptAndOpenedOnTheSketchPad()
+        {
+            var data = JObject.Parse(PP.Mobile.Tests.DataCore.Backend.Data);
+            data["Users"][0]["Profile"]["AccessRights"] = new JObject();
+            ((JArray)data["Locations"]).Add(JObject.Parse("{ 'LocationId': 300, 'Sketches': [ { 'MobileGuid': 'ls-1', 'Name': 'Site plan', 'BackgroundType': 'Grid' } ] }"));
+            var server = BrateMexServer.Server.Start(data);
+            try
+            {
+                using var app = new AppOnHost();
+                app.SignIn(server.Url, "tech@example.com", "right-one");
+                StoreFormWithSketches();
+                var selector = OpenForResult<FormSketchListSelector>(SketchesOf(typeof(FormSketchListSelector)));
+                var locationSketches = selector.FindViewById<RecyclerView>(Resource.Id.DUAL_listLocation_list);
+                Assert.True(AndroidHost.PumpUntil(() => locationSketches.Holders.Count == 1));
+
+                AndroidHost.OnMainThread(() => locationSketches.Holders[0].ItemView.PerformClick());
+
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is SketchPad));
+                var sketch = JsonConvert.DeserializeObject<Sketch>(AndroidHost.TopActivity.Intent.GetStringExtra(ExtraId.SKETCH));
+                Assert.Equal(("ls-1", "Site plan", Sketch.BackgroundTypes.Grid), (sketch.MobileGuid, sketch.Name, sketch.BackgroundType));
+                Assert.Equal("Site plan", TinyIoCContainer.Current.Resolve<global::Mobile.Core.DL.DatabaseProxy>().Get<Sketch>("ls-1").Name);
+            }
+            finally
+            {
+                server.Stop();
+            }
         }
     }
 }

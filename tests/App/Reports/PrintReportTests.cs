@@ -60,6 +60,34 @@ namespace PP.Mobile.Tests.App.Reports
         }
 
         [Fact]
+        public void AFormOfTheOrderIsPrintedFromTheServersPdf()
+        {
+            var data = Newtonsoft.Json.Linq.JObject.Parse(PP.Mobile.Tests.DataCore.Backend.Data);
+            data["Locations"][0]["Forms"] = Newtonsoft.Json.Linq.JArray.Parse("[ { 'MobileGuid': 'f-9', 'Name': 'Termite', 'OrderId': 2001, 'Data': '{ \"Wood\": \"Sound\" }' } ]");
+            var server = BrateMexServer.Server.Start(data);
+            try
+            {
+                using var app = new AppOnHost();
+                using var store = new ReportStore();
+                var location = store.Location;
+                location.Forms.Add(new global::Mobile.Models.Form { MobileGuid = "f-9", Name = "Termite", OrderId = 2001 });
+                store.Save(location);
+                ChangeSession(store, s => s.MobileUrl = server.Url);
+                var host = Open(app, new PrintReportFragment());
+                var printed = PrintSpooler.Jobs.Count;
+
+                OfficeScreens.Tap(OfficeScreens.Rows(host, Resource.Id.recyclerView).Single(r => RowText(r) == "Termite Form"));
+
+                Assert.True(AndroidHost.PumpUntil(() => PrintSpooler.Jobs.Count > printed));
+                Assert.Equal("Termite Wood: Sound", ReportStore.Text(PrintSpooler.Jobs.Last().Bytes));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
         public void APartnerCompanyPrintsThePartnersInspectionLayout()
         {
             using var app = new AppOnHost();

@@ -20,10 +20,21 @@ namespace PP.Mobile.Common
             UserManager = userManager;
         }
 
-        /// <summary>The location's sketch, as the sketch pad stored it under its MobileGuid; null when none is stored.</summary>
-        public Task<Sketch> GetSketchAsync(Location location, LocationSketch locationSketch)
+        /// <summary>
+        /// The location's sketch, as the sketch pad stored it under its MobileGuid; one not stored
+        /// is downloaded from the server and kept.
+        /// </summary>
+        public async Task<Sketch> GetSketchAsync(Location location, LocationSketch locationSketch)
         {
-            return Task.Run(() => Db.Get<Sketch>(locationSketch.MobileGuid));
+            var sketch = await Task.Run(() => Db.Get<Sketch>(locationSketch.MobileGuid));
+
+            if (sketch != null)
+                return sketch;
+
+            sketch = await JsonClient.GetAsync<Sketch>(JsonClient.Url(UserManager.GetCurrentSession(true).MobileUrl, $"api/locations/{location.LocationId}/sketches/{locationSketch.MobileGuid}"));
+            Db.Save(locationSketch.MobileGuid, sketch);
+
+            return sketch;
         }
 
         /// <summary>Takes the sketch off the form, stores the location and queues the form's FormCreatedOrUpdated.</summary>
