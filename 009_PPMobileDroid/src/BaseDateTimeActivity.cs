@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using Android.App;
 using Android.OS;
 using Android.Widget;
 
@@ -30,11 +32,22 @@ namespace PP.Mobile.Droid
 
             DatePickerEditText = FindViewById<EditText>(DatePickerResource);
             TimePickerEditText = FindViewById<EditText>(TimePickerResource);
+
+            // A tap on a field opens the platform's picker at the day or time chosen so far.
+            DatePickerEditText.Click += (s, e) =>
+            {
+                var date = DateSelected ?? DateTime.Today;
+                new DatePickerDialog(this, (sender, picked) => UpdateDateDisplay(picked.Date), date.Year, date.Month - 1, date.Day).Show();
+            };
+            TimePickerEditText.Click += (s, e) =>
+                new TimePickerDialog(this, (sender, picked) => UpdateTimeDisplay(picked.HourOfDay, picked.Minute), HoursSelected, MinutesSelected,
+                    CultureInfo.CurrentCulture.DateTimeFormat.ShortTimePattern.Contains('H')).Show();
         }
 
+        /// <summary>Shows the day; DateSelected keeps the time of day given, which the time field may read.</summary>
         protected void UpdateDateDisplay(DateTime date)
         {
-            DateSelected = date.Date;
+            DateSelected = date;
             DatePickerEditText.Text = date.ToString(AppCultureManager.GetDateFormat()?.ShortDateFormat ?? "d");
         }
 

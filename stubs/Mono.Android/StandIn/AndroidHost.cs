@@ -355,6 +355,9 @@ namespace StandIn
 		public static IReadOnlyList<AndroidX.AppCompat.App.AlertDialog> Dialogs =>
 			ShownOver (TopActivity).OfType<AndroidX.AppCompat.App.AlertDialog> ().Where (d => d.IsShowing).ToList ();
 
+		/// <summary>What of the type was shown over the top activity (a date or time picker, ...), the last shown last.</summary>
+		public static IReadOnlyList<T> Shown<T> () => ShownOver (TopActivity).OfType<T> ().ToList ();
+
 		/// <summary>The texts of the toasts shown over the top activity.</summary>
 		public static IReadOnlyList<string> Toasts =>
 			ShownOver (TopActivity).OfType<Toast> ().Select (t => t.Text).ToList ();
@@ -383,6 +386,10 @@ namespace StandIn
 						sb.AppendLine ($"    - {it}");
 				} else if (item is Toast t)
 					sb.AppendLine ("  [toast] " + t.Text);
+				else if (item is DatePickerDialog date && date.IsShowing)
+					sb.AppendLine ($"  [date picker] {date.Year}-{date.Month + 1:D2}-{date.DayOfMonth:D2}");
+				else if (item is TimePickerDialog time && time.IsShowing)
+					sb.AppendLine ($"  [time picker] {time.Hour:D2}:{time.Minute:D2}");
 				else if (item is Google.Android.Material.Snackbar.Snackbar s && s.IsShown)
 					Print (sb.Append ("  [snackbar]\n"), s.View, 2);
 			}
