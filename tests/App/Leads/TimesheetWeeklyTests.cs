@@ -29,7 +29,11 @@ namespace PP.Mobile.Tests.App.Leads
 
             public DateTime Date => new DateTime(2026, 12, 8);
             public TimeSheetManager TimesheetManager => TinyIoCContainer.Current.Resolve<TimeSheetManager>();
-            public void OpenSignatureScreen(bool allWeek) => SignedForWeek = allWeek;
+            public void OpenSignatureScreen(bool allWeek)
+            {
+                SignedForWeek = allWeek;
+                StartActivity(new Intent(this, typeof(SignaturePad)).PutExtra(ExtraId.DATE, Date.Ticks).PutExtra(ExtraId.MODE, allWeek ? "Weekly" : null));
+            }
 
             protected override void OnCreate(Bundle savedInstanceState)
             {
@@ -104,6 +108,46 @@ namespace PP.Mobile.Tests.App.Leads
 
             Assert.Equal(AppStrings.approvedTimesheet, screen.FindViewById<TextView>(Resource.Id.id_timesheetStatusLabel).Text);
             Assert.Equal(Android.Views.ViewStates.Gone, screen.FindViewById(Resource.Id.id_approveButton).Visibility);
+        }
+
+        [Fact]
+        public void AWeekApprovedWithTheSignatureShowsApproved()
+        {
+            var server = AppOnHost.StartServer();
+            try
+            {
+                using var app = new AppOnHost();
+                app.SignIn(server.Url, "tech@example.com", "right-one");
+                Store(nameof(EmployeeTimesheet), new EmployeeTimesheet { Punches = { Punch(7, 8, TimeSpan.FromHours(8)), Punch(9, 8, TimeSpan.FromHours(4)) } });
+                var login = app.WaitForLogin();
+                AndroidHost.OnMainThread(() => login.StartActivity(new Intent(login, typeof(WeekScreen))));
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is WeekScreen));
+                var screen = (WeekScreen)AndroidHost.TopActivity;
+                AndroidHost.OnMainThread(screen.Week.Refresh);
+                var status = screen.FindViewById<TextView>(Resource.Id.id_timesheetStatusLabel);
+                Assert.True(AndroidHost.PumpUntil(() => status.Text == $"2 {AppStrings.unapprovedTimesheets}"));
+
+                Tap(screen.FindViewById(Resource.Id.id_approveButton));
+                var confirm = AndroidHost.Dialogs.Last();
+                Assert.False(string.IsNullOrEmpty(confirm.Message));
+                AndroidHost.OnMainThread(() => confirm.GetButton((int)DialogButtonType.Positive).PerformClick());
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is SignaturePad));
+                var pad = (SignaturePad)AndroidHost.TopActivity;
+                pad.FindViewById<global::Mobile.Core.Common.Droid.Services.SignaturePad.SignatureViews.SignaturePadView>(Resource.Id.signature).AddStroke(new System.Drawing.PointF(1, 1), new System.Drawing.PointF(8, 3));
+                var menu = new Menu();
+                AndroidHost.OnMainThread(() => pad.OnCreateOptionsMenu(menu));
+                AndroidHost.OnMainThread(() => pad.OnOptionsItemSelected(menu.FindItem(Resource.Id.action_save)));
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == screen));
+
+                AndroidHost.OnMainThread(screen.Week.Refresh);
+
+                Assert.Equal(AppStrings.approvedTimesheet, status.Text);
+                Assert.Equal(Android.Views.ViewStates.Gone, screen.FindViewById(Resource.Id.id_approveButton).Visibility);
+            }
+            finally
+            {
+                server.Stop();
+            }
         }
     }
 }

@@ -54,15 +54,27 @@ namespace PP.Mobile.Common
         static DateTime FirstDayOfWeek(DateTime date, CultureInfo culture) =>
             date.Date.AddDays(-(((int)date.DayOfWeek - (int)culture.DateTimeFormat.FirstDayOfWeek + 7) % 7));
 
-        /// <summary>Approves the day with the signature.</summary>
-        public Task UpsertTimeSheetApprovalAsync(DateTime date, Signature signature)
+        /// <summary>
+        /// Approves the day with the signature: the approval replaces the day's one in the stored
+        /// timesheet and is sent.
+        /// </summary>
+        public async Task UpsertTimeSheetApprovalAsync(DateTime date, Signature signature)
         {
             var session = UserManager.GetCurrentSession(true);
+            var approval = new EmployeeTimesheetApproval { EmployeeId = session.EmployeeId, Date = date.Date, Signature = signature };
 
-            return PersistentClient.PostAsync(new EmployeeTimesheetApproved
+            await Task.Run(() =>
+            {
+                var timesheet = Db.Get<EmployeeTimesheet>(nameof(EmployeeTimesheet)) ?? new EmployeeTimesheet();
+                timesheet.Approvals.RemoveAll(a => a.Date.Date == approval.Date);
+                timesheet.Approvals.Add(approval);
+                Db.Save(nameof(EmployeeTimesheet), timesheet);
+            });
+
+            await PersistentClient.PostAsync(new EmployeeTimesheetApproved
             {
                 Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
-                Approval = new EmployeeTimesheetApproval { EmployeeId = session.EmployeeId, Date = date.Date, Signature = signature },
+                Approval = approval,
             });
         }
 
