@@ -34,8 +34,7 @@ namespace PP.Mobile.Droid
 
         protected override async Task SaveComment(string comment)
         {
-            // Saving writes into the existing TechComment object; when it is null, this line
-            // throws even though loading succeeded.
+            // Saving writes into the order's TechComment object.
             var techComment = WorkOrder.TechComment;
             techComment.Content = comment;
             await InstructionManager.UpsertTechCommentAsync(techComment);

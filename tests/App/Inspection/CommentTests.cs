@@ -1,5 +1,6 @@
 using System.Linq;
 using Android.Widget;
+using Newtonsoft.Json.Linq;
 using PP.Mobile.Droid;
 using StandIn;
 using Xunit;
@@ -34,6 +35,22 @@ namespace PP.Mobile.Tests.App.Inspection
             Assert.Equal("demo", (string)note["Header"]["CompanyKey"]);
             Assert.Equal(7, (int)note["Header"]["OriginatingEmployeeId"]);
             Assert.True(AndroidHost.PumpUntil(() => screen.IsFinishing));
+        }
+
+        [Fact]
+        public void ACommentOnAWorkOrderWithNoneIsKeptWithTheOrderAndReopensWithIt()
+        {
+            using var visit = new InspectionVisit(data => ((JObject)data["WorkOrders"][0]).Remove("TechComment"));
+            var screen = visit.Open<CommentWorkOrder>(i => i.PutExtra(ExtraId.WORKORDER_ID, 2001), s => s.WorkOrder != null);
+
+            Save(screen, "Baited the loft.");
+
+            var note = visit.Posted("NoteCreatedOrUpdated").Single();
+            Assert.Equal(("Baited the loft.", 2001), ((string)note["Note"]["Content"], (int)note["Note"]["OrderId"]));
+            Assert.True(AndroidHost.PumpUntil(() => screen.IsFinishing));
+            var reopened = visit.Open<CommentWorkOrder>(i => i.PutExtra(ExtraId.WORKORDER_ID, 2001),
+                s => s != screen && s.FindViewById<EditText>(Resource.Id.commentText).Text != "");
+            Assert.Equal("Baited the loft.", reopened.FindViewById<EditText>(Resource.Id.commentText).Text);
         }
 
         [Fact]

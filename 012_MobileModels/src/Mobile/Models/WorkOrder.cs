@@ -26,7 +26,23 @@ namespace Mobile.Models
         public string DallanixTicketNumber { get; set; }
         public int BranchId { get; set; }
         public DateTime? TimeOut { get; set; }
-        public Note TechComment { get; set; }
+        Note techComment;
+
+        /// <summary>
+        /// The technician's comment on the order, a note of the order (its OrderId); an order
+        /// without one has an empty note of its own.
+        /// </summary>
+        public Note TechComment
+        {
+            get
+            {
+                techComment ??= new Note { MobileGuid = Guid.NewGuid().ToString() };
+                if (techComment.OrderId == 0)
+                    techComment.OrderId = WorkOrderId;
+                return techComment;
+            }
+            set => techComment = value;
+        }
         public Payment Payment { get; set; }
         public List<AreaActivity> AreaActivities { get; set; } = new List<AreaActivity>();
         public List<AreaSkipped> AreasSkipped { get; set; }
