@@ -26,13 +26,14 @@ namespace PP.Mobile.Tests.App.Inspection
           'Favorites': [ { 'MobileGuid': 'fav-1', 'Name': 'Foam 4 GAL', 'ChemicalId': 40, 'Description': 'Termite foam' }, { 'MobileGuid': 'fav-2', 'Name': 'Bait dab', 'ChemicalId': 41, 'Description': 'Ant bait' } ],
           'UnitsOfMeasure': { '1': { 'Id': 1, 'Description': 'Gallons', 'Code': 'GAL' }, '2': { 'Id': 2, 'Description': 'Ounces', 'Code': 'OZ' } } }";
 
-        static InspectionVisit Visit()
+        static InspectionVisit Visit(System.Action<JObject> more = null)
         {
             var visit = new InspectionVisit(data =>
             {
                 data["Users"][0]["Profile"]["Company"] = new JObject { ["ServiceLocale"] = "US" };
                 data["Documents"]["MaterialDocument"] = JObject.Parse(Materials);
                 data["Documents"]["TargetDocument"] = JObject.Parse("{ 'Targets': [ { 'TargetId': 31, 'Description': 'Subterranean termites' } ] }");
+                more?.Invoke(data);
             });
             var documents = TinyIoCContainer.Current.Resolve<DocumentManager>();
             documents.GetOrDownloadDocumentAsync<MaterialDocument>().Wait();
@@ -67,6 +68,38 @@ namespace PP.Mobile.Tests.App.Inspection
             Assert.Equal(new[] { "area-kitchen" }, application["AreaGuids"].Values<string>());
             Assert.Equal(new[] { 31 }, application["TargetIds"].Values<int>());
             Assert.Equal(4m, visit.StoredWorkOrder.MaterialApplications.Single().Quantity);
+        }
+
+        [Fact]
+        public void TheAreasPickedOnTheLocationsTreeAreTheApplicationsAreas()
+        {
+            using var visit = Visit(data => data["Locations"][0]["Areas"] = JArray.Parse(@"[ { 'MobileGuid': 'area-kitchen', 'Title': 'Kitchen' },
+                { 'MobileGuid': 'office', 'Title': 'Office' },
+                { 'MobileGuid': 'warehouse', 'Title': 'Warehouse', 'Category': 'Building', 'Areas': [ { 'MobileGuid': 'dock', 'ParentGuid': 'warehouse', 'Title': 'Loading dock' } ] } ]"));
+            var screen = Open(visit);
+
+            AndroidHost.OnMainThread(() => screen.FindViewById<ImageView>(Resource.Id.EditAreas).PerformClick());
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is AreaSelector));
+            var selector = (AreaSelector)AndroidHost.TopActivity;
+            var tree = selector.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(Resource.Id.recyclerView);
+            Android.Views.View Row(string title) => tree.Holders.Select(h => h.ItemView).Single(r => r.FindViewById<TextView>(Resource.Id.area_title)?.Text == title);
+            void Tick(string title) { var box = Row(title).FindViewById<CheckBox>(Resource.Id.area_checkbox); AndroidHost.OnMainThread(() => box.PerformClick()); }
+            Assert.True(AndroidHost.PumpUntil(() => tree.ChildCount == 5));
+            Assert.True(Row("Kitchen").FindViewById<CheckBox>(Resource.Id.area_checkbox).Checked);
+
+            AndroidHost.OnMainThread(() => Row("Warehouse").PerformClick());
+            Assert.True(AndroidHost.PumpUntil(() => tree.ChildCount == 2));
+            Tick("Loading dock");
+            AndroidHost.OnMainThread(selector.OnBackPressed);
+            Assert.True(AndroidHost.PumpUntil(() => tree.ChildCount == 5));
+            Tick("Office");
+            AndroidHost.SelectMenuItem(Resource.Id.action_save);
+
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == screen && screen.FindViewById<EditText>(Resource.Id.Areas).Text == "Kitchen, Office"));
+            Enter(screen, "4");
+            AndroidHost.SelectMenuItem(Resource.Id.Save);
+            var application = visit.Posted("MaterialApplicationCreatedOrUpdated").Single()["MaterialApplication"];
+            Assert.Equal(new[] { "area-kitchen", "dock", "office" }, application["AreaGuids"].Values<string>());
         }
 
         [Fact]
