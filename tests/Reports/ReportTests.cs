@@ -1,4 +1,6 @@
+using System.Linq;
 using System.Threading.Tasks;
+using PP.Mobile.Common.Resources;
 using PP.Mobile.Common.Reports;
 using ZENRIREN.Mobile.Common.Reports;
 using Enums = ZENRIREN.Mobile.Common.Reports.Enums;
@@ -43,6 +45,33 @@ namespace PP.Mobile.Tests.Reports
             Assert.Contains("Areas applied: Kitchen", text);
             Assert.Contains("Rodent Block 0.0050% 4.0000 blocks", text);
             Assert.Contains("Areas applied: Kitchen -> Device 7", text);
+        }
+
+        [Fact]
+        public async Task InspectionReportWithPricesListsTheOrdersLinesAndTotalsAfterTheConditionsMaterialsAndPestsFound()
+        {
+            using var store = new ReportStore();
+
+            var text = ReportStore.Text(await new InspectionReport().CreateAsync(2001, "Detail With Prices"));
+
+            Assert.Contains("Condition: Gap under door", text);
+            Assert.Contains("German cockroach Kitchen Sighted 2 German cockroach Kitchen -> Device 7 Captured 3", text);
+            Assert.Contains("Monthly service 1.0 $120.00 $120.00 Subtotal: $120.00 Tax: $7.80 Total: $127.80", text);
+            var sections = new[] { AppStrings.conditions, AppStrings.materialApplicationDetails, AppStrings.pestActivity, AppStrings.services }.Select(t => text.IndexOf(t + " ")).ToList();
+            Assert.Equal(sections.OrderBy(i => i), sections);
+            Assert.DoesNotContain(-1, sections);
+        }
+
+        [Fact]
+        public async Task InspectionReportWithoutPricesListsTheOrdersLinesOnly()
+        {
+            using var store = new ReportStore();
+
+            var text = ReportStore.Text(await new InspectionReport().CreateAsync(2001, "Summary Without Prices"));
+
+            Assert.Contains("Monthly service 1", text);
+            Assert.DoesNotContain("$", text);
+            Assert.DoesNotContain(AppStrings.subtotal, text);
         }
 
         [Fact]
