@@ -63,5 +63,22 @@ namespace PP.Mobile.Tests.EvviRa
 			Assert.Equal (ink, listener.Selected.Handle);
 			Assert.True (listener.AnnotationCreated);
 		}
+
+		[Fact]
+		public void AnAnnotationProviderFromJavaComesBackAndGivesThePagesAnnotationsFromJava ()
+		{
+			var ink = StandInJvm.NewObject ("com/evvira/annotations/InkAnnotation");
+			object page = null;
+			StandInJvm.Define ("com/evvira/annotations/AnnotationProvider", "getAnnotations", "(I)Ljava/util/List;", call => {
+				page = call.Args [0];
+				return StandInJvm.NewList ("java/util/ArrayList", new object [] { ink });
+			});
+
+			var provider = Java.Lang.Object.GetObject<IAnnotationProvider> (StandInJvm.NewObject ("com/evvira/annotations/AnnotationProvider"), JniHandleOwnership.TransferLocalRef);
+			var annotations = provider.GetAnnotations (2);
+
+			Assert.Equal (2, page);
+			Assert.Equal (ink, Assert.Single (annotations).Handle);
+		}
 	}
 }
