@@ -12,7 +12,7 @@ namespace Mobile.Models
         public Address Address { get; set; }
         public string FriendlyName { get; set; }
         public int LocationCode { get; set; }
-        public List<ServiceSetup> Setups { get; set; }
+        public List<ServiceSetup> Setups { get; set; } = new List<ServiceSetup>();
         public bool IsDallanix { get; set; }
         public decimal? Balance { get; set; }
         public decimal? BillToBalance { get; set; }

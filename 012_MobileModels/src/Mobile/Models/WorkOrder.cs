@@ -13,6 +13,7 @@ namespace Mobile.Models
         public int LocationId { get; set; }
         public int BillToId { get; set; }
         public string Number { get; set; }
+        public string OrderType { get; set; }
         public DateTime? TimeIn { get; set; }
         public DateTime? ExpectedTimeOfArrival { get; set; }
         public List<WorkOrderLine> Lines { get; set; } = new List<WorkOrderLine>();

@@ -2,7 +2,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using BrateMex.API.Models;
+using BrateMex.API.Responses;
+using Mobile.Core.DL;
 using Mobile.Core.SAL;
+using Mobile.Core.Utilities;
 using Mobile.Models;
 
 namespace PP.Mobile.Common
@@ -12,25 +15,33 @@ namespace PP.Mobile.Common
     {
         readonly UserManager UserManager;
         readonly PersistentClient PersistentClient;
+        readonly DatabaseProxy Db;
+        readonly IConfiguration Configuration;
 
-        public WorkOrderManager(UserManager userManager, PersistentClient persistentClient)
+        public WorkOrderManager(UserManager userManager, PersistentClient persistentClient, DatabaseProxy db, IConfiguration configuration)
         {
             UserManager = userManager;
             PersistentClient = persistentClient;
+            Db = db;
+            Configuration = configuration;
         }
 
         /// <summary>
-        /// Sends the request for a new order (as the signed-in employee) and answers the appointment
-        /// it asks for; the server gives that appointment its id when it creates the order.
+        /// Sends the request for a new order (as the signed-in employee) to the server, which creates
+        /// the order and answers it with its location; both are kept, and the answer is the new
+        /// order's appointment (its id is the order's).
         /// </summary>
         public async Task<Appointment> RequestNewOrderAsync(WorkOrderCreated order)
         {
             var session = UserManager.GetCurrentSession(true);
             order.Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId);
 
-            await PersistentClient.PostAsync(order);
+            var created = await JsonClient.PostAsync<NewOrderResponse>(JsonClient.Url(Configuration.BaseUrl, "api/clientactions/" + nameof(WorkOrderCreated)), order);
 
-            return new Appointment();
+            Db.Save(created.Location.LocationId, created.Location);
+            Db.Save(created.WorkOrder.WorkOrderId, created.WorkOrder);
+
+            return new Appointment { AppointmentId = created.WorkOrder.WorkOrderId.ToString() };
         }
 
         /// <summary>Queues EmailReport: the server mails the order's reports, with the documents and the report parameters, to the addresses.</summary>
