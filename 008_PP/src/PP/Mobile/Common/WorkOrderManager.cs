@@ -44,6 +44,21 @@ namespace PP.Mobile.Common
             return new Appointment { AppointmentId = created.WorkOrder.WorkOrderId.ToString() };
         }
 
+        /// <summary>Adds the service line to the order, keeps the order and queues WorkOrderLineCreatedOrUpdated.</summary>
+        public Task AddWorkOrderLineAsync(WorkOrder workOrder, WorkOrderLine line)
+        {
+            workOrder.Lines.Add(line);
+            Db.Save(workOrder.WorkOrderId, workOrder);
+
+            var session = UserManager.GetCurrentSession(true);
+
+            return PersistentClient.PostAsync(new WorkOrderLineCreatedOrUpdated
+            {
+                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                WorkOrderLine = line,
+            });
+        }
+
         /// <summary>Queues EmailReport: the server mails the order's reports, with the documents and the report parameters, to the addresses.</summary>
         public Task EmailReport(WorkOrder workOrder, List<EmailableReport> reports, List<string> emails, IEnumerable<string> documents, string parameters)
         {
