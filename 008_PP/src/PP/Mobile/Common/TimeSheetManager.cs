@@ -51,6 +51,14 @@ namespace PP.Mobile.Common
                 .ToList();
         }
 
+        /// <summary>The punches of the stored timesheet that start on the date's day, in order of their start.</summary>
+        public List<EmployeeTimesheetPunch> GetDailyPunches(DateTime date)
+        {
+            var timesheet = Db.Get<EmployeeTimesheet>(nameof(EmployeeTimesheet)) ?? new EmployeeTimesheet();
+
+            return timesheet.Punches.Where(p => p.Start.Date == date.Date).OrderBy(p => p.Start).ToList();
+        }
+
         static DateTime FirstDayOfWeek(DateTime date, CultureInfo culture) =>
             date.Date.AddDays(-(((int)date.DayOfWeek - (int)culture.DateTimeFormat.FirstDayOfWeek + 7) % 7));
 
