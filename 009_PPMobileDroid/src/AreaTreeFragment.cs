@@ -6,7 +6,6 @@ using Mobile.Core.Utilities;
 using Mobile.Models;
 using PP.Mobile.Common;
 using PP.Mobile.Common.Resources;
-using PP.Mobile.Droid.Activities;
 using System;
 using System.Collections.Generic;
 using System.Linq;

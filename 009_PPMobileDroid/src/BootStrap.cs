@@ -39,6 +39,7 @@ namespace PP.Mobile.Droid
             container.Register<DocumentManager>();
             container.Register<InstructionManager>();
             container.Register<AreaManager>();
+            container.Register<ConditionManager>();
             container.Register<DeviceManager>();
             container.Register<MaterialManager>();
             container.Register<CommentManager>();

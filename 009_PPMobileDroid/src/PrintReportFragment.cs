@@ -16,7 +16,6 @@ using PP.Mobile.Common;
 using PP.Mobile.Common.Reports;
 using static PP.Mobile.Common.Reports.Enums;
 using PP.Mobile.Common.Resources;
-using PP.Mobile.Droid.Activities;
 using PP.Mobile.Droid.Utilities;
 using System;
 using System.Collections.Generic;

@@ -10,7 +10,6 @@ using Mobile.Models.Documents;
 using PP.Mobile.Common;
 using PP.Mobile.Common.Resources;
 using PP.Mobile.Droid;
-using PP.Mobile.Droid.Activities;
 using StandIn;
 using TinyIoC;
 using Xunit;

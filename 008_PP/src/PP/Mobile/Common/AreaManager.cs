@@ -58,6 +58,49 @@ namespace PP.Mobile.Common
                 .ToDictionary(x => x.category, x => (IEnumerable<Area>)x.areas);
         }
 
+        /// <summary>
+        /// Puts the area on the location: a new one under the area parentAreaGuid names (at the top
+        /// when none), an existing one (by MobileGuid) in its place; stores the location and
+        /// queues AreaCreatedOrUpdated for the server.
+        /// </summary>
+        public async Task UpsertAsync(Area area, string parentAreaGuid, Location location)
+        {
+            if (Find(location.Areas, area.MobileGuid) == null)
+            {
+                var parent = parentAreaGuid == null ? null : Find(location.Areas, parentAreaGuid);
+                area.ParentGuid = parent?.MobileGuid;
+
+                if (parent == null)
+                    location.Areas.Add(area);
+                else
+                    (parent.Areas ??= new List<Area>()).Add(area);
+            }
+
+            await Task.Run(() => Db.Save(location.LocationId, location));
+
+            var session = UserManager.GetCurrentSession(true);
+            await PersistentClient.PostAsync(new AreaCreatedOrUpdated
+            {
+                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                LocationId = location.LocationId,
+                ParentAreaGuid = area.ParentGuid,
+                Area = area
+            });
+        }
+
+        /// <summary>The area of the location (at any depth) with the MobileGuid, or null.</summary>
+        public Area Find(IEnumerable<Area> areas, string mobileGuid)
+        {
+            foreach (var area in areas ?? Enumerable.Empty<Area>())
+            {
+                var found = area.MobileGuid == mobileGuid ? area : Find(area.Areas, mobileGuid);
+                if (found != null)
+                    return found;
+            }
+
+            return null;
+        }
+
         /// <summary>An area with areas under it cannot be deactivated.</summary>
         public bool CanDeactivate(Location location, Area area)
         {

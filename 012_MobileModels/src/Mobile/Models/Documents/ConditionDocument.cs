@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Mobile.Models.Documents
 {
@@ -9,5 +10,8 @@ namespace Mobile.Models.Documents
         public List<ConditionType> ConditionTypes { get; set; } = new List<ConditionType>();
         public List<Action> Actions { get; set; } = new List<Action>();
         public List<ConditionDetail> ConditionDetails { get; set; } = new List<ConditionDetail>();
+
+        /// <summary>Conditions are grouped when any of them carries a type id.</summary>
+        public bool HasConditionGroups() => Conditions.Any(c => c.ConditionTypeId.HasValue);
     }
 }

@@ -1,7 +1,7 @@
 using Mobile.Models;
 using PP.Mobile.Common;
 
-namespace PP.Mobile.Droid.Activities
+namespace PP.Mobile.Droid
 {
     /// <summary>
     /// A screen that shows a location's area tree (AreaTreeFragment): it gives the location, the
