@@ -67,7 +67,19 @@ namespace PP.Mobile.Tests.App
         public void Dispose()
         {
             AndroidHost.Stop();
-            Directory.Delete(folder, true);
+            // A background save may still be finishing its file in the folder: try again once it has.
+            for (int attempt = 0; ; attempt++)
+            {
+                try
+                {
+                    Directory.Delete(folder, true);
+                    return;
+                }
+                catch (IOException) when (attempt < 10)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+            }
         }
     }
 }
