@@ -8,7 +8,6 @@ using Android.Views;
 using Mobile.Models;
 using PP.Mobile.Common;
 using PP.Mobile.Common.Resources;
-using PP.Mobile.Droid.Activities;
 using TinyIoC;
 
 namespace PP.Mobile.Droid
