@@ -20,7 +20,7 @@ namespace PP.Mobile.Tests.App.Attachments
     public class OrderDocumentTests
     {
         /// <summary>Opens the order's screen (work order 3001 at location 300, with the document "Invoice scan") and waits for its documents.</summary>
-        static PP.Mobile.Droid.Activities.Activities OpenOrder()
+        static PP.Mobile.Droid.Activities OpenOrder()
         {
             Store(300, new Location { LocationId = 300 });
             Store(3001, new WorkOrder
@@ -29,14 +29,14 @@ namespace PP.Mobile.Tests.App.Attachments
                 Documents = new List<LocationDocument> { new LocationDocument { Id = 51, MobileGuid = "d-1", Name = "Invoice scan", FileName = "scan.pdf", OrderId = 3001 } },
             });
             var from = AndroidHost.TopActivity;
-            AndroidHost.OnMainThread(() => from.StartActivity(new Intent(null, typeof(PP.Mobile.Droid.Activities.Activities)).PutExtra(ExtraId.WORKORDER_ID, 3001)));
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is PP.Mobile.Droid.Activities.Activities));
-            var screen = (PP.Mobile.Droid.Activities.Activities)AndroidHost.TopActivity;
+            AndroidHost.OnMainThread(() => from.StartActivity(new Intent(null, typeof(PP.Mobile.Droid.Activities)).PutExtra(ExtraId.WORKORDER_ID, 3001)));
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is PP.Mobile.Droid.Activities));
+            var screen = (PP.Mobile.Droid.Activities)AndroidHost.TopActivity;
             Assert.True(AndroidHost.PumpUntil(() => Documents(screen).Length == 1));
             return screen;
         }
 
-        static RecyclerView List(Android.App.Activity screen) => screen.FindViewById<RecyclerView>(Resource.Id.recyclerView);
+        static RecyclerView List(Android.App.Activity screen) => screen.FindViewById(Resource.Id.navigationHostFragment).FindViewById<RecyclerView>(Resource.Id.recyclerView);
 
         static string[] Documents(Android.App.Activity screen) =>
             List(screen).Holders.Select(h => h.ItemView.FindViewById<TextView>(Resource.Id.location_Item_DocumentTitle).Text).ToArray();
@@ -53,7 +53,7 @@ namespace PP.Mobile.Tests.App.Attachments
                 var picked = Path.Combine(Path.GetTempPath(), "picked-" + System.Guid.NewGuid().ToString("N") + ".pdf");
                 File.WriteAllBytes(picked, new byte[] { 37, 80, 68, 70 });
 
-                AndroidHost.OnMainThread(() => screen.FindViewById(Resource.Id.textPrompt).PerformClick());
+                AndroidHost.OnMainThread(() => screen.FindViewById(Resource.Id.navigationHostFragment).FindViewById(Resource.Id.textPrompt).PerformClick());
                 var options = AndroidHost.Dialogs.Last();
                 Assert.Equal(new[] { AppStrings.takePhoto, AppStrings.takeVideo, AppStrings.takeVoice, AppStrings.pickFile }, options.Items);
                 AndroidHost.OnMainThread(() => options.ClickItem(3));
