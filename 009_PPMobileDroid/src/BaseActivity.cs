@@ -192,6 +192,28 @@ namespace PP.Mobile.Droid
             });
         }
 
+        /// <summary>
+        /// Runs work that needs the server, with no dialog; when it fails the fallback gives the
+        /// answer, and without one the user is told the app is offline and the answer is the type's
+        /// default.
+        /// </summary>
+        public async Task<T> RunTaskOffLine<T>(Func<Task<T>> task, Func<Task<T>> fallBackMethod)
+        {
+            try
+            {
+                return await task.Invoke();
+            }
+            catch (Exception e)
+            {
+                Logger.Error(e);
+                if (fallBackMethod != null)
+                    return await fallBackMethod.Invoke();
+
+                RunOnUiThread(() => Toast.MakeText(this, AppStrings.offlineError, ToastLength.Long).Show());
+                return default;
+            }
+        }
+
         /// <summary>Runs the action at once on the main thread, else posts it there.</summary>
         public void EnsureInvokeOnUIThread(Action action) => global::Mobile.Core.Common.Droid.Utility.Extensions.ActivityExtensions.EnsureInvokeOnUIThread(this, action);
 

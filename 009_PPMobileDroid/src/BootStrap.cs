@@ -70,6 +70,10 @@ namespace PP.Mobile.Droid
             container.Register<TimeSheetManager>();
             container.Register<SketchManager>();
             container.Register<LocationDocumentManager>();
+            container.Register<LeadManager>();
+            container.Register(new LocationReader(context));
+            // LeadEdit asks for the connectivity status by its class.
+            container.Register<AndroidConnectivityStatus>();
             container.Register<global::Mobile.Core.Sketch.Common.Interfaces.ISketchStrings, PP.Mobile.Common.Resources.Strings.SketchStrings>();
         }
     }

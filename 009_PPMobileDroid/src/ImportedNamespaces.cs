@@ -67,3 +67,20 @@ namespace Plugin.Media.Abstractions
 namespace PP.Mobile.Common.WS.Responses
 {
 }
+
+// LeadDetail and LeadEdit.
+namespace PP.Mobile.AppInterfaces
+{
+}
+
+namespace PP.Mobile.Common.ViewModels
+{
+}
+
+namespace Google.Android.Material.Button
+{
+}
+
+namespace PP.Mobile.Droid.Utility.Extensions
+{
+}

@@ -11,6 +11,7 @@ namespace Android.Content
 		public const string NotificationService = "notification";
 		public const string BluetoothService = "bluetooth";
 		public const string PrintService = "print";
+		public const string LocationService = "location";
 
 		Res.Resources resources;
 

@@ -91,6 +91,8 @@ namespace Android.Views
 
 		public virtual void SetBackgroundColor (Graphics.Color color) => BackgroundColor = color;
 
+		public virtual Graphics.Drawables.Drawable Background { get; set; }
+
 		/// <summary>The last background resource given (a drawable or a theme's ripple).</summary>
 		public int BackgroundResource { get; private set; }
 

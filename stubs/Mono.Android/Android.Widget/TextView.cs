@@ -32,6 +32,8 @@ namespace Android.Widget
 
 		public Paint Paint { get; } = new Paint ();
 
+		public virtual PaintFlags PaintFlags { get; set; }
+
 		string text = "";
 
 		/// <summary>Setting a different text raises TextChanged, as typing does.</summary>

@@ -56,6 +56,9 @@ namespace Java.Lang
 		/// <summary>A string as a Java value: its wrapper (Instance) gives it back.</summary>
 		public static implicit operator Object (string value) => value == null ? null : new JavaObject (value);
 
+		/// <summary>A Java string (or any value) as its text.</summary>
+		public static explicit operator string (Object value) => value?.ToString ();
+
 		public void Dispose ()
 		{
 			Dispose (true);

@@ -9,5 +9,7 @@ namespace Mobile.Models
         public bool UseMultiUnit { get; set; }
         public bool FormUseBranch { get; set; }
         public bool ShowIPM { get; set; }
+        /// <summary>The user manages leads: their lines are always listed, even a single one.</summary>
+        public bool UseLeadManagement { get; set; }
     }
 }

@@ -15,5 +15,7 @@ namespace Mobile.Models
         public string ServiceLocale { get; set; }
         public string LicenseNumber { get; set; }
         public bool IsDallanixPartner { get; set; }
+        /// <summary>How the company works its leads.</summary>
+        public LeadsVersion LeadsVersion { get; set; }
     }
 }

@@ -12,7 +12,7 @@ namespace PP.Mobile.Common
         static string Digits(string phone) => new string((phone ?? string.Empty).Where(char.IsDigit).ToArray());
 
         /// <summary>The number formatted for the culture; null reads as empty.</summary>
-        public static string FormatPhone(string phone, CultureInfo culture)
+        public static string FormatPhone(this string phone, CultureInfo culture)
         {
             var digits = Digits(phone);
 

@@ -96,6 +96,9 @@ namespace PP.Mobile.Common
         /// <summary>The label that goes before a material's registration number.</summary>
         public string EpaOrPcpNum => IsCanadaLocale() ? AppStrings.pcpNum : AppStrings.epaNum;
 
+        /// <summary>How the user's company works its leads.</summary>
+        public LeadsVersion GetLeadsVersion() => GetCompany()?.LeadsVersion ?? LeadsVersion.Default;
+
         /// <summary>The last user who signed in on this device; kept after the session ends.</summary>
         public SessionInfo GetLastLoggedInUser() => SecureStore.Retrieve<SessionInfo>(LastUserKey);
     }

@@ -9,6 +9,7 @@ namespace Mobile.Models.Documents
         public string Code { get; set; }
         public string Description { get; set; }
         public int? ClassId { get; set; }
+        public decimal Price { get; set; }
 
         public override int LookupId() => Id;
         public override string DisplayText() => Description;

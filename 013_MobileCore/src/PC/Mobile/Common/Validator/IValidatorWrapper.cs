@@ -10,5 +10,11 @@ namespace PC.Mobile.Common.Validator
         IObservable<object> Observable { get; }
 
         Func<bool> ValidatorFunc { get; }
+
+        /// <summary>Runs the check now, with its success or failure action.</summary>
+        void Validate();
+
+        /// <summary>Runs the check on each event from now on (once, however often it is called).</summary>
+        void AttachValidator();
     }
 }

@@ -7,23 +7,34 @@ namespace PC.Mobile.Common.Validator
     /// <summary>
     /// Runs a control's check each time its observable fires (and once at the start when
     /// fireEventOnInit), calling onSuccess when it passes and onFailure when it fails. With
-    /// attachValidator false nothing runs on its own; ValidatorFunc still gives the check.
+    /// attachValidator false nothing runs on its own until AttachValidator; ValidatorFunc still
+    /// gives the check. Without showErrorMessage a failed check runs no failure action; without
+    /// straightContainmentBinding the actions run only when the result differs from the last one.
+    /// Disposing it stops the runs.
     /// </summary>
-    public class ValidatorWrapper<T> : IValidatorWrapper<T>
+    public class ValidatorWrapper<T> : IValidatorWrapper<T>, IDisposable
     {
-        public ValidatorWrapper(T control, IObservable<object> observable, Func<bool> validatorFunc, Action onSuccess, Action onFailure, bool fireEventOnInit = true, bool attachValidator = true)
+        readonly Action OnSuccess;
+        readonly Action OnFailure;
+        readonly bool StraightContainmentBinding;
+        bool? LastResult;
+
+        public ValidatorWrapper(T control, IObservable<object> observable, Func<bool> validatorFunc, Action onSuccess, Action onFailure, bool fireEventOnInit = true, bool attachValidator = true, bool showErrorMessage = true, bool straightContainmentBinding = true)
         {
             Control = control;
             Observable = observable;
             ValidatorFunc = validatorFunc;
+            OnSuccess = onSuccess;
+            OnFailure = showErrorMessage ? onFailure : null;
+            StraightContainmentBinding = straightContainmentBinding;
 
             if (!attachValidator)
                 return;
 
-            Subscription = observable.Subscribe(_ => Validate(onSuccess, onFailure));
+            AttachValidator();
 
             if (fireEventOnInit)
-                Validate(onSuccess, onFailure);
+                Validate();
         }
 
         public T Control { get; }
@@ -32,14 +43,31 @@ namespace PC.Mobile.Common.Validator
 
         public Func<bool> ValidatorFunc { get; }
 
-        IDisposable Subscription { get; }
+        IDisposable Subscription { get; set; }
 
-        void Validate(Action onSuccess, Action onFailure)
+        public void Validate()
         {
-            if (ValidatorFunc())
-                onSuccess?.Invoke();
+            var valid = ValidatorFunc();
+
+            if (!StraightContainmentBinding && LastResult == valid)
+                return;
+
+            LastResult = valid;
+
+            if (valid)
+                OnSuccess?.Invoke();
             else
-                onFailure?.Invoke();
+                OnFailure?.Invoke();
+        }
+
+        public void AttachValidator()
+        {
+            Subscription ??= Observable.Subscribe(_ => Validate());
+        }
+
+        public void Dispose()
+        {
+            Subscription?.Dispose();
         }
 
         /// <summary>Fires when any of the controls' observables fires.</summary>
