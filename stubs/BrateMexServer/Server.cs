@@ -111,6 +111,7 @@ namespace BrateMexServer
                     ("GET", 4, "devices", _) when path[3] == "history" => DeviceHistory(path[2], DateTime.Parse(request.QueryString["since"], CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind)),
                     ("GET", 3, "documents", _) => Data["Documents"]?[path[2]] ?? throw new KeyNotFoundException($"No document {path[2]}."),
                     ("GET", 3, "appointments", "search") => SearchAppointments(request.QueryString["text"] ?? ""),
+                    ("GET", 3, "leads", _) => Lead(path[2]),
                     ("POST", 3, "clientactions", _) => Take(path[2], JObject.Parse(body)),
                     _ => throw new KeyNotFoundException($"No call {request.HttpMethod} {request.Url.AbsolutePath}.")
                 };
