@@ -112,6 +112,8 @@ namespace BrateMexServer
                     ("GET", 3, "documents", _) => Data["Documents"]?[path[2]] ?? throw new KeyNotFoundException($"No document {path[2]}."),
                     ("GET", 3, "appointments", "search") => SearchAppointments(request.QueryString["text"] ?? ""),
                     ("GET", 3, "leads", _) => Lead(path[2]),
+                    ("GET", 2, "notifications", _) => Notifications(int.Parse(request.QueryString["employeeId"] ?? "")),
+                    ("POST", 3, "clientactions", _) when path[2] == "WorkOrderCreated" => CreateOrder(JObject.Parse(body)),
                     ("POST", 3, "clientactions", _) => Take(path[2], JObject.Parse(body)),
                     _ => throw new KeyNotFoundException($"No call {request.HttpMethod} {request.Url.AbsolutePath}.")
                 };
