@@ -72,6 +72,7 @@ namespace PP.Mobile.Tests.App.Office
         {
             using var app = new AppOnHost();
             Store(nameof(ServiceDocument), Services);
+            Store("lead-7", new global::Mobile.Models.Lead { MobileGuid = "lead-7" });
             var classes = Open<LeadServicesClassesList>(app, new Intent(null, typeof(LeadServicesClassesList)).PutExtra(ExtraId.LEAD_ID, "lead-7"));
 
             Tap(Rows(classes, Resource.Id.recyclerview)[0]);
@@ -85,6 +86,8 @@ namespace PP.Mobile.Tests.App.Office
             Assert.Equal("lead-7", editor.Intent.GetStringExtra(ExtraId.LEAD_ID));
             Assert.Equal(31, editor.Intent.GetIntExtra(ExtraId.SERVICE_ID, -1));
             Assert.Equal("Bait station check", editor.Toolbar.Title);
+            AndroidHost.PumpUntil(() => false, 200);
+            Assert.False(editor.IsFinishing);
 
             AndroidHost.OnMainThread(editor.OnBackPressed);
             Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == services));

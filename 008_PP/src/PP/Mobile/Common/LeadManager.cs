@@ -31,7 +31,7 @@ namespace PP.Mobile.Common
 
         /// <summary>
         /// The stored lead, else the server's (then kept); null when there is no id, or the lead is
-        /// not stored and the server cannot give it.
+        /// not stored and no server (or none that answers) gives it.
         /// </summary>
         public async Task<Lead> GetLeadAysnc(string mobileGuid)
         {
@@ -40,7 +40,7 @@ namespace PP.Mobile.Common
 
             var lead = await Task.Run(() => Db.Get<Lead>(mobileGuid));
 
-            if (lead != null)
+            if (lead != null || Configuration.BaseUrl == null)
                 return lead;
 
             try
