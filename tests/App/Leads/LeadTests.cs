@@ -21,8 +21,8 @@ namespace PP.Mobile.Tests.App.Leads
     [Collection("App")]
     public class LeadTests
     {
-        /// <summary>The server stand-in holding lead-1 (Ann Lee of Corner Bakery, with the status, lines and notes given) and the services.</summary>
-        static Server StartServer(string lines = "[]", string notes = "[]", string status = "Open")
+        /// <summary>The server stand-in holding lead-1 (Ann Lee of Corner Bakery, with the status, lines, notes and next appointment given) and the services.</summary>
+        static Server StartServer(string lines = "[]", string notes = "[]", string status = "Open", string nextEvent = "'2024-03-05T15:00:00Z'")
         {
             var data = JObject.Parse(PP.Mobile.Tests.DataCore.Backend.Data);
             data["Users"][0]["Profile"]["AccessRights"] = new JObject();
@@ -33,7 +33,7 @@ namespace PP.Mobile.Tests.App.Leads
             data["Leads"] = JArray.Parse($@"[ {{ 'MobileGuid': 'lead-1', 'Company': 'Corner Bakery', 'FirstName': 'Ann', 'LastName': 'Lee',
                 'Email': 'ann@example.com', 'PhoneNumbers': [ {{ 'Description': 'Main', 'Number': '(555) 123-4567' }} ],
                 'Address': {{ 'Street': '12 Main St', 'City': 'Springfield', 'State': 'IL', 'PostalCode': '62701' }},
-                'WonStatus': '{status}', 'StartDate': '2024-03-01T10:00:00Z', 'NextEventDate': '2024-03-05T15:00:00Z',
+                'WonStatus': '{status}', 'StartDate': '2024-03-01T10:00:00Z', 'NextEventDate': {nextEvent},
                 'Lines': {lines}, 'Notes': {notes} }} ]");
             return Server.Start(data);
         }
@@ -207,6 +207,35 @@ namespace PP.Mobile.Tests.App.Leads
                 Assert.True(AndroidHost.PumpUntil(() => !detail.FindViewById(Resource.Id.rlListSchedule).Enabled));
                 Assert.Equal("Won", (string)LastPosted(server, "LeadCreatedOrUpdated")["Lead"]["WonStatus"]);
                 Assert.Equal("Won", TinyIoCContainer.Current.Resolve<LeadManager>().GetLeadAysnc("lead-1").Result.WonStatus);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void ReschedulingAnUnscheduledLeadQueuesTheDayAndTimeChosenAndShowsThem()
+        {
+            var server = StartServer(nextEvent: "null");
+            try
+            {
+                using var app = new AppOnHost();
+                SignIn(app, server);
+                var detail = OpenLead(app);
+                Assert.Equal(AppStrings.unScheduled, Text(detail, Resource.Id.tvScheduleText));
+
+                var before = DateTime.Now;
+                Tap(detail.FindViewById(Resource.Id.rlListSchedule));
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is Reschedule));
+                var reschedule = AndroidHost.TopActivity;
+                Assert.True(AndroidHost.PumpUntil(() => Text(reschedule, Resource.Id.time_picker) != ""));
+                AndroidHost.SelectMenuItem(Resource.Id.action_save);
+
+                var next = (DateTime)LastPosted(server, "LeadCreatedOrUpdated")["Lead"]["NextEventDate"];
+                Assert.InRange(next.ToLocalTime(), before.AddSeconds(-before.Second - 1), DateTime.Now);
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == detail && Text(detail, Resource.Id.tvScheduleText) != AppStrings.unScheduled));
+                Assert.Contains(next.ToLocalTime().ToShortTimeString(), Text(detail, Resource.Id.tvScheduleText));
             }
             finally
             {
