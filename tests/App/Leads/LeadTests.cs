@@ -119,6 +119,40 @@ namespace PP.Mobile.Tests.App.Leads
         }
 
         [Fact]
+        public void ALeadEditedFromItsDetailKeepsItsIdAndShowsTheChanges()
+        {
+            var server = StartServer();
+            try
+            {
+                using var app = new AppOnHost();
+                SignIn(app, server);
+                var detail = OpenLead(app);
+
+                AndroidHost.SelectMenuItem(Resource.Id.tbOverflowMenuItemEditLead);
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is LeadEdit));
+                var edit = AndroidHost.TopActivity;
+                var address = edit.FindViewById<AddressControl>(Resource.Id.address_control);
+                Assert.True(AndroidHost.PumpUntil(() => address.Street.Text == "12 Main St"));
+                Assert.Equal("Ann", Text(edit, Resource.Id.et_first_name));
+                AndroidHost.OnMainThread(() =>
+                {
+                    edit.FindViewById<EditText>(Resource.Id.et_cell_phone).Text = "5559876543";
+                    edit.FindViewById<EditText>(Resource.Id.et_email).Text = "orders@cornerbakery.example";
+                });
+                Tap(edit.FindViewById(Resource.Id.add_or_edit));
+
+                var lead = (JObject)LastPosted(server, "LeadCreatedOrUpdated")["Lead"];
+                Assert.Equal(("lead-1", "orders@cornerbakery.example", "Open"), ((string)lead["MobileGuid"], (string)lead["Email"], (string)lead["WonStatus"]));
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == detail && Text(detail, Resource.Id.tvEmailAddress) == "orders@cornerbakery.example"));
+                Assert.Equal("(555) 987-6543", Text(detail, Resource.Id.tvMobilePhoneNumber));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
         public void LeadDetailShowsTheLeadWithItsLinesAndNotes()
         {
             var server = StartServer(
