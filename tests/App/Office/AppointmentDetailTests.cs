@@ -25,6 +25,8 @@ namespace PP.Mobile.Tests.App.Office
                 using var app = new AppOnHost();
                 app.SignIn(server.Url, "tech@example.com", "right-one");
                 var screen = OfficeScreens.Open<OrderNew>(app, new Intent(null, typeof(OrderNew)).PutExtra(ExtraId.LOCATION_ID, 100).PutExtra(ExtraId.LOCATION_FRIENDLYNAME, "Corner Bakery"));
+                var types = screen.FindViewById<Spinner>(Resource.Id.order_type_spinner);
+                Assert.True(AndroidHost.PumpUntil(() => types.Adapter?.Count > 0));
                 AndroidHost.OnMainThread(() => screen.FindViewById<EditText>(Resource.Id.instructions).Text = "Side gate");
 
                 AndroidHost.SelectMenuItem(Resource.Id.action_save);
