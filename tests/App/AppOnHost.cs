@@ -60,14 +60,27 @@ namespace PP.Mobile.Tests.App
                 login.FindViewById<EditText>(Resource.Id.password).Text = password;
                 login.FindViewById<Button>(Resource.Id.signIn).PerformClick();
             });
-            AndroidHost.PumpUntil(() => Application.UserManager.HasCurrentSession() || login.FindViewById<TextView>(Resource.Id.errorMessage).Text != "");
+            // Done when the sign-in's progress dialog has gone with a session kept, or with a message.
+            AndroidHost.PumpUntil(() => (Application.UserManager.HasCurrentSession() && !AndroidHost.Dialogs.Any()) || login.FindViewById<TextView>(Resource.Id.errorMessage).Text != "");
             return login;
         }
 
         public void Dispose()
         {
             AndroidHost.Stop();
-            Directory.Delete(folder, true);
+            // A background save may still be finishing its file in the folder: try again once it has.
+            for (int attempt = 0; ; attempt++)
+            {
+                try
+                {
+                    Directory.Delete(folder, true);
+                    return;
+                }
+                catch (IOException) when (attempt < 10)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+            }
         }
     }
 }
