@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Android.App;
 using Android.Content;
 using Android.Views;
 using Android.Widget;
@@ -249,27 +250,41 @@ namespace PP.Mobile.Tests.App.Leads
         }
 
         [Fact]
-        public void ReschedulingAnUnscheduledLeadQueuesTheDayAndTimeChosenAndShowsThem()
+        public void ARescheduleStartsAtTheLeadsAppointmentAndQueuesTheNewDayAndTime()
         {
-            var server = StartServer(nextEvent: "null");
+            var server = StartServer();
             try
             {
                 using var app = new AppOnHost();
                 SignIn(app, server);
                 var detail = OpenLead(app);
-                Assert.Equal(AppStrings.unScheduled, Text(detail, Resource.Id.tvScheduleText));
 
-                var before = DateTime.Now;
                 Tap(detail.FindViewById(Resource.Id.rlListSchedule));
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is Reschedule));
                 var reschedule = AndroidHost.TopActivity;
-                Assert.True(AndroidHost.PumpUntil(() => Text(reschedule, Resource.Id.time_picker) != ""));
+                var current = new DateTime(2024, 3, 5, 15, 0, 0, DateTimeKind.Utc).ToLocalTime();
+                Assert.True(AndroidHost.PumpUntil(() => Text(reschedule, Resource.Id.time_picker) == current.ToString("t")));
+
+                Tap(reschedule.FindViewById(Resource.Id.date_picker));
+                var day = AndroidHost.Shown<DatePickerDialog>().Last();
+                Assert.Equal((current.Year, current.Month - 1, current.Day), (day.Year, day.Month, day.DayOfMonth));
+                AndroidHost.OnMainThread(() =>
+                {
+                    day.UpdateDate(2031, 4, 9);
+                    day.GetButton((int)DialogButtonType.Positive).PerformClick();
+                });
+                Tap(reschedule.FindViewById(Resource.Id.time_picker));
+                var time = AndroidHost.Shown<TimePickerDialog>().Last();
+                AndroidHost.OnMainThread(() =>
+                {
+                    time.UpdateTime(14, 35);
+                    time.GetButton((int)DialogButtonType.Positive).PerformClick();
+                });
                 AndroidHost.SelectMenuItem(Resource.Id.action_save);
 
-                var next = (DateTime)LastPosted(server, "LeadCreatedOrUpdated")["Lead"]["NextEventDate"];
-                Assert.InRange(next.ToLocalTime(), before.AddSeconds(-before.Second - 1), DateTime.Now);
-                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == detail && Text(detail, Resource.Id.tvScheduleText) != AppStrings.unScheduled));
-                Assert.Contains(next.ToLocalTime().ToShortTimeString(), Text(detail, Resource.Id.tvScheduleText));
+                var next = new DateTime(2031, 5, 9, 14, 35, 0, DateTimeKind.Local).ToUniversalTime();
+                Assert.Equal(next, ((DateTime)LastPosted(server, "LeadCreatedOrUpdated")["Lead"]["NextEventDate"]).ToUniversalTime());
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == detail && Text(detail, Resource.Id.tvScheduleText).Contains(next.ToLocalTime().ToShortTimeString())));
             }
             finally
             {
