@@ -8,5 +8,9 @@ namespace BrateMex.API.Responses
         public bool Success;
         public string Message;
         public string ApprovalNumber;
+        /// <summary>The error a card processor's payment page posts back, if any.</summary>
+        public string Error;
+        /// <summary>The transaction a card processor's payment page posts back.</summary>
+        public TransactionResponse TransactionResponse;
     }
 }

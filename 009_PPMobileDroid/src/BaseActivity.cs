@@ -130,6 +130,9 @@ namespace PP.Mobile.Droid
             EnsureRunOnUiThread(() => Android.Widget.Toast.MakeText(context, text, length).Show());
         }
 
+        /// <summary>Shows the text in a short toast, on the main thread.</summary>
+        public void ShowToast(string text) => ShowToast(this, text, ToastLength.Short);
+
         public override void OnBackPressed()
         {
             GoBack();

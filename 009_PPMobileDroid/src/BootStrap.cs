@@ -71,6 +71,13 @@ namespace PP.Mobile.Droid
             container.Register<SketchManager>();
             container.Register<LocationDocumentManager>();
             container.Register<global::Mobile.Core.Sketch.Common.Interfaces.ISketchStrings, PP.Mobile.Common.Resources.Strings.SketchStrings>();
+            container.Register<MobileWalletManager>();
+            container.Register<PP.Mobile.Common.Managers.ElementManager>();
+            container.Register<PP.Mobile.Common.Managers.CardOnFileManager>();
+            container.Register<global::Mobile.Core.CheckScanner.Common.FTNI.FTNIManager>();
+            container.Register<global::Mobile.Core.MobileWallet.Droid.CalraNixUtility>();
+            container.Register<global::Mobile.Core.MobileWallet.Droid.IMobileWalletStrings, PP.Mobile.Common.Resources.Strings.MobileWalletStrings>();
+            container.Register<DeviceUtility>();
         }
     }
 }

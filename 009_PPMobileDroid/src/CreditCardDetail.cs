@@ -13,7 +13,7 @@ using Android.Views;
 using Android.Widget;
 
 using PP.Mobile.Common;
-using PP.Mobile.Common.Constants;
+using static PP.Mobile.Common.Constants;
 using PP.Mobile.Common.Managers;
 using PP.Mobile.Common.RequestObjects;
 using PP.Mobile.Common.Resources;
@@ -30,6 +30,8 @@ using Android.Text;
 using Com.Calranix.Api.Shared;
 using BrateMex.API.Responses;
 using Location = Mobile.Models.Location;
+using Device = Com.Calranix.Api.Shared.Device;
+using Result = Android.App.Result;
 
 namespace PP.Mobile.Droid
 {
@@ -143,7 +145,7 @@ namespace PP.Mobile.Droid
             SetRequiredFields();
             switch (SubPaymentProcessor)
             {
-                case SubPaymentProcessor.CyberSource:
+                case SubPaymentProcessor.Cybersource:
                     InitializeFieldsForCyberSourcePayments();
                     break;
                 case SubPaymentProcessor.Adyen: 
@@ -267,7 +269,7 @@ namespace PP.Mobile.Droid
 
             // The postal code is reformatted only for CyberSource. The cursor is then moved to the
             // end, because setting Text resets the selection.
-            if (SubPaymentProcessor == SubPaymentProcessor.CyberSource && text.ShouldPostalCodeBeFormatted(out string newTextValue))
+            if (SubPaymentProcessor == SubPaymentProcessor.Cybersource && text.ShouldPostalCodeBeFormatted(out string newTextValue))
             {
                 AddressControl.ZipCode.Text = newTextValue;
                 AddressControl.ZipCode.SetSelection(AddressControl.ZipCode.Text.Length);

@@ -5,6 +5,7 @@ namespace PP.Mobile.Droid
     using Android.Content.PM;
     using Android.OS;
     using Android.Widget;
+    using BrateMex.API.Responses;
     using global::Mobile.Models;
     using global::Mobile.Models.Common;
     using Newtonsoft.Json;

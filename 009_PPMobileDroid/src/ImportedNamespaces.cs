@@ -1,5 +1,6 @@
 // Namespaces that the app's files import but of which they use no type: declared here, empty, so
-// that the imports resolve (ServiceSetupListAdapter, SketchPadBar*List, SentriconInspectionTabViewPagerAdapter, AreaTreeSelectionFragment, EmailReportFragment).
+// that the imports resolve (ServiceSetupListAdapter, SketchPadBar*List, SentriconInspectionTabViewPagerAdapter, AreaTreeSelectionFragment, EmailReportFragment,
+// and the payment screens below).
 namespace Google.Android.Material.Chip
 {
 }
@@ -65,5 +66,22 @@ namespace Plugin.Media.Abstractions
 }
 
 namespace PP.Mobile.Common.WS.Responses
+{
+}
+
+// PaymentFragment, CreditCardDetail and ExternalDeviceActivity.
+namespace Mobile.Common
+{
+}
+
+namespace Mobile.Common.Droid.Extensions
+{
+}
+
+namespace PP.Mobile.Common.RequestObjects
+{
+}
+
+namespace Com.Calranix.Api.Shared.Cte.Messages
 {
 }

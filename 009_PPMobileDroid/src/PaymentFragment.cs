@@ -25,7 +25,7 @@ using Mobile.Models.Documents;
 using Mobile.Models.MobileWallet;
 using BrateMex.API.Responses;
 using PP.Mobile.Common;
-using PP.Mobile.Common.Constants;
+using Constants = PP.Mobile.Common.Constants;
 using PP.Mobile.Common.Managers;
 using PP.Mobile.Common.Resources;
 using PP.Mobile.Common.Utilities;
@@ -36,6 +36,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Environment = System.Environment;
+using Device = Com.Calranix.Api.Shared.Device;
 
 namespace PP.Mobile.Droid
 {
@@ -385,7 +386,7 @@ namespace PP.Mobile.Droid
             CreditCardProcessButton.AddClickHandler(() =>
             {
                 var status = PaymentUtils.CanTakeCreditCardPayment(PaymentAmountInput.Text, CardNameInput.Text, UserManager.IsCanadaLocale());
-                if (status == PaymentUtils.ErrorMessageTypeEnum.SUCCESS)
+                if (status == PaymentUtils.ErrorMessageTypeEnum.OK)
                 {
                     if (CardsOnFileAdapter.SelectedItem == null)
                     {
@@ -417,7 +418,7 @@ namespace PP.Mobile.Droid
             {
                 PaymentUtils.ErrorMessageTypeEnum errorMsg = PaymentUtils.CanTakeACHPayment(PaymentAmountInput.Text, ACHRoutingNumberInput.Text, ACHAccountNumberInput.Text);
 
-                if (errorMsg == PaymentUtils.ErrorMessageTypeEnum.SUCCESS)
+                if (errorMsg == PaymentUtils.ErrorMessageTypeEnum.OK)
                 {
                     ChargeACHAccount();
                 }
@@ -986,13 +987,13 @@ namespace PP.Mobile.Droid
 
             switch (errorMessage)
             {
-                case PaymentUtils.ErrorMessageTypeEnum.EXCIDE_PAYMENT:
+                case PaymentUtils.ErrorMessageTypeEnum.AMOUNT:
                     error = AppStrings.paymentAmountExcided;
                     break;
-                case PaymentUtils.ErrorMessageTypeEnum.INVALID_AMOUNT:
+                case PaymentUtils.ErrorMessageTypeEnum.AMOUNTFIELD:
                     error = AppStrings.paymentAmountInvalid;
                     break;
-                case PaymentUtils.ErrorMessageTypeEnum.EMPTY_NUMBER:
+                case PaymentUtils.ErrorMessageTypeEnum.OPTIONAL:
                     switch (paymentType)
                     {
                         case global::Mobile.Models.Common.PaymentType.Check:
@@ -1003,10 +1004,10 @@ namespace PP.Mobile.Droid
                             break;
                     }
                     break;
-                case PaymentUtils.ErrorMessageTypeEnum.SOME_FIELDS_EMPTY:
+                case PaymentUtils.ErrorMessageTypeEnum.ACH:
                     error = AppStrings.achAccountNotSelected;
                     break;
-                case PaymentUtils.ErrorMessageTypeEnum.EMPTY_AMOUNT_OR_NAME:
+                case PaymentUtils.ErrorMessageTypeEnum.ERROR:
                     error = AppStrings.requiredFields;
                     break;
             }

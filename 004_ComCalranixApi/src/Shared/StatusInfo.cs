@@ -35,6 +35,15 @@ namespace Com.Calranix.Api.Shared {
 		protected StatusInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='StatusInfo']/method[@name='getStatus' and count(parameter)=0]"
+		[Register ("getStatus", "()Lcom/calranix/api/shared/StatusInfo$Status;", "")]
+		public unsafe global::Com.Calranix.Api.Shared.StatusInfo.Status GetStatus ()
+		{
+			const string __id = "getStatus.()Lcom/calranix/api/shared/StatusInfo$Status;";
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.StatusInfo.Status> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='StatusInfo.Status']"
 		[Register ("com/calranix/api/shared/StatusInfo$Status", DoNotGenerateAcw=true)]
@@ -65,6 +74,26 @@ namespace Com.Calranix.Api.Shared {
 
 			internal Status (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='StatusInfo.Status']/field[@name='WAITING_FOR_CARD']"
+			[Register ("WAITING_FOR_CARD")]
+			public static global::Com.Calranix.Api.Shared.StatusInfo.Status WaitingForCard {
+				get {
+					const string __id = "WAITING_FOR_CARD.Lcom/calranix/api/shared/StatusInfo$Status;";
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.StatusInfo.Status> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='StatusInfo.Status']/field[@name='WAITING_HOST_SEND']"
+			[Register ("WAITING_HOST_SEND")]
+			public static global::Com.Calranix.Api.Shared.StatusInfo.Status WaitingHostSend {
+				get {
+					const string __id = "WAITING_HOST_SEND.Lcom/calranix/api/shared/StatusInfo$Status;";
+					var __v = _members.StaticFields.GetObjectValue (__id);
+					return global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Shared.StatusInfo.Status> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				}
 			}
 		}
 	}

@@ -44,6 +44,9 @@ namespace Android.App
 
 		public LayoutInflater LayoutInflater => LayoutInflater.From (this);
 
+		/// <summary>The view that has the focus: none, as no view takes input focus on the stand-in.</summary>
+		public virtual View CurrentFocus => null;
+
 		public virtual MenuInflater MenuInflater => new MenuInflater ();
 
 		/// <summary>The options menu the host made with OnCreateOptionsMenu, for the screen print.</summary>

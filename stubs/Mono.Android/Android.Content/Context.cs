@@ -11,6 +11,7 @@ namespace Android.Content
 		public const string NotificationService = "notification";
 		public const string BluetoothService = "bluetooth";
 		public const string PrintService = "print";
+		public const string InputMethodService = "input_method";
 
 		Res.Resources resources;
 
@@ -32,6 +33,10 @@ namespace Android.Content
 		public virtual Res.Resources.Theme Theme { get; } = new Res.Resources.Theme ();
 
 		public string GetString (int resId) => Resources.GetString (resId);
+
+		public virtual ContentResolver ContentResolver => contentResolver ??= new ContentResolver ();
+
+		ContentResolver contentResolver;
 
 		/// <summary>The app's private folder (the host's FilesDir).</summary>
 		public virtual Java.IO.File FilesDir => new Java.IO.File (AndroidHost.FilesDir);

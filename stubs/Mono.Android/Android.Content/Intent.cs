@@ -97,6 +97,7 @@ namespace Android.Content
 		public virtual Intent PutExtra (string name, bool value) => Put (name, value);
 		public virtual Intent PutExtra (string name, int value) => Put (name, value);
 		public virtual Intent PutExtra (string name, long value) => Put (name, value);
+		public virtual Intent PutExtra (string name, double value) => Put (name, value);
 		public virtual Intent PutExtra (string name, string value) => Put (name, value);
 		public virtual Intent PutExtra (string name, int [] value) => Put (name, value);
 		public virtual Intent PutExtra (string name, string [] value) => Put (name, value);
@@ -115,6 +116,8 @@ namespace Android.Content
 		public virtual bool GetBooleanExtra (string name, bool defaultValue) => extras.TryGetValue (name, out var v) && v is bool b ? b : defaultValue;
 
 		public virtual int GetIntExtra (string name, int defaultValue) => extras.TryGetValue (name, out var v) && v is int i ? i : defaultValue;
+
+		public virtual double GetDoubleExtra (string name, double defaultValue) => extras.TryGetValue (name, out var v) && v is double d ? d : defaultValue;
 
 		public virtual string GetStringExtra (string name) => extras.TryGetValue (name, out var v) ? v as string : null;
 

@@ -35,6 +35,11 @@ namespace Android.Views
 
 		public virtual float Alpha { get; set; } = 1f;
 
+		/// <summary>The token of the window the view is attached to.</summary>
+		public Android.OS.IBinder WindowToken => Context is Android.App.Activity ? windowToken : null;
+
+		static readonly Android.OS.IBinder windowToken = new Android.OS.Binder ();
+
 		/// <summary>Its width in pixels once laid out; the stand-in lays nothing out.</summary>
 		public int Width { get; internal set; }
 

@@ -34,6 +34,18 @@ namespace Android.Views
 		/// <summary>Where the window is placed and its size.</summary>
 		public WindowManagerLayoutParams Attributes { get; } = new WindowManagerLayoutParams ();
 
+		/// <summary>How the window makes room for the soft keyboard.</summary>
+		public SoftInput SoftInputMode { get; private set; }
+
+		public virtual void SetSoftInputMode (SoftInput mode) => SoftInputMode = mode;
+
+		/// <summary>Sets the window's width and height (pixels, or a LayoutParams size).</summary>
+		public virtual void SetLayout (int width, int height)
+		{
+			Attributes.Width = width;
+			Attributes.Height = height;
+		}
+
 		/// <summary>The FEATURE_* flags asked for.</summary>
 		internal int Features { get; set; }
 

@@ -20,5 +20,10 @@ namespace Android.Widget
 		public Android.Graphics.Drawables.Drawable Drawable { get; private set; }
 
 		public virtual void SetImageDrawable (Android.Graphics.Drawables.Drawable drawable) => Drawable = drawable;
+
+		/// <summary>The drawable resource shown (0: none).</summary>
+		public int ImageResource { get; private set; }
+
+		public virtual void SetImageResource (int resId) => ImageResource = resId;
 	}
 }

@@ -56,6 +56,11 @@ namespace Android.Widget
 			TextFormatted = text;
 		}
 
+		public void SetText (string text, BufferType type) => Text = text;
+
+		/// <summary>The paint flags the text is drawn with (underlined, struck through).</summary>
+		public virtual PaintFlags PaintFlags { get; set; }
+
 		/// <summary>How taps on the text's links are handled (LinkMovementMethod opens them).</summary>
 		public Android.Text.Method.IMovementMethod MovementMethod { get; set; }
 

@@ -34,6 +34,8 @@ namespace AndroidX.Fragment.App
 
 		public Context Context => Activity;
 
+		public Context RequireContext () => RequireActivity ();
+
 		public Android.Content.Res.Resources Resources => Activity.Resources;
 
 		public View View { get; internal set; }

@@ -47,6 +47,9 @@ namespace AndroidX.Fragment.App
 			return this;
 		}
 
+		/// <summary>The transaction goes on the back stack; the stand-in keeps no back stack of fragments, so Back leaves the screen.</summary>
+		public virtual FragmentTransaction AddToBackStack (string name) => this;
+
 		public virtual int Commit ()
 		{
 			new Handler (Looper.MainLooper).Post (() => steps.ForEach (s => s ()));

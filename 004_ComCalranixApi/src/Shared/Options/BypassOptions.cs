@@ -7,7 +7,7 @@ namespace Com.Calranix.Api.Shared.Options {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.calranix.api.shared.options']/class[@name='BypassOptions']"
 	[Register ("com/calranix/api/shared/options/BypassOptions", DoNotGenerateAcw=true)]
-	public partial class BypassOptions : global::Java.Lang.Object {
+	public partial class BypassOptions : global::Com.Calranix.Api.Shared.Options.Options {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/calranix/api/shared/options/BypassOptions", typeof (BypassOptions));
 
 		internal static new IntPtr class_ref {

@@ -9,5 +9,15 @@ namespace Mobile.Models
         public bool UseMultiUnit { get; set; }
         public bool FormUseBranch { get; set; }
         public bool ShowIPM { get; set; }
+        public bool TakeCreditCardPayments { get; set; }
+        /// <summary>Checks may be scanned and processed, not only noted.</summary>
+        public bool MobileCheckScanning { get; set; }
+        public bool IsAddCardOnFileAllowed { get; set; }
+        public bool UseACHBilling { get; set; }
+        public bool UseNACHA { get; set; }
+        /// <summary>The company takes payments through its own processor (a subscriber of the payment service).</summary>
+        public bool IsSubs { get; set; }
+        /// <summary>Card readers (the mobile wallet) take card payments.</summary>
+        public bool UseMobileWallet { get; set; }
     }
 }

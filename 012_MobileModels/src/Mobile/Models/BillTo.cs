@@ -1,4 +1,5 @@
 using Mobile.Core.BL.Contracts;
+using Mobile.Models.Common;
 
 namespace Mobile.Models
 {
@@ -6,5 +7,8 @@ namespace Mobile.Models
     {
         public int BillToId { get; set; }
         public string BillToName { get; set; }
+        public string FirstName { get; set; }
+        public string LastName { get; set; }
+        public Address Address { get; set; }
     }
 }

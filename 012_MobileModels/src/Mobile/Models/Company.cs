@@ -15,5 +15,11 @@ namespace Mobile.Models
         public string ServiceLocale { get; set; }
         public string LicenseNumber { get; set; }
         public bool IsDallanixPartner { get; set; }
+
+        /// <summary>The processor the company's card payments go through, as the server names it; none when they go through the server itself.</summary>
+        public string SubPaymentProcessor { get; set; }
+
+        /// <summary>The card reader SDK's secret for the company.</summary>
+        public string MobileWalletSecretKey { get; set; }
     }
 }

@@ -29,5 +29,8 @@ namespace Mobile.Models
         public List<Contact> Contacts { get; set; } = new List<Contact>();
         public List<Form> Forms { get; set; } = new List<Form>();
         public List<LocationSketch> Sketches { get; set; } = new List<LocationSketch>();
+        public int BranchId { get; set; }
+        /// <summary>The cards and ACH accounts kept on file for the location (an ACH account has its account number).</summary>
+        public List<CreditCard> CreditCards { get; set; } = new List<CreditCard>();
     }
 }

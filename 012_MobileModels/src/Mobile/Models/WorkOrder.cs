@@ -47,5 +47,20 @@ namespace Mobile.Models
         public List<WorkOrderReport> Reports { get; set; } = new List<WorkOrderReport>();
         public List<AttachedDocument> Documents { get; set; } = new List<AttachedDocument>();
         public List<string> ConditionDocuments { get; set; } = new List<string>();
+
+        /// <summary>The signed-in technician is the order's primary technician, who takes its payment.</summary>
+        public bool IsPrimaryTech { get; set; }
+
+        /// <summary>The order's services are charged to the customer.</summary>
+        public bool Billable { get; set; }
+
+        /// <summary>The card on file (its masked number) that the order is billed to by itself; none when it is not.</summary>
+        public string AutoBillCreditCard { get; set; }
+
+        public bool IsBillable() => Billable;
+
+        public bool IsAutoBill() => !string.IsNullOrEmpty(AutoBillCreditCard);
+
+        public string GetAutoBillCreditCard() => AutoBillCreditCard;
     }
 }

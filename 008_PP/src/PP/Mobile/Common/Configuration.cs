@@ -34,9 +34,26 @@ namespace PP.Mobile.Common
         public string FTNITestUrl => "https://test.ftnirdc.com/WebApi2";
         public string FTNIProdUrl => "https://mobile2.ftnirdc.com";
 
+        /// <summary>
+        /// The setting (an environment variable) that gives the address of the machine serving the
+        /// payment gateways: check/ACH processing, card processing, card storage and the mobile
+        /// wallet's back end; without it, this machine's stand-ins at port 5090.
+        /// </summary>
+        public const string PaymentGatewaysSetting = "PP_PAYMENT_GATEWAYS";
+
+        public string CardProcessingUrl { get; set; }
+        public string CardStorageUrl { get; set; }
+        public string MobileWalletUrl { get; set; }
+
         public Configuration(ISecureStore secureStore)
         {
             SecureStore = secureStore;            
+
+            var gateways = (Environment.GetEnvironmentVariable(PaymentGatewaysSetting) ?? "http://127.0.0.1:5090").TrimEnd('/');
+            FTNIBaseUrl = gateways + "/ftni";
+            CardProcessingUrl = gateways + "/cardprocessing";
+            CardStorageUrl = gateways + "/cardstorage";
+            MobileWalletUrl = gateways + "/mobilewallet";
         }
 
         /// <summary>

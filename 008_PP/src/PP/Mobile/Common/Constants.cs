@@ -415,7 +415,8 @@ namespace PP.Mobile.Common
         public enum PaymentSource
         {
             CyberSource,
-            Other
+            Other,
+            BrateMex
         }
 
         public static class PaymentTypes

@@ -35,6 +35,35 @@ namespace PP.Mobile.Common
             }
         }
 
+        /// <summary>
+        /// Keeps the card that the card storage page stored with the location (in the store) and
+        /// queues it as CreditCardCreatedOrUpdated.
+        /// </summary>
+        public void AddCreditCard(Location location, CreditCardCreated cardCreated)
+        {
+            AddCreditCard(location, new CreditCard
+            {
+                CardPointer = cardCreated.CreditCard?.CardToken,
+                MaskedCardNumber = cardCreated.CreditCard?.AccountNumber,
+                NameOnCard = cardCreated.CreditCard?.NameOnCard,
+            });
+        }
+
+        /// <summary>Keeps the card (or ACH account) on file with the location and queues it as CreditCardCreatedOrUpdated.</summary>
+        public void AddCreditCard(Location location, CreditCard card)
+        {
+            location.CreditCards.Add(card);
+            Db.Save(location.LocationId, location);
+
+            var session = TinyIoC.TinyIoCContainer.Current.Resolve<UserManager>().GetCurrentSession(true);
+
+            _ = TinyIoC.TinyIoCContainer.Current.Resolve<PersistentClient>().PostAsync(new BrateMex.API.Models.CreditCardCreatedOrUpdated
+            {
+                Header = BrateMex.API.Models.StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Payment = new Payment { CardPointer = card.CardPointer, CardNumber = card.MaskedCardNumber ?? card.ACHAccountNumber, NameOnCard = card.NameOnCard },
+            });
+        }
+
         /// <summary>Stores the location as edited and queues its update for the server.</summary>
         public async Task UpdateAsync(Location location)
         {

@@ -7,6 +7,8 @@ using Mobile.Core.SAL;
 using Mobile.Core.Utilities;
 using Mobile.Models;
 using Mobile.Models.Common;
+using Mobile.Models.MobileWallet;
+using PP.Mobile.Common.Models;
 using PP.Mobile.Common.Resources;
 
 namespace PP.Mobile.Common
@@ -18,6 +20,8 @@ namespace PP.Mobile.Common
     public class UserManager
     {
         public const string SessionKey = "BrateMexMobileUserSession";
+        /// <summary>The key the card reader's session is kept under; it outlives the user's session.</summary>
+        public const string CalranixSessionKey = "CalranixSession";
         const string LastUserKey = "BrateMexMobileLastUser";
 
         readonly ISecureStore SecureStore;
@@ -95,6 +99,38 @@ namespace PP.Mobile.Common
 
         /// <summary>The label that goes before a material's registration number.</summary>
         public string EpaOrPcpNum => IsCanadaLocale() ? AppStrings.pcpNum : AppStrings.epaNum;
+
+        /// <summary>
+        /// Where the company's card payments go: through the server itself (BrateMex) when the
+        /// company names no processor of its own, else as the processor's capabilities read its name.
+        /// </summary>
+        public Constants.PaymentSource GetPaymentSource()
+        {
+            var processor = GetCompany()?.SubPaymentProcessor;
+
+            return string.IsNullOrEmpty(processor)
+                ? Constants.PaymentSource.BrateMex
+                : new PaymentProcessorCapabilitiesModel { SubPaymentProcessor = processor }.GetPaymentSource();
+        }
+
+        /// <summary>The company's own card processor (Other when it names none the app knows).</summary>
+        public Constants.SubPaymentProcessor GetSubPaymentProcessor()
+        {
+            return System.Enum.TryParse<Constants.SubPaymentProcessor>(GetCompany()?.SubPaymentProcessor, true, out var processor)
+                ? processor
+                : Constants.SubPaymentProcessor.Other;
+        }
+
+        /// <summary>The card reader's session: the reader paired last on this device, with the company's SDK secret.</summary>
+        public CalranixSession GetCalranixSession()
+        {
+            var session = SecureStore.Retrieve<CalranixSession>(CalranixSessionKey) ?? new CalranixSession();
+            session.SecretKey = GetCompany()?.MobileWalletSecretKey ?? session.SecretKey;
+
+            return session;
+        }
+
+        public void SaveCalranixSession(CalranixSession session) => SecureStore.Store(CalranixSessionKey, session);
 
         /// <summary>The last user who signed in on this device; kept after the session ends.</summary>
         public SessionInfo GetLastLoggedInUser() => SecureStore.Retrieve<SessionInfo>(LastUserKey);

@@ -2,8 +2,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using BrateMex.API.Models;
+using Mobile.Core.DL;
 using Mobile.Core.SAL;
 using Mobile.Models;
+using Newtonsoft.Json;
 
 namespace PP.Mobile.Common
 {
@@ -12,11 +14,33 @@ namespace PP.Mobile.Common
     {
         readonly UserManager UserManager;
         readonly PersistentClient PersistentClient;
+        readonly DatabaseProxy Db;
 
-        public WorkOrderManager(UserManager userManager, PersistentClient persistentClient)
+        public WorkOrderManager(UserManager userManager, PersistentClient persistentClient, DatabaseProxy db)
         {
             UserManager = userManager;
             PersistentClient = persistentClient;
+            Db = db;
+        }
+
+        /// <summary>
+        /// Records the payment taken for the order: kept as the order's payment in the store and
+        /// queued as PaymentCaptured, with the rights it was taken under as its log.
+        /// </summary>
+        public Task PaymentAsync(WorkOrder workOrder, Payment payment, AccessRights accessRights)
+        {
+            var session = UserManager.GetCurrentSession(true);
+
+            payment.WorkOrderId ??= workOrder.WorkOrderId.ToString();
+            workOrder.Payment = payment;
+            Db.Save(workOrder.WorkOrderId, workOrder);
+
+            return PersistentClient.PostAsync(new PaymentCaptured
+            {
+                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Payment = payment,
+                LogData = JsonConvert.SerializeObject(new { AccessRights = accessRights }),
+            });
         }
 
         /// <summary>

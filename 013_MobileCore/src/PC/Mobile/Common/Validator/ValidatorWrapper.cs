@@ -8,8 +8,9 @@ namespace PC.Mobile.Common.Validator
     /// Runs a control's check each time its observable fires (and once at the start when
     /// fireEventOnInit), calling onSuccess when it passes and onFailure when it fails. With
     /// attachValidator false nothing runs on its own; ValidatorFunc still gives the check.
+    /// Disposing it stops the checks that the observable runs.
     /// </summary>
-    public class ValidatorWrapper<T> : IValidatorWrapper<T>
+    public class ValidatorWrapper<T> : IValidatorWrapper<T>, IDisposable
     {
         public ValidatorWrapper(T control, IObservable<object> observable, Func<bool> validatorFunc, Action onSuccess, Action onFailure, bool fireEventOnInit = true, bool attachValidator = true)
         {
@@ -33,6 +34,8 @@ namespace PC.Mobile.Common.Validator
         public Func<bool> ValidatorFunc { get; }
 
         IDisposable Subscription { get; }
+
+        public void Dispose() => Subscription?.Dispose();
 
         void Validate(Action onSuccess, Action onFailure)
         {

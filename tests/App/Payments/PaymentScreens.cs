@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using Android.Content;
+using Android.Views;
+using BrateMexServer;
+using Newtonsoft.Json.Linq;
+using PP.Mobile.Common;
+using PP.Mobile.Droid;
+using PP.Mobile.Tests.App.Office;
+using PP.Mobile.Tests.DataCore;
+using StandIn;
+using TinyIoC;
+using Xunit;
+using Resource = PP.Mobile.Droid.Resource;
+
+namespace PP.Mobile.Tests.App.Payments
+{
+    /// <summary>
+    /// The app signed in against the server stand-in, whose order 2001 (SO-2001, one service at
+    /// 120.00, billable, the user its primary technician) is at location 100 (a balance of 40.00),
+    /// both downloaded; the user sees prices and takes card payments.
+    /// </summary>
+    sealed class PaymentScreens : IDisposable
+    {
+        public Server Server { get; }
+        public AppOnHost App { get; }
+
+        public PaymentScreens(Action<JObject> data = null)
+        {
+            var json = JObject.Parse(Backend.Data);
+            json["Users"][0]["Profile"]["AccessRights"] = JObject.Parse("{ 'ShowPrices': true, 'TakeCreditCardPayments': true }");
+            json["WorkOrders"][0]["Id"] = "2001";
+            json["WorkOrders"][0]["Number"] = "SO-2001";
+            json["WorkOrders"][0]["IsPrimaryTech"] = true;
+            json["WorkOrders"][0]["Billable"] = true;
+            json["WorkOrders"][0]["Lines"] = JArray.Parse("[ { 'Description': 'Monthly service', 'Quantity': 1, 'UnitPrice': 120.00 } ]");
+            json["Locations"][0]["Balance"] = 40.00m;
+            data?.Invoke(json);
+            Server = Server.Start(json);
+            App = new AppOnHost();
+            App.SignIn(Server.Url, "tech@example.com", "right-one");
+            TinyIoCContainer.Current.Resolve<DownloadManager>().GetOrDownloadWorkOrderAsync(2001).Wait();
+        }
+
+        /// <summary>The payment screen of order 2001, once its fragment shows.</summary>
+        public PaymentActivity OpenPayment()
+        {
+            var screen = OfficeScreens.Open<PaymentActivity>(App, new Intent(null, typeof(PaymentActivity)).PutExtra(ExtraId.WORKORDER_ID, 2001));
+            Assert.True(AndroidHost.PumpUntil(() => screen.FindViewById(Resource.Id.Amount) != null));
+            return screen;
+        }
+
+        /// <summary>The client actions of the type that the server took (waiting for the first).</summary>
+        public JObject[] Posted(string type)
+        {
+            JObject[] Taken()
+            {
+                lock (Server.Posted)
+                    return Server.Posted.Where(p => p.Type == type).Select(p => p.Action).ToArray();
+            }
+
+            AndroidHost.PumpUntil(() => Taken().Length > 0);
+            return Taken();
+        }
+
+        public static void Type(View field, string text) => AndroidHost.OnMainThread(() => ((Android.Widget.TextView)field).Text = text);
+
+        public void Dispose()
+        {
+            App.Dispose();
+            Server.Stop();
+        }
+    }
+}
