@@ -4,6 +4,7 @@ using Android.Content;
 using Android.Views;
 using BrateMexServer;
 using Newtonsoft.Json.Linq;
+using Payments;
 using PP.Mobile.Common;
 using PP.Mobile.Droid;
 using PP.Mobile.Tests.App.Office;
@@ -18,11 +19,13 @@ namespace PP.Mobile.Tests.App.Payments
     /// <summary>
     /// The app signed in against the server stand-in, whose order 2001 (SO-2001, one service at
     /// 120.00, billable, the user its primary technician) is at location 100 (a balance of 40.00),
-    /// both downloaded; the user sees prices and takes card payments.
+    /// both downloaded; the user sees prices and takes card payments. The payment gateways'
+    /// stand-in serves the app through its setting.
     /// </summary>
     sealed class PaymentScreens : IDisposable
     {
         public Server Server { get; }
+        public Gateways Gateways { get; }
         public AppOnHost App { get; }
 
         public PaymentScreens(Action<JObject> data = null)
@@ -37,6 +40,8 @@ namespace PP.Mobile.Tests.App.Payments
             json["Locations"][0]["Balance"] = 40.00m;
             data?.Invoke(json);
             Server = Server.Start(json);
+            Gateways = Gateways.Start();
+            Environment.SetEnvironmentVariable(Configuration.PaymentGatewaysSetting, Gateways.Url);
             App = new AppOnHost();
             App.SignIn(Server.Url, "tech@example.com", "right-one");
             TinyIoCContainer.Current.Resolve<DownloadManager>().GetOrDownloadWorkOrderAsync(2001).Wait();
@@ -65,10 +70,19 @@ namespace PP.Mobile.Tests.App.Payments
 
         public static void Type(View field, string text) => AndroidHost.OnMainThread(() => ((Android.Widget.TextView)field).Text = text);
 
+        /// <summary>What the gateways were asked at the path.</summary>
+        public JObject[] Asked(string path)
+        {
+            lock (Gateways.Requests)
+                return Gateways.Requests.Where(r => r.Path == path).Select(r => r.Body).ToArray();
+        }
+
         public void Dispose()
         {
             App.Dispose();
             Server.Stop();
+            Gateways.Dispose();
+            Environment.SetEnvironmentVariable(Configuration.PaymentGatewaysSetting, null);
         }
     }
 }

@@ -33,5 +33,28 @@ namespace PP.Mobile.Tests.App.Payments
             Assert.Equal(string.Format(AppStrings.cashPaymentSaved, "160.00"), screen.FindViewById<TextView>(Resource.Id.PaymentApprovalMessage).Text);
             Assert.False(screen.FindViewById<EditText>(Resource.Id.Amount).Enabled);
         }
+
+        [Fact]
+        public void ACardPaymentOverTheLargestAllowedOrWithNoNameOnTheCardIsRefused()
+        {
+            using var payments = new PaymentScreens();
+            var screen = payments.OpenPayment();
+            OfficeScreens.Tap(screen.FindViewById<RadioButton>(Resource.Id.CreditOrBank));
+            Assert.Equal("Corner Bakery Ltd.", screen.FindViewById<EditText>(Resource.Id.NameOnCard).Text);
+            var process = screen.FindViewById<Button>(Resource.Id.ProcessPayment);
+
+            PaymentScreens.Type(screen.FindViewById(Resource.Id.Amount), "10000.01");
+            OfficeScreens.Tap(process);
+            Assert.Equal(AppStrings.paymentAmountExcided, AndroidHost.Toasts.Last());
+
+            System.Threading.Thread.Sleep(1100);
+            PaymentScreens.Type(screen.FindViewById(Resource.Id.Amount), "160.00");
+            PaymentScreens.Type(screen.FindViewById(Resource.Id.NameOnCard), "");
+            OfficeScreens.Tap(process);
+            Assert.Equal(AppStrings.emptyNameOnCard, AndroidHost.Toasts.Last());
+
+            Assert.Empty(payments.Gateways.Requests);
+            Assert.Null(TinyIoCContainer.Current.Resolve<DownloadManager>().GetWorkOrder(2001).Payment);
+        }
     }
 }

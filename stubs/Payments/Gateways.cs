@@ -1,0 +1,252 @@
+// Plain stand-in of the payment gateways the app reaches through Configuration's gateway URLs: check/ACH
+// processing (/ftni), card processing (/cardprocessing), card storage (/cardstorage) and the mobile
+// wallet's back end (/mobilewallet), on one small HTTP server on 127.0.0.1. Every payment, card or
+// account asked for is declined unless a test has set Approves.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace Payments
+{
+	/// <summary>
+	/// The gateways: they answer from what they are asked and keep it (Requests); a check, a card
+	/// charge, a card or account stored and a card reader's sale are declined unless Approves is
+	/// set. Their pages (the card processor's payment page, the card storage's page) are not served:
+	/// a test plays the page's user through PayOnPage and StoreOnPage, which give what the page
+	/// would post back to the app.
+	/// </summary>
+	public sealed class Gateways : IDisposable
+	{
+		readonly HttpListener listener = new HttpListener ();
+		readonly Dictionary<string, JObject> setups = new Dictionary<string, JObject> ();
+		readonly Dictionary<string, JObject> walletTransactions = new Dictionary<string, JObject> ();
+		readonly HashSet<string> sessions = new HashSet<string> ();
+		int next;
+
+		/// <summary>The address to give the app (its PP_PAYMENT_GATEWAYS setting), e.g. http://127.0.0.1:5090/.</summary>
+		public string Url { get; }
+
+		/// <summary>Set by a test: the gateways approve; otherwise they decline.</summary>
+		public bool Approves { get; set; }
+
+		/// <summary>What the gateways were asked, in order: the path and the body.</summary>
+		public List<(string Path, JObject Body)> Requests { get; } = new List<(string, JObject)> ();
+
+		Gateways (int port)
+		{
+			if (port == 0) {
+				var probe = new TcpListener (IPAddress.Loopback, 0);
+				probe.Start ();
+				port = ((IPEndPoint) probe.LocalEndpoint).Port;
+				probe.Stop ();
+			}
+			Url = $"http://127.0.0.1:{port}/";
+			listener.Prefixes.Add (Url);
+			listener.Start ();
+			_ = Task.Run (AcceptLoop);
+		}
+
+		/// <summary>Starts the gateways on the port, or on a free port when it is 0.</summary>
+		public static Gateways Start (int port = 0) => new Gateways (port);
+
+		public void Dispose ()
+		{
+			if (listener.IsListening)
+				listener.Stop ();
+			listener.Close ();
+		}
+
+		async Task AcceptLoop ()
+		{
+			while (listener.IsListening) {
+				HttpListenerContext context;
+				try {
+					context = await listener.GetContextAsync ();
+				} catch (Exception) when (!listener.IsListening) {
+					return;
+				} catch (ObjectDisposedException) {
+					return;
+				}
+				_ = Task.Run (() => Handle (context));
+			}
+		}
+
+		void Handle (HttpListenerContext context)
+		{
+			var request = context.Request;
+			var path = request.Url.AbsolutePath.Trim ('/');
+			var segments = path.Split ('/');
+			string text;
+			using (var reader = new StreamReader (request.InputStream, Encoding.UTF8))
+				text = reader.ReadToEnd ();
+			var body = text.Length == 0 ? new JObject () : JObject.Parse (text);
+			lock (Requests)
+				Requests.Add ((path, body));
+
+			int status = 200;
+			object answer;
+			try {
+				answer = (request.HttpMethod, path) switch {
+					("POST", "ftni/api/session") => Session (body),
+					("POST", "ftni/api/checks") => Check (body),
+					("POST", "ftni/api/ach/charges") => Charge (body),
+					("POST", "ftni/api/ach/accounts") => AchAccount (body),
+					("POST", "cardprocessing/api/charges") => Charge (body),
+					("POST", "cardprocessing/api/transactionsetup") => new { TransactionSetupId = Setup ("payment", body) },
+					("GET", _) when segments.Length == 4 && path.StartsWith ("cardprocessing/api/merchants/") => new { BranchId = int.Parse (segments [3]), MerchantId = "M" + segments [3] },
+					("GET", _) when segments.Length == 5 && segments [4] == "checkcredentials" => new { MerchantId = "M" + segments [3], UserName = "branch" + segments [3], Password = "check-" + segments [3] },
+					("POST", "cardstorage/api/storesetup") => new { SetupId = Setup ("store", body) },
+					("POST", "mobilewallet/api/transactions") => StartWalletTransaction (body),
+					("POST", _) when segments.Length == 5 && path.StartsWith ("mobilewallet/api/transactions/") && segments [4] == "complete" => CompleteWalletTransaction (segments [3], body),
+					("POST", "mobilewallet/api/authorize") => Authorize (body),
+					_ => throw new KeyNotFoundException ($"No call {request.HttpMethod} {request.Url.AbsolutePath}."),
+				};
+			} catch (KeyNotFoundException e) {
+				(status, answer) = (404, new { Message = e.Message });
+			} catch (Exception e) when (e is JsonException || e is FormatException) {
+				(status, answer) = (400, new { Message = e.Message });
+			}
+
+			var bytes = Encoding.UTF8.GetBytes (JsonConvert.SerializeObject (answer));
+			context.Response.StatusCode = status;
+			context.Response.ContentType = "application/json";
+			context.Response.OutputStream.Write (bytes, 0, bytes.Length);
+			context.Response.Close ();
+		}
+
+		string NextId (string prefix)
+		{
+			lock (setups)
+				return prefix + (++next).ToString ("D6");
+		}
+
+		/// <summary>A session for a merchant that gives its sign-in.</summary>
+		object Session (JObject body)
+		{
+			if (string.IsNullOrEmpty ((string) body ["MerchantId"]) || string.IsNullOrEmpty ((string) body ["UserName"]))
+				return new { Success = false, FTNIError = new { Description = "Session refused", Message = "The merchant's sign-in is missing." } };
+			var id = NextId ("S");
+			lock (sessions)
+				sessions.Add (id);
+			return new { Success = true, SessionId = id };
+		}
+
+		object Check (JObject body)
+		{
+			bool known;
+			lock (sessions)
+				known = sessions.Contains ((string) body ["SessionId"] ?? "");
+			if (!known)
+				return new { Success = false, FTNIError = new { Description = "No session", Message = "The check was sent outside a session." } };
+			if (!Approves)
+				return new { Success = false, FTNIError = new { Description = "Declined", Message = $"The check {(string) body ["CheckNumber"]} for {(decimal) body ["Amount"]:0.00} was declined." } };
+			return new { Success = true, TransactionId = NextId ("C") };
+		}
+
+		/// <summary>A card or ACH account on file charged: its approval, or declined.</summary>
+		object Charge (JObject body) =>
+			Approves ? new { Success = true, Message = "Approved", ApprovalNumber = NextId ("A") } : new { Success = false, Message = "Declined", ApprovalNumber = (string) null };
+
+		object AchAccount (JObject body) =>
+			Approves ? new { Success = true, Message = "Stored", Token = NextId ("ACH") } : new { Success = false, Message = "Declined", Token = (string) null };
+
+		/// <summary>A page's setup (a payment or a card to store), kept under the id its page is opened with.</summary>
+		string Setup (string kind, JObject body)
+		{
+			var id = NextId (kind == "payment" ? "P" : "T");
+			body ["Kind"] = kind;
+			lock (setups)
+				setups [id] = body;
+			return id;
+		}
+
+		JObject SetupOf (string pageUrl, string key)
+		{
+			var query = new Uri (pageUrl).Query.TrimStart ('?').Split ('&').Select (p => p.Split ('=', 2)).Where (p => p.Length == 2)
+				.ToDictionary (p => Uri.UnescapeDataString (p [0]), p => Uri.UnescapeDataString (p [1]));
+			lock (setups)
+				return query.TryGetValue (key, out var id) && setups.TryGetValue (id, out var setup) ? setup : throw new KeyNotFoundException ($"No page {pageUrl}.");
+		}
+
+		/// <summary>
+		/// The payment page's user pays with the card: the address the page then goes to (its
+		/// return, which tells the outcome) and what it posts back to the app.
+		/// </summary>
+		public (string ReturnUrl, string PostBack) PayOnPage (string pageUrl, string cardNumber)
+		{
+			var setup = SetupOf (pageUrl, "TransactionSetupId");
+			var amount = (decimal) setup ["Amount"];
+			var lastFour = cardNumber.Substring (cardNumber.Length - 4);
+			var returnUrl = new Uri (new Uri (pageUrl), "return").ToString () + $"?TransactionSetupId={Uri.EscapeDataString (new Uri (pageUrl).Query.Split ('=').Last ())}&HostedPaymentStatus=Complete";
+			lock (Requests)
+				Requests.Add (("cardprocessing/hosted/payment", new JObject { ["Setup"] = setup, ["CardNumber"] = cardNumber }));
+
+			if (!Approves)
+				return (returnUrl + "&ExpressResponseCode=20&ExpressResponseMessage=Declined",
+					JsonConvert.SerializeObject (new { TransactionResponse = new { TransactionResult = "NotApproved", Amount = amount } }));
+
+			var transactionId = NextId ("X");
+			var approval = NextId ("A");
+			var scheme = CardScheme (cardNumber);
+			return (returnUrl + $"&ExpressResponseCode=0&TransactionID={transactionId}&ApprovalNumber={approval}&ApprovedAmount={amount:0.00}&LastFour={lastFour}&CardLogo={Uri.EscapeDataString (scheme)}",
+				JsonConvert.SerializeObject (new { TransactionResponse = new { TransactionResult = "Approved", Amount = amount, CardType = scheme, ApprovalNumber = approval, LastFour = lastFour, ProcessorTransactionId = transactionId } }));
+		}
+
+		/// <summary>The card storage page's user stores the card: what the page posts back to the app (the card stored, or its error).</summary>
+		public string StoreOnPage (string pageUrl, string cardNumber)
+		{
+			var setup = SetupOf (pageUrl, "SetupId");
+			lock (Requests)
+				Requests.Add (("cardstorage/hosted/store", new JObject { ["Setup"] = setup, ["CardNumber"] = cardNumber }));
+
+			if (!Approves)
+				return JsonConvert.SerializeObject (new { Error = "Declined" });
+			return JsonConvert.SerializeObject (new {
+				CreditCard = new { CardToken = NextId ("TOK"), AccountNumber = "************" + cardNumber.Substring (cardNumber.Length - 4), NameOnCard = (string) setup ["NameOnCard"] }
+			});
+		}
+
+		/// <summary>A card reader's transaction started for the location's merchant.</summary>
+		object StartWalletTransaction (JObject body)
+		{
+			var id = NextId ("MW");
+			lock (walletTransactions)
+				walletTransactions [id] = body;
+			return new { Success = true, Result = new { Id = id, ProcessorMerchantId = "M" + (int) body ["LocationId"] } };
+		}
+
+		object CompleteWalletTransaction (string id, JObject result)
+		{
+			lock (walletTransactions) {
+				if (!walletTransactions.TryGetValue (id, out var transaction))
+					return new { Success = false, Message = $"No transaction {id}." };
+				transaction ["Result"] = result;
+			}
+			return new { Success = true };
+		}
+
+		/// <summary>A card reader's sale or card stored, sent by the reader's SDK for a merchant: approved or declined.</summary>
+		object Authorize (JObject body)
+		{
+			if (!Approves || string.IsNullOrEmpty ((string) body ["MerchantId"]))
+				return new { Approved = false };
+			return new { Approved = true, AuthorisationCode = NextId ("A"), CardToken = NextId ("TOK") };
+		}
+
+		/// <summary>The card's scheme, as its first digit tells it.</summary>
+		public static string CardScheme (string cardNumber) => cardNumber [0] switch {
+			'4' => "VISA",
+			'5' => "MASTERCARD",
+			'3' => "AMERICAN EXPRESS",
+			'6' => "DISCOVER",
+			_ => "UNKNOWN",
+		};
+	}
+}
