@@ -36,8 +36,11 @@ namespace PP.Mobile.Tests.Calranix
 			var authorised = FinancialStatus.Authorised;
 			var contactless = PaymentScenario.Contactless;
 			var resultHandle = StandInJvm.NewObject ("com/calranix/api/shared/TransactionResult");
-			StandInJvm.Define ("com/calranix/api/shared/TransactionResult", "getFinStatus", "()Lcom/calranix/api/shared/FinancialStatus;", call => authorised.Handle);
-			StandInJvm.Define ("com/calranix/api/shared/TransactionResult", "getPaymentScenario", "()Lcom/calranix/api/shared/PaymentScenario;", call => contactless.Handle);
+			// The result keeps its values, as the reader stand-in's results do (so the bodies fit both).
+			StandInJvm.SetField (resultHandle, "FinStatus", authorised.Handle);
+			StandInJvm.SetField (resultHandle, "PaymentScenario", contactless.Handle);
+			StandInJvm.Define ("com/calranix/api/shared/TransactionResult", "getFinStatus", "()Lcom/calranix/api/shared/FinancialStatus;", call => StandInJvm.GetField (call.This, "FinStatus"));
+			StandInJvm.Define ("com/calranix/api/shared/TransactionResult", "getPaymentScenario", "()Lcom/calranix/api/shared/PaymentScenario;", call => StandInJvm.GetField (call.This, "PaymentScenario"));
 
 			var result = Java.Lang.Object.GetObject<TransactionResult> (resultHandle, Android.Runtime.JniHandleOwnership.DoNotTransfer);
 
