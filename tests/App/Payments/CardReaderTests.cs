@@ -63,6 +63,38 @@ namespace PP.Mobile.Tests.App.Payments
         }
 
         [Fact]
+        public void ACardReadOnThePairedReaderToBeKeptOnFileIsKeptWithTheLocationOnceApproved()
+        {
+            var reader = new Reader { Name = "WP3101234", Address = "00:11:22:33:44:55", Paired = true, CardNumber = "5555555555554444", Scenario = "CONTACTLESS" };
+            CalranixSdkJava.Around(reader);
+            using var payments = new PaymentScreens(data =>
+            {
+                UsesReaders(data);
+                data["Users"][0]["Profile"]["AccessRights"]["IsAddCardOnFileAllowed"] = true;
+            });
+            payments.Gateways.Approves = true;
+            TinyIoCContainer.Current.Resolve<UserManager>().SaveCalranixSession(new CalranixSession { PairedDeviceName = reader.Name, PairedDeviceAddress = reader.Address });
+            var screen = payments.OpenPayment();
+            OfficeScreens.Tap(screen.FindViewById<RadioButton>(Resource.Id.CreditOrBank));
+            OfficeScreens.Tap(screen.FindViewById<TextView>(Resource.Id.AddCard));
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is CreditCardDetail));
+            var detail = AndroidHost.TopActivity;
+            var address = detail.FindViewById<global::Mobile.Core.Common.Droid.Views.AddressControl>(Resource.Id.Address);
+            PaymentScreens.Type(address.Street, "12 Baker Street");
+            PaymentScreens.Type(address.City, "Austin");
+            PaymentScreens.Type(address.StateOrProvidence, "TX");
+            PaymentScreens.Type(address.ZipCode, "78702");
+            OfficeScreens.Tap(detail.FindViewById(Resource.Id.ProceedButton));
+
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == screen));
+            var card = TinyIoCContainer.Current.Resolve<DownloadManager>().GetLocation(100).CreditCards.Single();
+            Assert.Equal("************4444", card.MaskedCardNumber);
+            Assert.Equal((string)payments.Asked("mobilewallet/api/authorize").Single()["Reference"], (string)payments.Asked("mobilewallet/api/transactions").Single()["Transaction"]["ReferenceNumber"]);
+            Assert.True((bool)payments.Asked("mobilewallet/api/authorize").Single()["Tokenize"]);
+            Assert.Null(TinyIoCContainer.Current.Resolve<DownloadManager>().GetWorkOrder(2001).Payment);
+        }
+
+        [Fact]
         public void TheDeviceScreenListsTheReadersASearchFindsAndKeepsTheOnePaired()
         {
             var known = new Reader { Name = "WP3101234", Address = "00:11:22:33:44:55", Paired = true };
