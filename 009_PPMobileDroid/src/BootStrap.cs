@@ -76,6 +76,13 @@ namespace PP.Mobile.Droid
             // LeadEdit asks for the connectivity status by its class.
             container.Register<AndroidConnectivityStatus>();
             container.Register<global::Mobile.Core.Sketch.Common.Interfaces.ISketchStrings, PP.Mobile.Common.Resources.Strings.SketchStrings>();
+            container.Register<MobileWalletManager>();
+            container.Register<PP.Mobile.Common.Managers.ElementManager>();
+            container.Register<PP.Mobile.Common.Managers.CardOnFileManager>();
+            container.Register<global::Mobile.Core.CheckScanner.Common.FTNI.FTNIManager>();
+            container.Register<global::Mobile.Core.MobileWallet.Droid.CalraNixUtility>();
+            container.Register<global::Mobile.Core.MobileWallet.Droid.IMobileWalletStrings, PP.Mobile.Common.Resources.Strings.MobileWalletStrings>();
+            container.Register<DeviceUtility>();
         }
     }
 }

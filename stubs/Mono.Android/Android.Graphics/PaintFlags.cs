@@ -6,6 +6,7 @@ namespace Android.Graphics
 	[Flags]
 	public enum PaintFlags
 	{
+		AntiAlias = 1,
 		UnderlineText = 8,
 		StrikeThruText = 16,
 	}

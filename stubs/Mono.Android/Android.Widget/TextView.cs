@@ -32,8 +32,6 @@ namespace Android.Widget
 
 		public Paint Paint { get; } = new Paint ();
 
-		public virtual PaintFlags PaintFlags { get; set; }
-
 		string text = "";
 
 		/// <summary>Setting a different text raises TextChanged, as typing does.</summary>
@@ -57,6 +55,11 @@ namespace Android.Widget
 			Text = text?.ToString ();
 			TextFormatted = text;
 		}
+
+		public void SetText (string text, BufferType type) => Text = text;
+
+		/// <summary>The paint flags the text is drawn with (underlined, struck through).</summary>
+		public virtual PaintFlags PaintFlags { get; set; }
 
 		/// <summary>How taps on the text's links are handled (LinkMovementMethod opens them).</summary>
 		public Android.Text.Method.IMovementMethod MovementMethod { get; set; }

@@ -334,7 +334,8 @@ namespace StandIn
 		}
 
 		internal static Java.Lang.Object GetSystemService (string name) =>
-			name == Context.NotificationService ? NotificationManager : name == Context.PrintService ? new Android.Print.PrintManager () : name == Context.LocationService ? new Android.Locations.LocationManager () : null;
+			name == Context.NotificationService ? NotificationManager : name == Context.PrintService ? new Android.Print.PrintManager () : name == Context.LocationService ? new Android.Locations.LocationManager ()
+				: name == Context.InputMethodService ? new Android.Views.InputMethods.InputMethodManager () : null;
 
 		internal static void StartService (Intent service) => StartedServices.Add (service);
 

@@ -17,5 +17,11 @@ namespace Mobile.Models
         public bool IsDallanixPartner { get; set; }
         /// <summary>How the company works its leads.</summary>
         public LeadsVersion LeadsVersion { get; set; }
+
+        /// <summary>The processor the company's card payments go through, as the server names it; none when they go through the server itself.</summary>
+        public string SubPaymentProcessor { get; set; }
+
+        /// <summary>The card reader SDK's secret for the company.</summary>
+        public string MobileWalletSecretKey { get; set; }
     }
 }

@@ -7,6 +7,7 @@ using Mobile.Core.DL;
 using Mobile.Core.SAL;
 using Mobile.Core.Utilities;
 using Mobile.Models;
+using Newtonsoft.Json;
 
 namespace PP.Mobile.Common
 {
@@ -24,6 +25,26 @@ namespace PP.Mobile.Common
             PersistentClient = persistentClient;
             Db = db;
             Configuration = configuration;
+        }
+
+        /// <summary>
+        /// Records the payment taken for the order: kept as the order's payment in the store and
+        /// queued as PaymentCaptured, with the rights it was taken under as its log.
+        /// </summary>
+        public Task PaymentAsync(WorkOrder workOrder, Payment payment, AccessRights accessRights)
+        {
+            var session = UserManager.GetCurrentSession(true);
+
+            payment.WorkOrderId ??= workOrder.WorkOrderId.ToString();
+            workOrder.Payment = payment;
+            Db.Save(workOrder.WorkOrderId, workOrder);
+
+            return PersistentClient.PostAsync(new PaymentCaptured
+            {
+                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Payment = payment,
+                LogData = JsonConvert.SerializeObject(new { AccessRights = accessRights }),
+            });
         }
 
         /// <summary>
