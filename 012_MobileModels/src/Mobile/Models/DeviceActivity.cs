@@ -11,6 +11,7 @@ namespace Mobile.Models
         public string Activity { get; set; }
         public string DeviceAction { get; set; }
         public string DeviceActionReason { get; set; }
+        public string NewDeviceBarcode { get; set; }
         public string Comment { get; set; }
         public DateTime Date { get; set; }
         public List<PestFinding> PestFindings { get; set; } = new List<PestFinding>();

@@ -47,6 +47,27 @@ namespace PP.Mobile.Common
         }
 
         /// <summary>
+        /// The area was inspected on the visit: it is stamped as checked now in the location kept in
+        /// the store, and the work order's activity on it is kept and sent (an area with an activity
+        /// counts as serviced). Nothing for a device that stands in no area.
+        /// </summary>
+        public async Task MarkAsInspectedAsync(string areaGuid, WorkOrder workOrder, Location location)
+        {
+            if (areaGuid == null)
+                return;
+
+            var area = location.Areas.FirstOrDefault(a => a.MobileGuid == areaGuid);
+
+            if (area != null)
+            {
+                area.LastChecked = DateTime.UtcNow;
+                Db.Save(location.LocationId, location);
+            }
+
+            await RecordAsync(areaGuid, workOrder, activity => { });
+        }
+
+        /// <summary>
         /// The areas by category: buildings, units, then areas (an area with no category counts as
         /// an Area); only the categories that have areas.
         /// </summary>

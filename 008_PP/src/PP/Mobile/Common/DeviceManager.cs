@@ -66,6 +66,45 @@ namespace PP.Mobile.Common
             });
         }
 
+        /// <summary>
+        /// The device's activity on the work order (a Sentricon station's from the Sentricon list),
+        /// or a new one dated now when the visit has none yet; RecordActivityAsync keeps it.
+        /// </summary>
+        public DeviceActivity GetDeviceActivity(WorkOrder workOrder, Device device, bool barcodeWasScanned)
+        {
+            if (device.IsSentricon)
+                return workOrder.SentriconDeviceActivities.FirstOrDefault(da => da.DeviceGuid == device.MobileGuid)
+                    ?? new SentriconActivity { DeviceGuid = device.MobileGuid, BarcodeWasScanned = barcodeWasScanned, Date = DateTime.UtcNow };
+
+            return workOrder.DeviceActivities.FirstOrDefault(da => da.DeviceGuid == device.MobileGuid)
+                ?? new DeviceActivity { DeviceGuid = device.MobileGuid, BarcodeWasScanned = barcodeWasScanned, Date = DateTime.UtcNow };
+        }
+
+        /// <summary>
+        /// Keeps the activity as the device's one on the work order (in place of the one it had) and
+        /// sends it: a Sentricon station's as its SentriconActivityCreated, any other as DeviceActivityCreated.
+        /// </summary>
+        public async Task RecordActivityAsync(DeviceActivity activity, WorkOrder workOrder)
+        {
+            ClientAction action;
+
+            if (activity is SentriconActivity sentricon)
+            {
+                workOrder.SentriconDeviceActivities.RemoveAll(da => da.DeviceGuid == sentricon.DeviceGuid);
+                workOrder.SentriconDeviceActivities.Add(sentricon);
+                action = new SentriconActivityCreated { Header = Header(), OrderId = workOrder.WorkOrderId, MobileGuid = sentricon.DeviceGuid, Activity = sentricon };
+            }
+            else
+            {
+                workOrder.DeviceActivities.RemoveAll(da => da.DeviceGuid == activity.DeviceGuid);
+                workOrder.DeviceActivities.Add(activity);
+                action = new DeviceActivityCreated { Header = Header(), OrderId = workOrder.WorkOrderId, Activity = activity };
+            }
+
+            Db.Save(workOrder.WorkOrderId, workOrder);
+            await PersistentClient.PostAsync(action);
+        }
+
         /// <summary>A finding with the same MobileGuid is replaced; a new one is added.</summary>
         public Task UpsertPestFindingAsync(string deviceGuid, WorkOrder workOrder, PestFinding pestFinding)
         {

@@ -12,6 +12,8 @@ namespace Mobile.Models.Documents
         public string Icon { get; set; }
         /// <summary>The colour its icon is drawn in, as #RRGGBB (null: none set).</summary>
         public string DeviceColor { get; set; }
+        /// <summary>The regular expression that the whole barcode of a device of this type matches (null: any).</summary>
+        public string BarcodePattern { get; set; }
 
         public override int LookupId() => DeviceTypeId;
         public override string DisplayText() => Description;
