@@ -1,4 +1,4 @@
-// Part of the plain Android stand-in: com.google.android.material.tabs.TabLayout: its first child is the strip of tab views, each a LinearLayout of the tab's icon and text.
+// Part of the plain Android stand-in: com.google.android.material.tabs.TabLayout: its first child is the strip of tab views, each a LinearLayout of the tab's icon and text; a tab is selected when its view is clicked or it is told to.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -24,6 +24,12 @@ namespace Google.Android.Material.Tabs
 
 		public Tab GetTabAt (int index) => index >= 0 && index < tabs.Count ? tabs [index] : null;
 
+		/// <summary>The position of the selected tab, -1 when none is.</summary>
+		public int SelectedTabPosition { get; private set; } = -1;
+
+		/// <summary>Told the position of each tab that is selected (TabLayoutMediator turns the pager).</summary>
+		internal event Action<int> TabSelected;
+
 		/// <summary>Adds a tab at the end, with its view in the strip.</summary>
 		internal Tab AddTab ()
 		{
@@ -31,19 +37,43 @@ namespace Google.Android.Material.Tabs
 			view.AddView (new ImageView (Context));
 			view.AddView (new TextView (Context));
 			strip.AddView (view);
-			var tab = new Tab (view);
+			var tab = new Tab (this, view);
 			tabs.Add (tab);
+			view.Click += (sender, e) => tab.Select ();
 			return tab;
+		}
+
+		void Select (Tab tab)
+		{
+			int position = tabs.IndexOf (tab);
+			if (position == SelectedTabPosition)
+				return;
+			SelectedTabPosition = position;
+			for (int i = 0; i < tabs.Count; i++)
+				tabs [i].View.Selected = i == position;
+			TabSelected?.Invoke (position);
 		}
 
 		[Register ("com/google/android/material/tabs/TabLayout$Tab", DoNotGenerateAcw = true)]
 		public class Tab : Java.Lang.Object
 		{
+			readonly TabLayout parent;
 			readonly LinearLayout view;
 
-			internal Tab (LinearLayout view)
+			internal Tab (TabLayout parent, LinearLayout view)
 			{
+				this.parent = parent;
 				this.view = view;
+			}
+
+			internal LinearLayout View => view;
+
+			public void Select () => parent.Select (this);
+
+			public Tab SetIcon (int resId)
+			{
+				Icon = view.Context.GetDrawable (resId);
+				return this;
 			}
 
 			/// <summary>The icon shown on the tab, or null.</summary>
