@@ -12,8 +12,9 @@ namespace PP.Mobile.Droid
         /// Runs the action when the view is clicked; clicks that come within the given time of the
         /// last one that ran are ignored, so a double tap does not run it twice. It replaces the
         /// handler that it gave the view before, so a rebound list row keeps only its latest one.
+        /// Gives the view back, so that a long-click handler can follow.
         /// </summary>
-        public static void AddClickHandler(this View view, Action action, int delayMilliseconds = 500)
+        public static T AddClickHandler<T>(this T view, Action action, int delayMilliseconds = 500) where T : View
         {
             if (handlers.TryGetValue(view, out var old))
                 view.Click -= old;
@@ -31,6 +32,7 @@ namespace PP.Mobile.Droid
             };
             handlers.AddOrUpdate(view, handler);
             view.Click += handler;
+            return view;
         }
 
         public static void AddLongClickHandler(this View view, Action action)

@@ -29,6 +29,11 @@ namespace Android.OS
 
 		public int GetInt (string key, int defaultValue) => values.TryGetValue (key, out var v) && v is int i ? i : defaultValue;
 
+		/// <summary>false when the key is absent or holds no boolean.</summary>
+		public bool GetBoolean (string key) => GetBoolean (key, false);
+
+		public bool GetBoolean (string key, bool defaultValue) => values.TryGetValue (key, out var v) && v is bool b ? b : defaultValue;
+
 		public void PutString (string key, string value) => values [key] = value;
 
 		public string GetString (string key) => values.TryGetValue (key, out var v) ? v as string : null;

@@ -6,6 +6,8 @@ namespace Mobile.Core.Extensions
     {
         public static bool IsEmpty(this string value) => string.IsNullOrEmpty(value);
         public static bool IsNotEmpty(this string value) => !string.IsNullOrEmpty(value);
+        /// <summary>Null for an empty text, else the text.</summary>
+        public static string NullIfEmpty(this string value) => string.IsNullOrEmpty(value) ? null : value;
 
         /// <summary>
         /// Null when the text is not a number (current culture, currency symbols allowed).

@@ -22,6 +22,19 @@ namespace Mobile.Core.Common.Droid.Utility.Extensions
             });
         }
 
+        /// <summary>
+        /// Sets the check that IsValid runs on the field: the action looks at the field and sets its
+        /// Error; the field is valid when the action leaves no error on it.
+        /// </summary>
+        public static void Validator(this EditText editText, Action<EditText> validate)
+        {
+            Validators.AddOrUpdate(editText, () =>
+            {
+                validate(editText);
+                return editText.Error == null;
+            });
+        }
+
         /// <summary>Runs the field's check; a field without one is valid.</summary>
         public static bool IsValid(this EditText editText)
         {
