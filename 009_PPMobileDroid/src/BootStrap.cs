@@ -41,6 +41,8 @@ namespace PP.Mobile.Droid
             container.Register<AreaManager>();
             container.Register<ConditionManager>();
             container.Register<DeviceManager>();
+            container.Register<PP.Mobile.Common.Managers.SmartTrapsManager>();
+            container.Register<global::Mobile.Core.Common.Droid.DeviceUtility>();
             container.Register<MaterialManager>();
             container.Register<CommentManager>();
             container.Register<PersistentClient>();

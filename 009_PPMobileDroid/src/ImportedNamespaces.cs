@@ -67,3 +67,16 @@ namespace Plugin.Media.Abstractions
 namespace PP.Mobile.Common.WS.Responses
 {
 }
+
+// DeviceQuestionFragment's imports.
+namespace Mobile.Core.Common.Utility
+{
+}
+
+namespace Mobile.Core.Utilities.Messaging
+{
+}
+
+namespace Mobile.Core.Utilities.Notification.NotificationComponents
+{
+}

@@ -1,4 +1,4 @@
-// Part of the plain Android stand-in: android.bluetooth.BluetoothManager (the host has no Bluetooth service, so GetSystemService gives none).
+// Part of the plain Android stand-in: android.bluetooth.BluetoothManager, the host's Bluetooth service (GetSystemService) with its adapter.
 using System;
 using Android.Runtime;
 
@@ -10,5 +10,11 @@ namespace Android.Bluetooth
 		internal BluetoothManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		internal BluetoothManager ()
+		{
+		}
+
+		public BluetoothAdapter Adapter => BluetoothAdapter.Default;
 	}
 }

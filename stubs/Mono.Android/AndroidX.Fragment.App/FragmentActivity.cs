@@ -19,6 +19,11 @@ namespace AndroidX.Fragment.App
 
 		public FragmentManager SupportFragmentManager => fragments ??= new FragmentManager (this);
 
+		AndroidX.Lifecycle.Lifecycle lifecycle;
+
+		/// <summary>The activity's lifecycle (ComponentActivity.getLifecycle), which its fragment pagers are given.</summary>
+		public AndroidX.Lifecycle.Lifecycle Lifecycle => lifecycle ??= new AndroidX.Lifecycle.Lifecycle ();
+
 		internal override void DispatchFragments (int state) => SupportFragmentManager.MoveAll (state);
 
 		/// <summary>The shown fragments that have an options menu add their items, then prepare the menu.</summary>

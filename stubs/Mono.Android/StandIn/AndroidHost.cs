@@ -334,7 +334,8 @@ namespace StandIn
 		}
 
 		internal static Java.Lang.Object GetSystemService (string name) =>
-			name == Context.NotificationService ? NotificationManager : name == Context.PrintService ? new Android.Print.PrintManager () : null;
+			name == Context.NotificationService ? NotificationManager : name == Context.PrintService ? new Android.Print.PrintManager ()
+				: name == Context.BluetoothService ? new Android.Bluetooth.BluetoothManager () : null;
 
 		internal static void StartService (Intent service) => StartedServices.Add (service);
 

@@ -12,6 +12,9 @@ namespace Mobile.Models
         public string DeviceAction { get; set; }
         public string DeviceActionReason { get; set; }
         public string NewDeviceBarcode { get; set; }
+        /// <summary>The device was a smart trap before this visit's action (a deactivation).</summary>
+        public bool WasSmart { get; set; }
+        public bool IsSmart { get; set; }
         public string Comment { get; set; }
         public DateTime Date { get; set; }
         public List<PestFinding> PestFindings { get; set; } = new List<PestFinding>();

@@ -8,6 +8,7 @@ using Mobile.Core.Utilities;
 using Mobile.Core.DL;
 using Mobile.Core.SAL;
 using Mobile.Models;
+using Mobile.Models.Documents;
 
 namespace PP.Mobile.Common
 {
@@ -103,6 +104,77 @@ namespace PP.Mobile.Common
 
             Db.Save(workOrder.WorkOrderId, workOrder);
             await PersistentClient.PostAsync(action);
+        }
+
+        /// <summary>
+        /// Keeps the device with the location in the store (in place of the one with its guid) and,
+        /// unless saveLocallyOnly, sends it as DeviceCreatedOrUpdated for the work order.
+        /// </summary>
+        public async Task UpsertAsync(Device device, Location location, WorkOrder workOrder, bool saveLocallyOnly = false)
+        {
+            var index = location.Devices.FindIndex(d => d.MobileGuid == device.MobileGuid);
+            if (index >= 0)
+                location.Devices[index] = device;
+            else
+                location.Devices.Add(device);
+
+            Db.Save(location.LocationId, location);
+
+            if (saveLocallyOnly)
+                return;
+
+            await PersistentClient.PostAsync(new DeviceCreatedOrUpdated
+            {
+                Header = Header(),
+                LocationId = location.LocationId,
+                OrderId = workOrder.WorkOrderId,
+                Device = device
+            });
+        }
+
+        /// <summary>
+        /// The device was inspected on the visit: stamped as checked now in the location kept in the
+        /// store, and given an activity on the work order (kept and sent) when it has none yet.
+        /// </summary>
+        public async Task MarkAsInspectedAsync(Device device, WorkOrder workOrder, Location location, bool barcodeWasScanned)
+        {
+            device.LastChecked = DateTime.UtcNow;
+            var stored = location.Devices.FirstOrDefault(d => d.MobileGuid == device.MobileGuid);
+            if (stored != null)
+                stored.LastChecked = device.LastChecked;
+            Db.Save(location.LocationId, location);
+
+            var hasActivity = device.IsSentricon
+                ? workOrder.SentriconDeviceActivities.Any(da => da.DeviceGuid == device.MobileGuid)
+                : workOrder.DeviceActivities.Any(da => da.DeviceGuid == device.MobileGuid);
+            if (!hasActivity)
+                await RecordActivityAsync(GetDeviceActivity(workOrder, device, barcodeWasScanned), workOrder);
+        }
+
+        /// <summary>The name of a new station: one past the highest number among the location's device names.</summary>
+        public string GetNextStationName(Location location)
+        {
+            return (location.Devices
+                .Select(d => d.NameNumeric ?? (int.TryParse(d.Name, out var number) ? number : 0))
+                .DefaultIfEmpty(0)
+                .Max() + 1).ToString();
+        }
+
+        /// <summary>
+        /// A device can be inspected (with its remove and replace options) unless the work order has
+        /// already replaced or removed it.
+        /// </summary>
+        public bool ShouldShowRemoveAndReplaceOptions(Device device, WorkOrder workOrder)
+        {
+            var action = workOrder.DeviceActivities.FirstOrDefault(da => da.DeviceGuid == device.MobileGuid)?.DeviceAction;
+            return action != "Replaced" && action != "Removed";
+        }
+
+        /// <summary>Each question with its response: the one given, else an unanswered one.</summary>
+        public static IEnumerable<(DeviceQuestion Question, QuestionResponse Response)> QuestionAndAnswers(IEnumerable<DeviceQuestion> questions, IEnumerable<QuestionResponse> responses)
+        {
+            return (questions ?? Enumerable.Empty<DeviceQuestion>())
+                .Select(q => (q, responses?.FirstOrDefault(r => r.QuestionId == q.QuestionId) ?? new QuestionResponse { QuestionId = q.QuestionId }));
         }
 
         /// <summary>A finding with the same MobileGuid is replaced; a new one is added.</summary>

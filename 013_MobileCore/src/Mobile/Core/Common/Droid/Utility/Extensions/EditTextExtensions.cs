@@ -35,6 +35,14 @@ namespace Mobile.Core.Common.Droid.Utility.Extensions
             });
         }
 
+        /// <summary>The text check with its error text; with validateOnChange it also runs as the text changes.</summary>
+        public static void Validator(this EditText editText, Func<string, bool> isValid, int errorResourceId, bool validateOnChange)
+        {
+            editText.Validator(isValid, errorResourceId);
+            if (validateOnChange)
+                editText.TextChanged += (sender, e) => editText.IsValid();
+        }
+
         /// <summary>Runs the field's check; a field without one is valid.</summary>
         public static bool IsValid(this EditText editText)
         {

@@ -1,0 +1,6 @@
+namespace PP.Mobile.Common
+{
+    public static class ExtensionMethods
+    {
+    }
+}
