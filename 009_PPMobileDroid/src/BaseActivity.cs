@@ -124,6 +124,17 @@ namespace PP.Mobile.Droid
             this.EnsureInvokeOnUIThread(action);
         }
 
+        /// <summary>A success dialog with the message and title and an Ok button; the action runs when it is closed.</summary>
+        public void ShowSuccessDialog(string message, string title, Action onClose = null)
+        {
+            EnsureRunOnUiThread(() =>
+            {
+                var alert = new global::Mobile.Core.Common.Droid.SimpleAlertDialog(this, title, message, AppStrings.ok, null, null, global::Mobile.Core.Resource.Drawable.ico_success);
+                alert.EventDialog += (sender, e) => onClose?.Invoke();
+                alert.Show(false);
+            });
+        }
+
         /// <summary>Shows the text in a toast, on the main thread.</summary>
         public void ShowToast(Android.Content.Context context, string text, Android.Widget.ToastLength length)
         {

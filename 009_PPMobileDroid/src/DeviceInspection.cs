@@ -298,7 +298,7 @@ namespace PP.Mobile.Droid
             Pager.RegisterOnPageChangeCallback(new GrayedOutPageChangeListener(Tabs));
 
             // A tap opens the camera scanner. A long press opens manual barcode entry.
-            FindViewById<ImageView>(Resource.Id.scan_button).AddClickHandler(new Action(Scan), 1000).AddLongClickHandler(new Action(this.EditScan));
+            FindViewById<ImageView>(Resource.Id.scan_button).AddClickHandler(new System.Action(Scan), 1000).AddLongClickHandler(new System.Action(this.EditScan));
         }
 
         void Scan()

@@ -112,6 +112,9 @@ namespace BrateMexServer
                     ("GET", 3, "documents", _) => Data["Documents"]?[path[2]] ?? throw new KeyNotFoundException($"No document {path[2]}."),
                     ("GET", 3, "appointments", "search") => SearchAppointments(request.QueryString["text"] ?? ""),
                     ("POST", 3, "clientactions", _) => Take(path[2], JObject.Parse(body)),
+                    ("GET", 4, "smarttraps", _) when path[3] == "activation" => SmartTrapActivation(path[2], int.Parse(request.QueryString["locationId"] ?? "")),
+                    ("POST", 3, "smarttraps", "events") => TakeSmartTrapCall("events", JObject.Parse(body)),
+                    ("POST", 4, "smarttraps", _) when path[3] == "deactivate" => TakeSmartTrapCall(path[2] + "/deactivate", JObject.Parse(body)),
                     _ => throw new KeyNotFoundException($"No call {request.HttpMethod} {request.Url.AbsolutePath}.")
                 };
             }

@@ -99,6 +99,9 @@ namespace Android.App
 
 		public virtual bool OnCreateOptionsMenu (IMenu menu) => true;
 
+		/// <summary>The options menu is made again (OnCreateOptionsMenu) on the main queue.</summary>
+		public virtual void InvalidateOptionsMenu () => AndroidHost.InvalidateOptionsMenu (this);
+
 		public virtual bool OnOptionsItemSelected (IMenuItem item) => false;
 
 		internal virtual void DispatchCreateOptionsMenu (IMenu menu)

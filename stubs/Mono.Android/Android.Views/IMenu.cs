@@ -11,5 +11,7 @@ namespace Android.Views
 		IMenuItem GetItem (int index);
 
 		IMenuItem FindItem (int id);
+
+		void Clear ();
 	}
 }

@@ -79,6 +79,39 @@ namespace Android.Views
 			return true;
 		}
 
+		public bool IsFocused { get; private set; }
+
+		/// <summary>Raised when the view gains or loses the focus.</summary>
+		public event EventHandler<FocusChangeEventArgs> FocusChange;
+
+		/// <summary>The view takes the focus (a focusable one that has it not yet), as a tap in a field gives it.</summary>
+		public bool RequestFocus ()
+		{
+			if (!Focusable || IsFocused)
+				return IsFocused;
+			IsFocused = true;
+			FocusChange?.Invoke (this, new FocusChangeEventArgs (true));
+			return true;
+		}
+
+		public void ClearFocus ()
+		{
+			if (!IsFocused)
+				return;
+			IsFocused = false;
+			FocusChange?.Invoke (this, new FocusChangeEventArgs (false));
+		}
+
+		public class FocusChangeEventArgs : EventArgs
+		{
+			public FocusChangeEventArgs (bool hasFocus)
+			{
+				HasFocus = hasFocus;
+			}
+
+			public bool HasFocus { get; }
+		}
+
 		public class LongClickEventArgs : EventArgs
 		{
 			public LongClickEventArgs (bool handled)

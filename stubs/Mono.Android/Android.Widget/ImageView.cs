@@ -20,5 +20,14 @@ namespace Android.Widget
 		public Android.Graphics.Drawables.Drawable Drawable { get; private set; }
 
 		public virtual void SetImageDrawable (Android.Graphics.Drawables.Drawable drawable) => Drawable = drawable;
+
+		/// <summary>The drawable resource shown (0: none set this way).</summary>
+		public int ImageResource { get; private set; }
+
+		public virtual void SetImageResource (int resId)
+		{
+			ImageResource = resId;
+			Drawable = resId != 0 ? Context.GetDrawable (resId) : null;
+		}
 	}
 }

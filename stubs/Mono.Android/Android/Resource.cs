@@ -12,6 +12,7 @@ namespace Android
 		public sealed class Drawable
 		{
 			public const int IcDialogAlert = 0x01080027;
+			public const int IcDialogInfo = 0x0108009b;
 		}
 
 		public sealed class Color

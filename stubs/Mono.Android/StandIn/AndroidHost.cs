@@ -234,14 +234,26 @@ namespace StandIn
 			record.Activity.PerformResume ();
 			record.Resumed = true;
 			Raise (c => c.OnActivityResumed (record.Activity));
-			var menu = new Menu ();
-			if (record.Activity.OnCreateOptionsMenu (menu)) {
-				record.Activity.DispatchCreateOptionsMenu (menu);
-				record.Activity.OptionsMenu = menu;
-				record.Activity.Window.ShowMenu (menu);
-			}
+			MakeOptionsMenu (record.Activity);
 			Resumed?.Invoke (record.Activity);
 		}
+
+		static void MakeOptionsMenu (Activity activity)
+		{
+			var menu = new Menu ();
+			if (activity.OnCreateOptionsMenu (menu)) {
+				activity.DispatchCreateOptionsMenu (menu);
+				activity.OptionsMenu = menu;
+				activity.Window.ShowMenu (menu);
+			}
+		}
+
+		/// <summary>A resumed activity's options menu is made again, as Android does on invalidateOptionsMenu.</summary>
+		internal static void InvalidateOptionsMenu (Activity activity) =>
+			Post (() => {
+				if (stack.Any (r => r.Activity == activity && r.Resumed))
+					MakeOptionsMenu (activity);
+			});
 
 		static void Pause (Record record)
 		{

@@ -14,5 +14,7 @@ namespace StandIn
 		public IMenuItem GetItem (int index) => Items [index];
 
 		public IMenuItem FindItem (int id) => Items.FirstOrDefault (i => i.ItemId == id);
+
+		public void Clear () => Items.Clear ();
 	}
 }

@@ -9,5 +9,11 @@ namespace Mobile.Models
         public bool UseMultiUnit { get; set; }
         public bool FormUseBranch { get; set; }
         public bool ShowIPM { get; set; }
+        public bool ShowSentricon { get; set; }
+        public bool UseSmartTraps { get; set; }
+        /// <summary>A device's service setups may be picked on it.</summary>
+        public bool AttachDevicesToSetups { get; set; }
+        /// <summary>A device is inspected only by scanning its barcode, never typed in.</summary>
+        public bool ForceDeviceScan { get; set; }
     }
 }

@@ -10,6 +10,7 @@ namespace Mobile.Models
         public string Title { get; set; }
         public string Description { get; set; }
         public string Category { get; set; }
+        public string Barcode { get; set; }
         public DateTime? LastChecked { get; set; }
         public List<Area> Areas { get; set; }
     }

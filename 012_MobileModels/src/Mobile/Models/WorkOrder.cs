@@ -25,6 +25,10 @@ namespace Mobile.Models
         public string OrderInstructions { get; set; }
         public string DallanixTicketNumber { get; set; }
         public int BranchId { get; set; }
+        /// <summary>A visit to the location's Sentricon stations.</summary>
+        public bool IsSentricon { get; set; }
+        /// <summary>The location's service setup the order serves, if any.</summary>
+        public int? SetupId { get; set; }
         public DateTime? TimeOut { get; set; }
         public Note TechComment { get; set; }
         public Payment Payment { get; set; }

@@ -35,6 +35,15 @@ namespace PP.Mobile.Common
             await PersistentClient.PostAsync(new MaterialApplicationCreatedOrUpdated { Header = Header(), MaterialApplication = application });
         }
 
+        /// <summary>The application leaves the work order (kept in the store) and its deletion is sent.</summary>
+        public async Task DeleteMaterialApplicationAsync(MaterialApplication application, WorkOrder workOrder)
+        {
+            workOrder.MaterialApplications.RemoveAll(ma => ma.MobileGuid == application.MobileGuid);
+            Db.Save(workOrder.WorkOrderId, workOrder);
+
+            await PersistentClient.PostAsync(new MaterialApplicationDeleted { Header = Header(), WorkOrderId = workOrder.WorkOrderId.ToString(), MobileGuid = application.MobileGuid });
+        }
+
         /// <summary>The favorite is kept in the material document, where the favorite lists read it.</summary>
         public async Task UpsertFavoriteMaterialAsync(MaterialApplication application, bool saveQuantityAsZero, MaterialFavorite favorite)
         {

@@ -7,6 +7,12 @@ namespace Mobile.Models.Documents
     {
         public int DeviceTypeId { get; set; }
         public string Description { get; set; }
+        public string Code { get; set; }
+        /// <summary>Devices of this type carry a barcode.</summary>
+        public bool HasBarcode { get; set; }
+        public bool IsSentricon { get; set; }
+        /// <summary>The pests its devices target, the first one being what a catch is recorded as.</summary>
+        public List<int> TargetIds { get; set; } = new List<int>();
         public List<DeviceQuestion> Questions { get; set; } = new List<DeviceQuestion>();
         /// <summary>The name of the device type's icon.</summary>
         public string Icon { get; set; }

@@ -12,6 +12,12 @@ namespace Mobile.Core.Extensions
         public static IEnumerable<Area> ByAreaGuid(this IEnumerable<Area> areas, params IEnumerable<string> areaGuids)
             => areas.Where(a => areaGuids.Contains(a.MobileGuid));
 
+        /// <summary>The area whose barcode this is (case aside), or null.</summary>
+        public static Area ByAreaBarcode(this IEnumerable<Area> areas, string barcode)
+            => string.IsNullOrEmpty(barcode) ? null : areas.FirstOrDefault(a => string.Equals(a.Barcode, barcode, System.StringComparison.OrdinalIgnoreCase));
+
+        public static bool BarcodeExists(this IEnumerable<Area> areas, string barcode) => areas.ByAreaBarcode(barcode) != null;
+
         public static Area ParentOf(this IEnumerable<Area> areas, string areaGuid)
         {
             var area = areas.FirstOrDefault(a => a.MobileGuid == areaGuid);

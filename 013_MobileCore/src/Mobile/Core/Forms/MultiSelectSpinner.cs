@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
+using Android.Runtime;
 using Android.Widget;
 using Mobile.Models.Common;
 using AlertDialog = AndroidX.AppCompat.App.AlertDialog;
@@ -13,6 +14,7 @@ namespace Mobile.Core.Forms
     /// it lists the items, the picked ones ticked; picking one ticks or unticks it. A required
     /// spinner with none picked shows an error.
     /// </summary>
+    [Register("mobile/core/forms/MultiSelectSpinner")]
     public class MultiSelectSpinner : Spinner
     {
         List<Lookup> Items = new List<Lookup>();
