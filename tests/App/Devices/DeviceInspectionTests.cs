@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using BellSdk;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using Newtonsoft.Json.Linq;
@@ -47,6 +49,40 @@ namespace PP.Mobile.Tests.App.Devices
             Assert.Equal("area-kitchen", AndroidHost.TopActivity.Intent.GetStringExtra(ExtraId.AREA_GUID));
             Assert.Contains(visit.Posted("AreaActivityCreated"), a => (string)a["Activity"]["AreaGuid"] == "area-kitchen");
             Assert.Equal("Activity", visit.StoredWorkOrder.DeviceActivities.Single(a => a.DeviceGuid == "device-1").Activity);
+        }
+    
+        [Fact]
+        public void ASmartTrapsEventsAreReadOnRefreshSentToTheServerAndListed()
+        {
+            using var visit = DeviceVisit.Start(data =>
+            {
+                var device = (JObject)data["Locations"][0]["Devices"][0];
+                device["IsSmart"] = true;
+                device["SmartTrapVendor"] = "Bell";
+                device["SmartTrapVendorBarcode"] = "SY940001";
+                device["SmartTrapObject"] = JObject.Parse("{ 'Serial': 'SY940001', 'ActivatedOn': '2026-01-05T09:00:00Z', 'ServiceKey': 'A1B2C3', 'ServiceKeyIsActive': true }");
+            });
+            var start = DateTimeOffset.UtcNow.AddHours(-3);
+            var trap = SmartTrapWizardTests.Trap("SY940001");
+            trap.Events.Add(new TrapEvent { Start = start.ToUnixTimeMilliseconds(), Metadata = { "0110000000FF", "022C010000AA" } });
+            BellSdkJava.InReach(trap);
+            var screen = visit.Open<DeviceInspection>(i => i.PutExtra(ExtraId.WORKORDER_ID, 2001).PutExtra(ExtraId.DEVICE_GUID, "device-1"),
+                s => s.SupportFragmentManager.Fragments.OfType<DeviceQuestionFragment>().Any(f => f.View != null));
+            var page = Questions(screen).View;
+            Assert.True(AndroidHost.PumpUntil(() => page.FindViewById(Resource.Id.smart_traps_event_failure).IsShown));
+
+            AndroidHost.OnMainThread(() => page.FindViewById(Resource.Id.smart_traps_event_failure).PerformClick());
+
+            Assert.True(AndroidHost.PumpUntil(() => { lock (visit.Server.SmartTrapCalls) return visit.Server.SmartTrapCalls.Any(c => c.Call == "events"); }));
+            var sent = visit.Server.SmartTrapCalls.Single(c => c.Call == "events").Body;
+            Assert.Equal("device-1", (string)sent["DeviceGuid"]);
+            Assert.Equal(2, (int)sent["Events"].Single()["NumCaught"]);
+            Assert.Equal(2001, (int)sent["Events"].Single()["OrderID"]);
+            var list = page.FindViewById<RecyclerView>(Resource.Id.smart_traps_event_list);
+            Assert.True(AndroidHost.PumpUntil(() => list.IsShown && list.Holders.Count == 1));
+            var row = list.Holders.Cast<PP.Mobile.Droid.Adapters.SmartTraps.SmartTrapEventViewHolder>().Single();
+            Assert.Equal("Unverified pest activity", row.Type.Text);
+            Assert.Equal("2", row.Count.Text);
         }
     }
 }

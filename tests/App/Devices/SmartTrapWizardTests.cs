@@ -21,7 +21,7 @@ namespace PP.Mobile.Tests.App.Devices
         static readonly string Info = Convert.ToBase64String(new byte[] { 0, 9, 3, (byte)'H', (byte)'1', (byte)'0', 10, 3, (byte)'F', (byte)'2', (byte)'1', 8, 6,
             (byte)'2', (byte)'3', (byte)'0', (byte)'4', (byte)'1', (byte)'5', 0 });
 
-        static Trap Trap(string serial) => new Trap
+        internal static Trap Trap(string serial) => new Trap
         {
             Serial = serial, Model = JavaModels.DeviceType.BellAmbushIQ, Signal = -60, Key = "A1B2C3",
             Metadata1 = Info, Metadata2 = "seed-" + serial, Metadata3 = Packet, LoRaMetadata = "lora-" + serial,
