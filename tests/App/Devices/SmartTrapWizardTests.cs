@@ -114,5 +114,47 @@ namespace PP.Mobile.Tests.App.Devices
             Assert.Equal(JTokenType.Null, sent["SmartTrapObject"].Type);
             Assert.False(TinyIoC.TinyIoCContainer.Current.Resolve<PP.Mobile.Common.DownloadManager>().GetLocation(100).Devices.Single(d => d.MobileGuid == "device-1").IsSmart);
         }
+
+        [Fact]
+        public void ASmartTrapRemovedOnItsInspectionIsDeactivatedThroughTheWizardAndTheRemovalRecorded()
+        {
+            using var visit = DeviceVisit.Start(data =>
+            {
+                var device = (JObject)data["Locations"][0]["Devices"][0];
+                device["IsSmart"] = true;
+                device["SmartTrapVendor"] = "Bell";
+                device["SmartTrapVendorBarcode"] = "SY950001";
+                device["SmartTrapObject"] = JObject.Parse("{ 'Serial': 'SY950001', 'ActivatedOn': '2026-01-05T09:00:00Z', 'ServiceKey': 'A1B2C3', 'ServiceKeyIsActive': true }");
+            });
+            BellSdkJava.InReach(Trap("SY950001"));
+            var screen = visit.Open<DeviceInspection>(i => i.PutExtra(ExtraId.WORKORDER_ID, 2001).PutExtra(ExtraId.DEVICE_GUID, "device-1"),
+                s => s.SupportFragmentManager.Fragments.OfType<DeviceQuestionFragment>().Any(f => f.View != null));
+            var page = screen.SupportFragmentManager.Fragments.OfType<DeviceQuestionFragment>().Single().View;
+            // The trap is looked for as the inspection opens (not heard yet: the refresh offered).
+            Assert.True(AndroidHost.PumpUntil(() => page.FindViewById(Resource.Id.smart_traps_event_failure).IsShown));
+            int since = StandInJvm.Calls.Count;
+
+            AndroidHost.OnMainThread(() =>
+            {
+                page.FindViewById<RadioButton>(Resource.Id.action_remove).PerformClick();
+                page.FindViewById<EditText>(Resource.Id.remove_comment).Text = "Trap stolen";
+            });
+            AndroidHost.Pump();
+            AndroidHost.SelectMenuItem(Resource.Id.menu_scan);
+            AndroidHost.OnMainThread(() => AndroidHost.Dialogs.Last().GetButton((int)Android.Content.DialogButtonType.Positive).PerformClick());
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is WizardActivity w && Traps(w).Count > 0));
+            var wizard = (WizardActivity)AndroidHost.TopActivity;
+            AndroidHost.OnMainThread(() => Traps(wizard)[0].ItemView.PerformClick());
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == screen && AndroidHost.Dialogs.Any(d => d.Title == "Deactivated")));
+            AndroidHost.OnMainThread(() => AndroidHost.Dialogs.Last().GetButton((int)Android.Content.DialogButtonType.Positive).PerformClick());
+
+            Assert.NotNull(SdkCall("removeDevice", "SY950001", since));
+            var activity = visit.Posted("DeviceActivityCreated").Select(a => a["Activity"]).Last(a => (string)a["DeviceGuid"] == "device-1");
+            Assert.Equal("Removed", (string)activity["DeviceAction"]);
+            Assert.Equal("Trap stolen", (string)activity["DeviceActionReason"]);
+            Assert.True((bool)activity["WasSmart"]);
+            Assert.False((bool)activity["IsSmart"]);
+            Assert.False((bool)visit.DevicesSent().Last()["IsSmart"]);
+        }
     }
 }
