@@ -156,6 +156,12 @@ namespace PP.Mobile.Droid
             return spinner;
         }
 
+        /// <summary>Selects the entry with the id, whatever its Lookup type (no match: the blank entry).</summary>
+        public static Spinner SetSelectedItemById(this Spinner spinner, int? id)
+        {
+            return spinner.SetSelectedItemById<Lookup>(id);
+        }
+
         /// <summary>
         /// A null id or an id with no match gives 0, the blank entry, so it cannot be told apart
         /// from "not found".

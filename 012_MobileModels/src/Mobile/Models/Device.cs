@@ -25,6 +25,8 @@ namespace Mobile.Models
         public string SentriconBaitBarcode { get; set; }
         public string SentriconBaitRemainingText { get; set; }
         public int SentriconBaitType { get; set; }
+        /// <summary>How the Sentricon station stands, e.g. "Baited" when it holds bait.</summary>
+        public string SentriconMode { get; set; }
 
         /// <summary>The device is a smart trap, activated with its vendor (null: not a smart trap).</summary>
         public bool IsSmart { get; set; }
