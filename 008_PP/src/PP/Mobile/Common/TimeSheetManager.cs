@@ -51,18 +51,38 @@ namespace PP.Mobile.Common
                 .ToList();
         }
 
+        /// <summary>The punches of the stored timesheet that start on the date's day, in order of their start.</summary>
+        public List<EmployeeTimesheetPunch> GetDailyPunches(DateTime date)
+        {
+            var timesheet = Db.Get<EmployeeTimesheet>(nameof(EmployeeTimesheet)) ?? new EmployeeTimesheet();
+
+            return timesheet.Punches.Where(p => p.Start.Date == date.Date).OrderBy(p => p.Start).ToList();
+        }
+
         static DateTime FirstDayOfWeek(DateTime date, CultureInfo culture) =>
             date.Date.AddDays(-(((int)date.DayOfWeek - (int)culture.DateTimeFormat.FirstDayOfWeek + 7) % 7));
 
-        /// <summary>Approves the day with the signature.</summary>
-        public Task UpsertTimeSheetApprovalAsync(DateTime date, Signature signature)
+        /// <summary>
+        /// Approves the day with the signature: the approval replaces the day's one in the stored
+        /// timesheet and is sent.
+        /// </summary>
+        public async Task UpsertTimeSheetApprovalAsync(DateTime date, Signature signature)
         {
             var session = UserManager.GetCurrentSession(true);
+            var approval = new EmployeeTimesheetApproval { EmployeeId = session.EmployeeId, Date = date.Date, Signature = signature };
 
-            return PersistentClient.PostAsync(new EmployeeTimesheetApproved
+            await Task.Run(() =>
+            {
+                var timesheet = Db.Get<EmployeeTimesheet>(nameof(EmployeeTimesheet)) ?? new EmployeeTimesheet();
+                timesheet.Approvals.RemoveAll(a => a.Date.Date == approval.Date);
+                timesheet.Approvals.Add(approval);
+                Db.Save(nameof(EmployeeTimesheet), timesheet);
+            });
+
+            await PersistentClient.PostAsync(new EmployeeTimesheetApproved
             {
                 Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
-                Approval = new EmployeeTimesheetApproval { EmployeeId = session.EmployeeId, Date = date.Date, Signature = signature },
+                Approval = approval,
             });
         }
 
