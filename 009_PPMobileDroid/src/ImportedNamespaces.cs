@@ -80,3 +80,20 @@ namespace Mobile.Core.Utilities.Messaging
 namespace Mobile.Core.Utilities.Notification.NotificationComponents
 {
 }
+
+// LeadDetail and LeadEdit.
+namespace PP.Mobile.AppInterfaces
+{
+}
+
+namespace PP.Mobile.Common.ViewModels
+{
+}
+
+namespace Google.Android.Material.Button
+{
+}
+
+namespace PP.Mobile.Droid.Utility.Extensions
+{
+}

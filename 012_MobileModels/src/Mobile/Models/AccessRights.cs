@@ -15,5 +15,7 @@ namespace Mobile.Models
         public bool AttachDevicesToSetups { get; set; }
         /// <summary>A device is inspected only by scanning its barcode, never typed in.</summary>
         public bool ForceDeviceScan { get; set; }
+        /// <summary>The user manages leads: their lines are always listed, even a single one.</summary>
+        public bool UseLeadManagement { get; set; }
     }
 }

@@ -1,15 +1,10 @@
-using System;
-using System.Collections.Generic;
-
 namespace PP.Mobile.Common
 {
+    /// <summary>
+    /// PP's list extensions, which DevicesEdit names through an alias; ForEach is Mobile.Models'
+    /// (Mobile.Models.Extensions.ListExtensions), the one the app's files use.
+    /// </summary>
     public static class ListExtensions
     {
-        /// <summary>Runs the action on each item, in order.</summary>
-        public static void ForEach<T>(this IEnumerable<T> items, Action<T> action)
-        {
-            foreach (var item in items)
-                action(item);
-        }
     }
 }
