@@ -31,7 +31,6 @@ using Com.Calranix.Api.Shared;
 using BrateMex.API.Responses;
 using Location = Mobile.Models.Location;
 using Device = Com.Calranix.Api.Shared.Device;
-using Result = Android.App.Result;
 
 namespace PP.Mobile.Droid
 {

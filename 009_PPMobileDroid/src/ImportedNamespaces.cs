@@ -69,6 +69,19 @@ namespace PP.Mobile.Common.WS.Responses
 {
 }
 
+// DeviceQuestionFragment's imports.
+namespace Mobile.Core.Common.Utility
+{
+}
+
+namespace Mobile.Core.Utilities.Messaging
+{
+}
+
+namespace Mobile.Core.Utilities.Notification.NotificationComponents
+{
+}
+
 // LeadDetail and LeadEdit.
 namespace PP.Mobile.AppInterfaces
 {

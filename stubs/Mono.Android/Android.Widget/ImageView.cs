@@ -21,9 +21,13 @@ namespace Android.Widget
 
 		public virtual void SetImageDrawable (Android.Graphics.Drawables.Drawable drawable) => Drawable = drawable;
 
-		/// <summary>The drawable resource shown (0: none).</summary>
+		/// <summary>The drawable resource shown (0: none set this way).</summary>
 		public int ImageResource { get; private set; }
 
-		public virtual void SetImageResource (int resId) => ImageResource = resId;
+		public virtual void SetImageResource (int resId)
+		{
+			ImageResource = resId;
+			Drawable = resId != 0 ? Context.GetDrawable (resId) : null;
+		}
 	}
 }

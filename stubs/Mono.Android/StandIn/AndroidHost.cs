@@ -234,14 +234,26 @@ namespace StandIn
 			record.Activity.PerformResume ();
 			record.Resumed = true;
 			Raise (c => c.OnActivityResumed (record.Activity));
-			var menu = new Menu ();
-			if (record.Activity.OnCreateOptionsMenu (menu)) {
-				record.Activity.DispatchCreateOptionsMenu (menu);
-				record.Activity.OptionsMenu = menu;
-				record.Activity.Window.ShowMenu (menu);
-			}
+			MakeOptionsMenu (record.Activity);
 			Resumed?.Invoke (record.Activity);
 		}
+
+		static void MakeOptionsMenu (Activity activity)
+		{
+			var menu = new Menu ();
+			if (activity.OnCreateOptionsMenu (menu)) {
+				activity.DispatchCreateOptionsMenu (menu);
+				activity.OptionsMenu = menu;
+				activity.Window.ShowMenu (menu);
+			}
+		}
+
+		/// <summary>A resumed activity's options menu is made again, as Android does on invalidateOptionsMenu.</summary>
+		internal static void InvalidateOptionsMenu (Activity activity) =>
+			Post (() => {
+				if (stack.Any (r => r.Activity == activity && r.Resumed))
+					MakeOptionsMenu (activity);
+			});
 
 		static void Pause (Record record)
 		{
@@ -335,7 +347,7 @@ namespace StandIn
 
 		internal static Java.Lang.Object GetSystemService (string name) =>
 			name == Context.NotificationService ? NotificationManager : name == Context.PrintService ? new Android.Print.PrintManager () : name == Context.LocationService ? new Android.Locations.LocationManager ()
-				: name == Context.InputMethodService ? new Android.Views.InputMethods.InputMethodManager () : null;
+				: name == Context.InputMethodService ? new Android.Views.InputMethods.InputMethodManager () : name == Context.BluetoothService ? new Android.Bluetooth.BluetoothManager () : null;
 
 		internal static void StartService (Intent service) => StartedServices.Add (service);
 

@@ -9,6 +9,12 @@ namespace Mobile.Models
         public bool UseMultiUnit { get; set; }
         public bool FormUseBranch { get; set; }
         public bool ShowIPM { get; set; }
+        public bool ShowSentricon { get; set; }
+        public bool UseSmartTraps { get; set; }
+        /// <summary>A device's service setups may be picked on it.</summary>
+        public bool AttachDevicesToSetups { get; set; }
+        /// <summary>A device is inspected only by scanning its barcode, never typed in.</summary>
+        public bool ForceDeviceScan { get; set; }
         /// <summary>The user manages leads: their lines are always listed, even a single one.</summary>
         public bool UseLeadManagement { get; set; }
         public bool TakeCreditCardPayments { get; set; }
