@@ -124,11 +124,25 @@ namespace PP.Mobile.Droid
             this.EnsureInvokeOnUIThread(action);
         }
 
+        /// <summary>A success dialog with the message and title and an Ok button; the action runs when it is closed.</summary>
+        public void ShowSuccessDialog(string message, string title, Action onClose = null)
+        {
+            EnsureRunOnUiThread(() =>
+            {
+                var alert = new global::Mobile.Core.Common.Droid.SimpleAlertDialog(this, title, message, AppStrings.ok, null, null, global::Mobile.Core.Resource.Drawable.ico_success);
+                alert.EventDialog += (sender, e) => onClose?.Invoke();
+                alert.Show(false);
+            });
+        }
+
         /// <summary>Shows the text in a toast, on the main thread.</summary>
         public void ShowToast(Android.Content.Context context, string text, Android.Widget.ToastLength length)
         {
             EnsureRunOnUiThread(() => Android.Widget.Toast.MakeText(context, text, length).Show());
         }
+
+        /// <summary>Shows the text in a short toast, on the main thread.</summary>
+        public void ShowToast(string text) => ShowToast(this, text, ToastLength.Short);
 
         public override void OnBackPressed()
         {
@@ -209,6 +223,28 @@ namespace PP.Mobile.Droid
                 await task.Invoke();
                 return true;
             });
+        }
+
+        /// <summary>
+        /// Runs work that needs the server, with no dialog; when it fails the fallback gives the
+        /// answer, and without one the user is told the app is offline and the answer is the type's
+        /// default.
+        /// </summary>
+        public async Task<T> RunTaskOffLine<T>(Func<Task<T>> task, Func<Task<T>> fallBackMethod)
+        {
+            try
+            {
+                return await task.Invoke();
+            }
+            catch (Exception e)
+            {
+                Logger.Error(e);
+                if (fallBackMethod != null)
+                    return await fallBackMethod.Invoke();
+
+                RunOnUiThread(() => Toast.MakeText(this, AppStrings.offlineError, ToastLength.Long).Show());
+                return default;
+            }
         }
 
         /// <summary>Runs the action at once on the main thread, else posts it there.</summary>

@@ -41,6 +41,8 @@ namespace PP.Mobile.Droid
             container.Register<AreaManager>();
             container.Register<ConditionManager>();
             container.Register<DeviceManager>();
+            container.Register<PP.Mobile.Common.Managers.SmartTrapsManager>();
+            container.Register<global::Mobile.Core.Common.Droid.DeviceUtility>();
             container.Register<MaterialManager>();
             container.Register<CommentManager>();
             container.Register<PersistentClient>();
@@ -75,7 +77,18 @@ namespace PP.Mobile.Droid
             container.Register<ICoreMediaPicker, CoreMediaPicker>();
             container.Register<global::Mobile.Core.Business.LookupManager>();
             container.Register<global::Mobile.Core.Forms.Common.Interfaces.IFormsStrings, PP.Mobile.Common.Resources.Strings.FormsStrings>();
+            container.Register<LeadManager>();
+            container.Register(new LocationReader(context));
+            // LeadEdit asks for the connectivity status by its class.
+            container.Register<AndroidConnectivityStatus>();
             container.Register<global::Mobile.Core.Sketch.Common.Interfaces.ISketchStrings, PP.Mobile.Common.Resources.Strings.SketchStrings>();
+            container.Register<MobileWalletManager>();
+            container.Register<PP.Mobile.Common.Managers.ElementManager>();
+            container.Register<PP.Mobile.Common.Managers.CardOnFileManager>();
+            container.Register<global::Mobile.Core.CheckScanner.Common.FTNI.FTNIManager>();
+            container.Register<global::Mobile.Core.MobileWallet.Droid.CalraNixUtility>();
+            container.Register<global::Mobile.Core.MobileWallet.Droid.IMobileWalletStrings, PP.Mobile.Common.Resources.Strings.MobileWalletStrings>();
+            container.Register<DeviceUtility>();
         }
     }
 }

@@ -35,6 +35,11 @@ namespace Android.Views
 
 		public virtual float Alpha { get; set; } = 1f;
 
+		/// <summary>The token of the window the view is attached to.</summary>
+		public Android.OS.IBinder WindowToken => Context is Android.App.Activity ? windowToken : null;
+
+		static readonly Android.OS.IBinder windowToken = new Android.OS.Binder ();
+
 		/// <summary>Its width in pixels once laid out; the stand-in lays nothing out.</summary>
 		public int Width { get; internal set; }
 
@@ -79,6 +84,39 @@ namespace Android.Views
 			return true;
 		}
 
+		public bool IsFocused { get; private set; }
+
+		/// <summary>Raised when the view gains or loses the focus.</summary>
+		public event EventHandler<FocusChangeEventArgs> FocusChange;
+
+		/// <summary>The view takes the focus (a focusable one that has it not yet), as a tap in a field gives it.</summary>
+		public bool RequestFocus ()
+		{
+			if (!Focusable || IsFocused)
+				return IsFocused;
+			IsFocused = true;
+			FocusChange?.Invoke (this, new FocusChangeEventArgs (true));
+			return true;
+		}
+
+		public void ClearFocus ()
+		{
+			if (!IsFocused)
+				return;
+			IsFocused = false;
+			FocusChange?.Invoke (this, new FocusChangeEventArgs (false));
+		}
+
+		public class FocusChangeEventArgs : EventArgs
+		{
+			public FocusChangeEventArgs (bool hasFocus)
+			{
+				HasFocus = hasFocus;
+			}
+
+			public bool HasFocus { get; }
+		}
+
 		public class LongClickEventArgs : EventArgs
 		{
 			public LongClickEventArgs (bool handled)
@@ -90,6 +128,8 @@ namespace Android.Views
 		}
 
 		public virtual void SetBackgroundColor (Graphics.Color color) => BackgroundColor = color;
+
+		public virtual Graphics.Drawables.Drawable Background { get; set; }
 
 		/// <summary>The last background resource given (a drawable or a theme's ripple).</summary>
 		public int BackgroundResource { get; private set; }

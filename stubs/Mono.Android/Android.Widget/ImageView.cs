@@ -25,5 +25,14 @@ namespace Android.Widget
 		public Android.Net.Uri ImageUri { get; private set; }
 
 		public virtual void SetImageURI (Android.Net.Uri uri) => ImageUri = uri;
+
+		/// <summary>The drawable resource shown (0: none set this way).</summary>
+		public int ImageResource { get; private set; }
+
+		public virtual void SetImageResource (int resId)
+		{
+			ImageResource = resId;
+			Drawable = resId != 0 ? Context.GetDrawable (resId) : null;
+		}
 	}
 }

@@ -26,6 +26,10 @@ namespace Mobile.Models
         public string OrderInstructions { get; set; }
         public string DallanixTicketNumber { get; set; }
         public int BranchId { get; set; }
+        /// <summary>A visit to the location's Sentricon stations.</summary>
+        public bool IsSentricon { get; set; }
+        /// <summary>The location's service setup the order serves, if any.</summary>
+        public int? SetupId { get; set; }
         public DateTime? TimeOut { get; set; }
         Note techComment;
 
@@ -64,6 +68,21 @@ namespace Mobile.Models
         public List<WorkOrderReport> Reports { get; set; } = new List<WorkOrderReport>();
         public List<LocationDocument> Documents { get; set; } = new List<LocationDocument>();
         public List<string> ConditionDocuments { get; set; } = new List<string>();
+
+        /// <summary>The signed-in technician is the order's primary technician, who takes its payment.</summary>
+        public bool IsPrimaryTech { get; set; }
+
+        /// <summary>The order's services are charged to the customer.</summary>
+        public bool Billable { get; set; }
+
+        /// <summary>The card on file (its masked number) that the order is billed to by itself; none when it is not.</summary>
+        public string AutoBillCreditCard { get; set; }
+
+        public bool IsBillable() => Billable;
+
+        public bool IsAutoBill() => !string.IsNullOrEmpty(AutoBillCreditCard);
+
+        public string GetAutoBillCreditCard() => AutoBillCreditCard;
     
         /// <summary>The documents attached to the order, but for those of its forms (a form shows its own).</summary>
         public IEnumerable<LocationDocument> DocumentsToShow() => Documents.Where(d => string.IsNullOrEmpty(d.FormGuid));
