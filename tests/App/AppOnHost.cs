@@ -67,6 +67,8 @@ namespace PP.Mobile.Tests.App
 
         public void Dispose()
         {
+            // A screen's work under its progress dialog (a list refreshed from the server) ends before the app's folder goes.
+            AndroidHost.PumpUntil(() => !AndroidHost.Busy, 3000);
             AndroidHost.Stop();
             // A background save may still be finishing its file in the folder: try again once it has.
             for (int attempt = 0; ; attempt++)

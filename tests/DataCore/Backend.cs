@@ -18,7 +18,7 @@ namespace PP.Mobile.Tests.DataCore
           'BillTos': [ { 'BillToId': 500, 'BillToName': 'Corner Bakery Ltd.' } ],
           'Documents': { 'MaterialDocument': { 'Materials': [ { 'Description': 'Bait' } ] }, 'AreaSkipReasonDocument': {}, 'BranchDocument': {},
                          'CommentDocument': {}, 'ConditionDocument': {}, 'ContactTypeDocument': {}, 'DeviceTypeDocument': {}, 'FormCommentDocument': {},
-                         'FormDocument': {}, 'LocationTemplateDocument': {}, 'NoteDocument': {}, 'QuestionDocument': {}, 'ServiceDocument': {},
+                         'FormDocument': {}, 'LocationTemplateDocument': {}, 'NoteDocument': {}, 'QuestionDocument': {}, 'SentriconDocument': {}, 'ServiceDocument': {}, 'SkipReasonDocument': {},
                          'TargetDocument': {}, 'TaskDocument': {}, 'TaxCodeDocument': {}, 'WorkOrderAttributeDocument': {} }
         }";
 

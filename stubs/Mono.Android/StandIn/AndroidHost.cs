@@ -371,6 +371,14 @@ namespace StandIn
 		/// <summary>What of the type was shown over the top activity (a date or time picker, ...), the last shown last.</summary>
 		public static IReadOnlyList<T> Shown<T> () => ShownOver (TopActivity).OfType<T> ().ToList ();
 
+		/// <summary>True while a dialog that can't be cancelled (the app's progress dialog) shows over any activity.</summary>
+		public static bool Busy {
+			get {
+				lock (shown)
+					return shown.Select (s => s.Item).OfType<AndroidX.AppCompat.App.AlertDialog> ().Any (d => d.IsShowing && !d.Cancelable);
+			}
+		}
+
 		/// <summary>The texts of the toasts shown over the top activity.</summary>
 		public static IReadOnlyList<string> Toasts =>
 			ShownOver (TopActivity).OfType<Toast> ().Select (t => t.Text).ToList ();

@@ -55,7 +55,9 @@ namespace PP.Mobile.Common
             await DownloadAsync<MaterialDocument>();
             await DownloadAsync<NoteDocument>();
             await DownloadAsync<QuestionDocument>();
+            await DownloadAsync<SentriconDocument>();
             await DownloadAsync<ServiceDocument>();
+            await DownloadAsync<SkipReasonDocument>();
             await DownloadAsync<TargetDocument>();
             await DownloadAsync<TaskDocument>();
             await DownloadAsync<TaxCodeDocument>();
