@@ -202,19 +202,7 @@ namespace PP.Mobile.Droid
         /// Runs work that needs the server; when it fails (no connection, a server error) the user
         /// is told the app is offline and the answer is the type's default.
         /// </summary>
-        public async Task<T> RunOffline<T>(Func<Task<T>> task)
-        {
-            try
-            {
-                return await task.Invoke();
-            }
-            catch (Exception e)
-            {
-                Logger.Error(e);
-                RunOnUiThread(() => Toast.MakeText(this, AppStrings.offlineError, ToastLength.Long).Show());
-                return default;
-            }
-        }
+        public Task<T> RunOffline<T>(Func<Task<T>> task) => RunTaskOffLine(task, null);
 
         public Task RunOffline(Func<Task> task)
         {
