@@ -121,8 +121,8 @@ namespace PP.Mobile.Droid
 
             if (ActivationData == null)
             {
-                ActivationData = await RunOffline(() => RunWithProgressDialogFor(IsActivation ? AppStrings.smartTraps_fetchingActivationData : AppStrings.smartTraps_fetchingDeactivationData,
-                    () => SmartTrapsManager.GetActivationDataAsync<BellActivationData>(Location, VendorCode.Bell)));
+                ActivationData = await RunOfflineWithProgressDialog(() => SmartTrapsManager.GetActivationDataAsync<BellActivationData>(Location, VendorCode.Bell),
+                    IsActivation ? AppStrings.smartTraps_fetchingActivationData : AppStrings.smartTraps_fetchingDeactivationData);
                 if (ActivationData == null)
                     return;
             }
@@ -134,13 +134,6 @@ namespace PP.Mobile.Droid
             Scanner = DeviceScanner.GetInstance();
             Scanner.StartScan(beacon => EnsureRunOnUiThread(() => Traps.Found(beacon)),
                 IsActivation ? null : new List<string> { Device.SmartTrapVendorBarcode });
-        }
-
-        async Task<T> RunWithProgressDialogFor<T>(string message, Func<Task<T>> task)
-        {
-            T result = default;
-            await RunWithProgressDialog(message, async () => result = await task());
-            return result;
         }
 
         void PickTrap(BeaconData beacon)
