@@ -88,7 +88,6 @@ namespace PP.Mobile.Droid
             container.Register<global::Mobile.Core.CheckScanner.Common.FTNI.FTNIManager>();
             container.Register<global::Mobile.Core.MobileWallet.Droid.CalraNixUtility>();
             container.Register<global::Mobile.Core.MobileWallet.Droid.IMobileWalletStrings, PP.Mobile.Common.Resources.Strings.MobileWalletStrings>();
-            container.Register<DeviceUtility>();
         }
     }
 }
