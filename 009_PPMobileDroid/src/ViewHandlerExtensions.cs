@@ -7,6 +7,7 @@ namespace PP.Mobile.Droid
     public static class ViewHandlerExtensions
     {
         static readonly ConditionalWeakTable<View, EventHandler> handlers = new ConditionalWeakTable<View, EventHandler>();
+        static readonly ConditionalWeakTable<View, EventHandler<View.LongClickEventArgs>> longClickHandlers = new ConditionalWeakTable<View, EventHandler<View.LongClickEventArgs>>();
 
         /// <summary>
         /// Runs the action when the view is clicked; clicks that come within the given time of the
@@ -35,9 +36,14 @@ namespace PP.Mobile.Droid
             return view;
         }
 
+        /// <summary>Runs the action when the view is held; like AddClickHandler, it replaces the handler it gave the view before.</summary>
         public static void AddLongClickHandler(this View view, Action action)
         {
-            view.LongClick += (sender, e) => action();
+            if (longClickHandlers.TryGetValue(view, out var old))
+                view.LongClick -= old;
+            EventHandler<View.LongClickEventArgs> handler = (sender, e) => action();
+            longClickHandlers.AddOrUpdate(view, handler);
+            view.LongClick += handler;
         }
 
         /// <summary>Enables or disables the view; a disabled view is drawn at half opacity.</summary>
