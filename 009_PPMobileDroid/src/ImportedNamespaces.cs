@@ -53,15 +53,7 @@ namespace Mobile.Services.Interfaces
 {
 }
 
-namespace Mobile.Core.Common
-{
-}
-
 namespace Mobile.Core.Common.Constant
-{
-}
-
-namespace Plugin.Media.Abstractions
 {
 }
 
@@ -118,5 +110,10 @@ namespace Com.Calranix.Api.Shared.Cte.Messages
 
 // FormManagerList's import.
 namespace BrateMex.API.Responses.Login
+{
+}
+
+// SketchPadBarLabelList's import.
+namespace Mobile.Core.Droid
 {
 }
