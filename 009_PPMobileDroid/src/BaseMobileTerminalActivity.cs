@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
 using Android.OS;
-using Android.Runtime;
 using Android.Views;
 using Android.Views.InputMethods;
 using Com.Calranix.Api.Shared;
@@ -60,11 +59,6 @@ namespace PP.Mobile.Droid
         protected virtual void SetDeviceList(List<Device> devices)
         {
             DeviceAdapter?.UpdateItems(devices);
-        }
-
-        protected override void OnActivityResult(int requestCode, [GeneratedEnum] Android.App.Result resultCode, Intent data)
-        {
-            base.OnActivityResult(requestCode, resultCode, data);
         }
 
         void HideKeyboard()
