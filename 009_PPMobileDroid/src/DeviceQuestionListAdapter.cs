@@ -45,8 +45,12 @@ namespace PP.Mobile.Droid
             }
             else
             {
+                // A rebound row drops the handler of its earlier question before its text is set.
+                if (vh.AnswerChanged != null)
+                    vh.Answer.TextChanged -= vh.AnswerChanged;
                 vh.Answer.Text = item.QuestionResponse.Answer;
-                vh.Answer.TextChanged += (sender, e) => item.QuestionResponse.Answer = vh.Answer.Text;
+                vh.AnswerChanged = (sender, e) => item.QuestionResponse.Answer = vh.Answer.Text;
+                vh.Answer.TextChanged += vh.AnswerChanged;
             }
         }
     }
@@ -56,6 +60,9 @@ namespace PP.Mobile.Droid
         public TextView Question { get; }
         public CheckBox Checked { get; }
         public EditText Answer { get; }
+
+        /// <summary>The handler that writes the typed answer into the question the row shows.</summary>
+        public System.EventHandler<Android.Text.TextChangedEventArgs> AnswerChanged { get; set; }
 
         public DeviceQuestionViewHolder(View itemView) : base(itemView)
         {
