@@ -131,18 +131,8 @@ namespace PP.Mobile.Common
             JsonClient.PostAsync<object>(Url("api/formmanager/notifications"), new { FormId = formId, MobileGuid = mobileGuid, Status = status, Recipients = recipients, ToCustomer = toCustomer });
 
         /// <summary>Queues EmailForm: the server mails the form (by its id or GUID) to the addresses, with the documents.</summary>
-        public Task SendEmails(string formId, List<string> emails, string message, List<string> documents)
-        {
-            var session = UserManager.GetCurrentSession(true);
-
-            return PersistentClient.PostAsync(new EmailForm
-            {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
-                FormGuids = new[] { formId },
-                Emails = emails,
-                Documents = documents,
-            });
-        }
+        public Task SendEmails(string formId, List<string> emails, string message, List<string> documents) =>
+            EmailAsync(new List<string> { formId }, emails, documents);
 
         /// <summary>Puts the uploaded picture on the form, stores the location and queues the upload.</summary>
         public async Task AddPictureAsync(LocationDocumentCreatedOrUpdated payload, Form form, Location location)
