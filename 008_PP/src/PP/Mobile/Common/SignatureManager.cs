@@ -36,10 +36,10 @@ namespace PP.Mobile.Common
             : $"{workOrderId}/{type}";
 
         public Task<Signature> GetSignatureAsync(int workOrderId, SignatureTypes type)
-            => Task.Run(() => Db.Get<Signature>($"{workOrderId}/{type}"));
+            => Task.Run(() => GetSignature(workOrderId, null, type));
 
         public Task<Signature> GetSignatureAsync(int workOrderId, string areaGuid, SignatureTypes type)
-            => Task.Run(() => Db.Get<Signature>($"{workOrderId}/{areaGuid}/{type}"));
+            => Task.Run(() => GetSignature(workOrderId, areaGuid, type));
 
         public Task<Signature> GetSignatureAsync(int workOrderId, SignatureTypes type, string formName)
             => Task.Run(() => GetSignature(workOrderId, type, formName));
