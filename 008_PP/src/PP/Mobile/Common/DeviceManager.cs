@@ -9,6 +9,7 @@ using Mobile.Core.DL;
 using Mobile.Core.SAL;
 using Mobile.Models;
 using Mobile.Models.Documents;
+using Mobile.Models.Extensions;
 
 namespace PP.Mobile.Common
 {
@@ -112,12 +113,7 @@ namespace PP.Mobile.Common
         /// </summary>
         public async Task UpsertAsync(Device device, Location location, WorkOrder workOrder, bool saveLocallyOnly = false)
         {
-            var index = location.Devices.FindIndex(d => d.MobileGuid == device.MobileGuid);
-            if (index >= 0)
-                location.Devices[index] = device;
-            else
-                location.Devices.Add(device);
-
+            location.Devices.ReplaceIfExistsOrAdd(device, d => d.MobileGuid);
             Db.Save(location.LocationId, location);
 
             if (saveLocallyOnly)

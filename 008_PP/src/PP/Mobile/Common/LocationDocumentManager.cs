@@ -5,6 +5,7 @@ using BrateMex.API.Models;
 using Mobile.Core.DL;
 using Mobile.Core.SAL;
 using Mobile.Models;
+using Mobile.Models.Extensions;
 
 namespace PP.Mobile.Common
 {
@@ -74,11 +75,11 @@ namespace PP.Mobile.Common
 
         /// <summary>Keeps the document as it is now (its file on the device) with the order.</summary>
         public Task UpdateLocationDocument(LocationDocument document, WorkOrder workOrder) =>
-            Task.Run(() => { Replace(workOrder.Documents, document); Db.Save(workOrder.WorkOrderId, workOrder); });
+            Task.Run(() => { workOrder.Documents.ReplaceIfExistsOrAdd(document, d => d.MobileGuid); Db.Save(workOrder.WorkOrderId, workOrder); });
 
         /// <summary>Keeps the document as it is now (its file on the device) with the location.</summary>
         public Task UpdateLocationDocument(LocationDocument document, Location location) =>
-            Task.Run(() => { Replace(location.Documents, document); Db.Save(location.LocationId, location); });
+            Task.Run(() => { location.Documents.ReplaceIfExistsOrAdd(document, d => d.MobileGuid); Db.Save(location.LocationId, location); });
 
         /// <summary>Takes the document off the order, stores the order and queues LocationDocumentDeleted.</summary>
         public Task DeleteLocationDocument(LocationDocument document, WorkOrder workOrder) =>
@@ -108,7 +109,7 @@ namespace PP.Mobile.Common
 
         async Task Post(LocationDocumentCreatedOrUpdated payload, List<LocationDocument> documents, Action store)
         {
-            Replace(documents, payload.Document);
+            documents.ReplaceIfExistsOrAdd(payload.Document, d => d.MobileGuid);
             await Task.Run(store);
             await PersistentClient.PostAsync(payload);
         }
@@ -123,15 +124,6 @@ namespace PP.Mobile.Common
                 LocDocumentId = document.Id,
                 MobileGuid = document.MobileGuid,
             });
-        }
-
-        static void Replace(List<LocationDocument> documents, LocationDocument document)
-        {
-            var index = documents.FindIndex(d => d.MobileGuid == document.MobileGuid);
-            if (index >= 0)
-                documents[index] = document;
-            else
-                documents.Add(document);
         }
 
         StandardHeader Header()
