@@ -89,7 +89,7 @@ namespace PP.Mobile.Common
         /// <summary>Approves each day of the date's week (the week starts on the culture's first day) with the signature.</summary>
         public async Task InsertNewApprovalsWeeklyAsync(DateTime date, Signature signature, CultureInfo culture)
         {
-            var first = date.Date.AddDays(-(((int)date.DayOfWeek - (int)culture.DateTimeFormat.FirstDayOfWeek + 7) % 7));
+            var first = FirstDayOfWeek(date, culture);
 
             foreach (var day in Enumerable.Range(0, 7).Select(i => first.AddDays(i)))
                 await UpsertTimeSheetApprovalAsync(day, signature);
