@@ -48,24 +48,11 @@ namespace PP.Mobile.Common
                 return;
             }
 
-            var sentricon = workOrder.SentriconDeviceActivities.FirstOrDefault(da => da.DeviceGuid == device.MobileGuid);
-
-            if (sentricon == null)
-            {
-                sentricon = new SentriconActivity { DeviceGuid = device.MobileGuid };
-                workOrder.SentriconDeviceActivities.Add(sentricon);
-            }
+            var sentricon = workOrder.SentriconDeviceActivities.FirstOrDefault(da => da.DeviceGuid == device.MobileGuid)
+                ?? new SentriconActivity { DeviceGuid = device.MobileGuid };
 
             sentricon.Comment = comment;
-            Db.Save(workOrder.WorkOrderId, workOrder);
-
-            await PersistentClient.PostAsync(new SentriconActivityCreated
-            {
-                Header = Header(),
-                OrderId = workOrder.WorkOrderId,
-                MobileGuid = device.MobileGuid,
-                Activity = sentricon
-            });
+            await RecordActivityAsync(sentricon, workOrder);
         }
 
         /// <summary>
