@@ -12,11 +12,15 @@ namespace PP.Mobile.Common
     {
         readonly DatabaseProxy Db;
         readonly IConfiguration Configuration;
+        readonly UserManager UserManager;
+        readonly PersistentClient PersistentClient;
 
-        public LocationAPIManager(DatabaseProxy db, IConfiguration configuration)
+        public LocationAPIManager(DatabaseProxy db, IConfiguration configuration, UserManager userManager, PersistentClient persistentClient)
         {
             Db = db;
             Configuration = configuration;
+            UserManager = userManager;
+            PersistentClient = persistentClient;
         }
 
         /// <summary>Takes the location's notes and alerts as the server has them now, and stores the location.</summary>
@@ -55,9 +59,9 @@ namespace PP.Mobile.Common
             location.CreditCards.Add(card);
             Db.Save(location.LocationId, location);
 
-            var session = TinyIoC.TinyIoCContainer.Current.Resolve<UserManager>().GetCurrentSession(true);
+            var session = UserManager.GetCurrentSession(true);
 
-            _ = TinyIoC.TinyIoCContainer.Current.Resolve<PersistentClient>().PostAsync(new BrateMex.API.Models.CreditCardCreatedOrUpdated
+            _ = PersistentClient.PostAsync(new BrateMex.API.Models.CreditCardCreatedOrUpdated
             {
                 Header = BrateMex.API.Models.StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
                 Payment = new Payment { CardPointer = card.CardPointer, CardNumber = card.MaskedCardNumber ?? card.ACHAccountNumber, NameOnCard = card.NameOnCard },
@@ -69,9 +73,9 @@ namespace PP.Mobile.Common
         {
             Db.Save(location.LocationId, location);
 
-            var session = TinyIoC.TinyIoCContainer.Current.Resolve<UserManager>().GetCurrentSession(true);
+            var session = UserManager.GetCurrentSession(true);
 
-            await TinyIoC.TinyIoCContainer.Current.Resolve<PersistentClient>().PostAsync(new BrateMex.API.Models.LocationUpdated
+            await PersistentClient.PostAsync(new BrateMex.API.Models.LocationUpdated
             {
                 Header = BrateMex.API.Models.StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
                 Location = location
