@@ -14,8 +14,6 @@ namespace PP.Mobile.Common.Utilities
     /// </summary>
     public static class CreditCardValidationUtils
     {
-        static readonly Regex Zip = new Regex(@"^\d{5}(-\d{4})?$");
-        static readonly Regex CanadianPostalCode = new Regex(@"^[A-Za-z]\d[A-Za-z] ?\d[A-Za-z]\d$");
         static readonly Regex State = new Regex("^[A-Za-z]{2}$");
 
         /// <summary>At least a first and a last name, a space between them.</summary>
@@ -50,7 +48,7 @@ namespace PP.Mobile.Common.Utilities
         public static bool ValidateZipCodeField(string zipCode, SubPaymentProcessor processor) => ValidationErrorZipCodeField(zipCode, processor) == null;
 
         public static string ValidationErrorZipCodeField(string zipCode, SubPaymentProcessor processor) =>
-            Check(zipCode, processor, s => Zip.IsMatch(s) || CanadianPostalCode.IsMatch(s));
+            Check(zipCode, processor, PostalCodeExtensions.IsValidZipCode);
 
         /// <summary>Null when the text is given and, for CyberSource, passes its rule; else the error to show.</summary>
         static string Check(string text, SubPaymentProcessor processor, System.Func<string, bool> cyberSourceRule)
