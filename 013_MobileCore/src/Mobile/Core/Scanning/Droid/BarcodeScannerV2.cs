@@ -3,8 +3,8 @@ using Mobile.Core.Utilities;
 namespace Mobile.Core.Scanning.Droid
 {
     /// <summary>
-    /// The second scanner path, over the Capture SDK of the device (the 005 binding, not in the
-    /// build yet): it keeps whether it was set up and asked to connect.
+    /// The second scanner path, over the Capture SDK of the device (no such device on this
+    /// host): it keeps whether it was set up and asked to connect.
     /// </summary>
     public class BarcodeScannerV2
     {
