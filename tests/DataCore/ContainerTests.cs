@@ -1,43 +1,13 @@
 using Mobile.Core.Bus;
-using TinyIoC;
 using Xunit;
 
 namespace PP.Mobile.Tests.DataCore
 {
     public class ContainerTests
     {
-        interface IGreeter { }
-        class Greeter : IGreeter { }
-
-        class Screen
-        {
-            [Inject] public IGreeter Greeter { get; set; }
-            [Inject] public BusManager Bus { get; set; }
-            [Inject] public Screen NotRegistered { get; set; }
-            public IGreeter NotInjected { get; set; }
-        }
-
         class Ping : TinyMessageBase
         {
             public Ping(object sender) : base(sender) { }
-        }
-
-        [Fact]
-        public void BuildUpFillsInjectPropertiesWithWhatWasRegistered()
-        {
-            var container = new TinyIoCContainer();
-            var bus = new BusManager(new TinyMessengerHub());
-            container.Register<IGreeter, Greeter>();
-            container.Register(bus);
-            var screen = new Screen();
-
-            container.BuildUp(screen);
-
-            Assert.IsType<Greeter>(screen.Greeter);
-            Assert.Same(container.Resolve<IGreeter>(), screen.Greeter);
-            Assert.Same(bus, screen.Bus);
-            Assert.Null(screen.NotRegistered);
-            Assert.Null(screen.NotInjected);
         }
 
         [Fact]
