@@ -42,8 +42,3 @@ delegate long _JniMarshal_PP_J (IntPtr jnienv, IntPtr klass);
 delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
 delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klass);
 delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);
-
-// SocketCamC820View.cs and CaptureSharedPreferences.cs have "using Android.Media;" and "using
-// Android.Content.Res;", of which no type is used.
-namespace Android.Media { }
-namespace Android.Content.Res { }
