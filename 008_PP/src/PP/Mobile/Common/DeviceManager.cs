@@ -9,6 +9,7 @@ using Mobile.Core.DL;
 using Mobile.Core.SAL;
 using Mobile.Models;
 using Mobile.Models.Documents;
+using Mobile.Models.Extensions;
 
 namespace PP.Mobile.Common
 {
@@ -47,24 +48,11 @@ namespace PP.Mobile.Common
                 return;
             }
 
-            var sentricon = workOrder.SentriconDeviceActivities.FirstOrDefault(da => da.DeviceGuid == device.MobileGuid);
-
-            if (sentricon == null)
-            {
-                sentricon = new SentriconActivity { DeviceGuid = device.MobileGuid };
-                workOrder.SentriconDeviceActivities.Add(sentricon);
-            }
+            var sentricon = workOrder.SentriconDeviceActivities.FirstOrDefault(da => da.DeviceGuid == device.MobileGuid)
+                ?? new SentriconActivity { DeviceGuid = device.MobileGuid };
 
             sentricon.Comment = comment;
-            Db.Save(workOrder.WorkOrderId, workOrder);
-
-            await PersistentClient.PostAsync(new SentriconActivityCreated
-            {
-                Header = Header(),
-                OrderId = workOrder.WorkOrderId,
-                MobileGuid = device.MobileGuid,
-                Activity = sentricon
-            });
+            await RecordActivityAsync(sentricon, workOrder);
         }
 
         /// <summary>
@@ -112,12 +100,7 @@ namespace PP.Mobile.Common
         /// </summary>
         public async Task UpsertAsync(Device device, Location location, WorkOrder workOrder, bool saveLocallyOnly = false)
         {
-            var index = location.Devices.FindIndex(d => d.MobileGuid == device.MobileGuid);
-            if (index >= 0)
-                location.Devices[index] = device;
-            else
-                location.Devices.Add(device);
-
+            location.Devices.ReplaceIfExistsOrAdd(device, d => d.MobileGuid);
             Db.Save(location.LocationId, location);
 
             if (saveLocallyOnly)
