@@ -46,5 +46,35 @@ namespace PP.Mobile.Tests.App.Inspection
             Assert.Equal(new[] { "True", "Gone" }, answers.Select(a => (string)a["Answer"]));
             Assert.Equal(new[] { 1, 2 }, answers.Select(a => (int)a["QuestionId"]));
         }
+
+        [Fact]
+        public void ARowReboundToAnotherQuestionTypesIntoThatQuestionAlone()
+        {
+            using var visit = new InspectionVisit(data =>
+            {
+                data["Locations"][0]["Devices"][0]["DeviceTypeId"] = 3;
+                data["Documents"]["DeviceTypeDocument"] = JObject.Parse(@"{ 'DeviceTypes': [ { 'DeviceTypeId': 3, 'Description': 'Bait station',
+                    'Questions': [ { 'QuestionId': 1, 'Question': 'Bait condition' }, { 'QuestionId': 2, 'Question': 'Entry points' } ] } ] }");
+            });
+            TinyIoCContainer.Current.Resolve<DocumentManager>().GetOrDownloadDocumentAsync<DeviceTypeDocument>().Wait();
+
+            var screen = visit.Open<DeviceQuestions>(i => i.PutExtra(ExtraId.LOCATION_ID, 100).PutExtra(ExtraId.DEVICE_GUID, "device-1")
+                .PutExtra(ExtraId.QUESTION_RESPONSE, "[ { 'QuestionId': 1, 'Answer': 'Half eaten' } ]"),
+                s => s.FindViewById<RecyclerView>(Resource.Id.deviceQuestions_rvQuestions).Holders.Count == 2, forResult: true);
+            var list = screen.FindViewById<RecyclerView>(Resource.Id.deviceQuestions_rvQuestions);
+            var row = (DeviceQuestionViewHolder)list.Holders[0];
+
+            // A scrolled list binds the first question's row to the second question, as RecyclerView recycles rows.
+            AndroidHost.OnMainThread(() =>
+            {
+                list.GetAdapter().OnBindViewHolder(row, 1);
+                row.Answer.Text = "Two gaps";
+                screen.OnBackPressed();
+            });
+
+            Assert.True(AndroidHost.PumpUntil(() => ResultOpener.AnswerCode == Android.App.Result.Ok));
+            var answers = JArray.Parse(ResultOpener.AnswerData.GetStringExtra(ExtraId.QUESTION_RESPONSE));
+            Assert.Equal(new[] { "Half eaten", "Two gaps" }, answers.Select(a => (string)a["Answer"]));
+        }
     }
 }
