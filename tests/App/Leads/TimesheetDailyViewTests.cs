@@ -23,10 +23,9 @@ namespace PP.Mobile.Tests.App.Leads
         }
 
         [Fact]
-        public void ADaysPunchesAndTotalAreShownAndItsWeekApprovedFromItOpensTheSignatureForTheWeek()
+        public void TheSignInsPunchesOfADayAreShownWithItsUnapprovedWeekAndTheWeekApprovedFromItOpensTheSignatureForTheWeek()
         {
-            using var app = new AppOnHost();
-            Store(nameof(EmployeeTimesheet), new EmployeeTimesheet
+            var timesheet = new EmployeeTimesheet
             {
                 Punches =
                 {
@@ -35,7 +34,10 @@ namespace PP.Mobile.Tests.App.Leads
                     Punch(8, 8, 0, TimeSpan.FromHours(4)),
                     Punch(7, 8, 0, TimeSpan.FromHours(6)),
                 },
-            });
+            };
+            using var server = TimesheetWeeklyTests.ServerWith(timesheet);
+            using var app = new AppOnHost();
+            app.SignIn(server.Url, "tech@example.com", "right-one");
             var day = new DateTime(2026, 12, 8);
 
             var screen = Open<TimesheetDailyView>(app, new Intent(null, typeof(TimesheetDailyView)).PutExtra(ExtraId.DATE, day.Ticks));
@@ -49,8 +51,9 @@ namespace PP.Mobile.Tests.App.Leads
                 ($"{day.AddHours(12.25):t} - {day.AddHours(16.25):t}", ""),
             }, rows);
             Assert.Equal(new TimeSpan(8, 15, 0).ToHrsAndMins(screen), screen.FindViewById<TextView>(Resource.Id.id_dayPaidTime).Text);
-            // The weekly view below shows the day's week: the 7th and the 8th.
+            // The weekly view below shows the day's week: the 7th and the 8th, neither approved.
             Assert.Equal(2, Rows(screen, Resource.Id.id_entryList).Count);
+            Assert.Equal($"2 {AppStrings.unapprovedTimesheets}", screen.FindViewById<TextView>(Resource.Id.id_timesheetStatusLabel).Text);
 
             Tap(screen.FindViewById(Resource.Id.id_approveButton));
             AndroidHost.OnMainThread(() => AndroidHost.Dialogs.Last().GetButton((int)DialogButtonType.Positive).PerformClick());

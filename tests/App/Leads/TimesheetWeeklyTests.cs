@@ -6,6 +6,7 @@ using Android.Widget;
 using AndroidX.AppCompat.App;
 using AndroidX.RecyclerView.Widget;
 using Mobile.Models;
+using Newtonsoft.Json.Linq;
 using PP.Mobile.Common;
 using PP.Mobile.Common.Resources;
 using PP.Mobile.Droid;
@@ -50,11 +51,14 @@ namespace PP.Mobile.Tests.App.Leads
             return new EmployeeTimesheetPunch { Start = start, End = start + length, IsBreak = isBreak, IsPaid = isPaid };
         }
 
+        /// <summary>The server stand-in whose user's profile brings the timesheet at sign-in.</summary>
+        internal static BrateMexServer.Server ServerWith(EmployeeTimesheet timesheet) =>
+            AppOnHost.StartServer(data => data["Users"][0]["Profile"]["Timesheet"] = JObject.FromObject(timesheet));
+
         [Fact]
         public void TheWeekShowsItsDaysTotalsAndUnapprovedCountAndApprovingItOpensTheSignatureForTheWeek()
         {
-            using var app = new AppOnHost();
-            Store(nameof(EmployeeTimesheet), new EmployeeTimesheet
+            using var server = ServerWith(new EmployeeTimesheet
             {
                 Punches =
                 {
@@ -66,7 +70,8 @@ namespace PP.Mobile.Tests.App.Leads
                 },
                 Approvals = { new EmployeeTimesheetApproval { Date = new DateTime(2026, 12, 7) } },
             });
-            var login = app.WaitForLogin();
+            using var app = new AppOnHost();
+            var login = app.SignIn(server.Url, "tech@example.com", "right-one");
             AndroidHost.OnMainThread(() => login.StartActivity(new Intent(login, typeof(WeekScreen))));
             Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is WeekScreen));
             var screen = (WeekScreen)AndroidHost.TopActivity;
@@ -93,13 +98,13 @@ namespace PP.Mobile.Tests.App.Leads
         [Fact]
         public void AWeekWithEveryDayApprovedShowsApprovedAndNoApproveButton()
         {
-            using var app = new AppOnHost();
-            Store(nameof(EmployeeTimesheet), new EmployeeTimesheet
+            using var server = ServerWith(new EmployeeTimesheet
             {
                 Punches = { Punch(7, 8, TimeSpan.FromHours(8)), Punch(9, 8, TimeSpan.FromHours(4)) },
                 Approvals = { new EmployeeTimesheetApproval { Date = new DateTime(2026, 12, 7) }, new EmployeeTimesheetApproval { Date = new DateTime(2026, 12, 9, 15, 0, 0) } },
             });
-            var login = app.WaitForLogin();
+            using var app = new AppOnHost();
+            var login = app.SignIn(server.Url, "tech@example.com", "right-one");
             AndroidHost.OnMainThread(() => login.StartActivity(new Intent(login, typeof(WeekScreen))));
             Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is WeekScreen));
             var screen = (WeekScreen)AndroidHost.TopActivity;
@@ -113,13 +118,11 @@ namespace PP.Mobile.Tests.App.Leads
         [Fact]
         public void AWeekApprovedWithTheSignatureShowsApproved()
         {
-            var server = AppOnHost.StartServer();
+            var server = ServerWith(new EmployeeTimesheet { Punches = { Punch(7, 8, TimeSpan.FromHours(8)), Punch(9, 8, TimeSpan.FromHours(4)) } });
             try
             {
                 using var app = new AppOnHost();
-                app.SignIn(server.Url, "tech@example.com", "right-one");
-                Store(nameof(EmployeeTimesheet), new EmployeeTimesheet { Punches = { Punch(7, 8, TimeSpan.FromHours(8)), Punch(9, 8, TimeSpan.FromHours(4)) } });
-                var login = app.WaitForLogin();
+                var login = app.SignIn(server.Url, "tech@example.com", "right-one");
                 AndroidHost.OnMainThread(() => login.StartActivity(new Intent(login, typeof(WeekScreen))));
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is WeekScreen));
                 var screen = (WeekScreen)AndroidHost.TopActivity;

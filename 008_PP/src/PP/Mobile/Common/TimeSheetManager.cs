@@ -4,34 +4,36 @@ using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using BrateMex.API.Models;
-using Mobile.Core.DL;
 using Mobile.Core.SAL;
 using Mobile.Models;
 
 namespace PP.Mobile.Common
 {
-    /// <summary>Approvals of the signed-in employee's timesheets, sent to the server.</summary>
+    /// <summary>
+    /// The signed-in employee's timesheet, the one sign-in brought with the session, and its
+    /// approvals, kept with it and sent to the server.
+    /// </summary>
     public class TimeSheetManager
     {
         readonly PersistentClient PersistentClient;
         readonly UserManager UserManager;
-        readonly DatabaseProxy Db;
 
-        public TimeSheetManager(PersistentClient persistentClient, UserManager userManager, DatabaseProxy db)
+        public TimeSheetManager(PersistentClient persistentClient, UserManager userManager)
         {
             PersistentClient = persistentClient;
             UserManager = userManager;
-            Db = db;
         }
+
+        EmployeeTimesheet Timesheet => UserManager.GetCurrentSession(true)?.Timesheet ?? new EmployeeTimesheet();
 
         /// <summary>
         /// The days of the date's week (the week starts on the culture's first day) that have punches
-        /// in the stored timesheet: paid time is work plus paid breaks; a day is approved when an
+        /// in the session's timesheet: paid time is work plus paid breaks; a day is approved when an
         /// approval has its date.
         /// </summary>
         public List<EmployeeTimesheetDailySummary> GetWeeklySummary(DateTime date, CultureInfo culture)
         {
-            var timesheet = Db.Get<EmployeeTimesheet>(nameof(EmployeeTimesheet)) ?? new EmployeeTimesheet();
+            var timesheet = Timesheet;
             var first = FirstDayOfWeek(date, culture);
 
             double Minutes(IEnumerable<EmployeeTimesheetPunch> punches) => punches.Sum(p => ((p.End ?? p.Start) - p.Start).TotalMinutes);
@@ -51,33 +53,28 @@ namespace PP.Mobile.Common
                 .ToList();
         }
 
-        /// <summary>The punches of the stored timesheet that start on the date's day, in order of their start.</summary>
+        /// <summary>The punches of the session's timesheet that start on the date's day, in order of their start.</summary>
         public List<EmployeeTimesheetPunch> GetDailyPunches(DateTime date)
         {
-            var timesheet = Db.Get<EmployeeTimesheet>(nameof(EmployeeTimesheet)) ?? new EmployeeTimesheet();
-
-            return timesheet.Punches.Where(p => p.Start.Date == date.Date).OrderBy(p => p.Start).ToList();
+            return Timesheet.Punches.Where(p => p.Start.Date == date.Date).OrderBy(p => p.Start).ToList();
         }
 
         static DateTime FirstDayOfWeek(DateTime date, CultureInfo culture) =>
             date.Date.AddDays(-(((int)date.DayOfWeek - (int)culture.DateTimeFormat.FirstDayOfWeek + 7) % 7));
 
         /// <summary>
-        /// Approves the day with the signature: the approval replaces the day's one in the stored
-        /// timesheet and is sent.
+        /// Approves the day with the signature: the approval replaces the day's one in the session's
+        /// timesheet, which is kept, and is sent.
         /// </summary>
         public async Task UpsertTimeSheetApprovalAsync(DateTime date, Signature signature)
         {
             var session = UserManager.GetCurrentSession(true);
             var approval = new EmployeeTimesheetApproval { EmployeeId = session.EmployeeId, Date = date.Date, Signature = signature };
 
-            await Task.Run(() =>
-            {
-                var timesheet = Db.Get<EmployeeTimesheet>(nameof(EmployeeTimesheet)) ?? new EmployeeTimesheet();
-                timesheet.Approvals.RemoveAll(a => a.Date.Date == approval.Date);
-                timesheet.Approvals.Add(approval);
-                Db.Save(nameof(EmployeeTimesheet), timesheet);
-            });
+            session.Timesheet ??= new EmployeeTimesheet();
+            session.Timesheet.Approvals.RemoveAll(a => a.Date.Date == approval.Date);
+            session.Timesheet.Approvals.Add(approval);
+            UserManager.SaveCurrentSession(session);
 
             await PersistentClient.PostAsync(new EmployeeTimesheetApproved
             {

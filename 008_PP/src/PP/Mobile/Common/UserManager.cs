@@ -61,11 +61,17 @@ namespace PP.Mobile.Common
             session.MobileUrl = PendingLogin.MobileUrl;
             session.Email = PendingLogin.Username;
 
-            SecureStore.Store(SessionKey, session);
+            SaveCurrentSession(session);
             SecureStore.Store(LastUserKey, session);
-            CurrentSession = session;
 
             return session;
+        }
+
+        /// <summary>Keeps the session as the current one, as it now stands.</summary>
+        public void SaveCurrentSession(SessionInfo session)
+        {
+            SecureStore.Store(SessionKey, session);
+            CurrentSession = session;
         }
 
         /// <summary>
