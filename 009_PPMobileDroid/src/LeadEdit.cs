@@ -404,8 +404,8 @@ namespace PP.Mobile.Droid
                     CellPhone.Text = x.FormatPhone(Thread.CurrentThread.CurrentCulture);
                     CellPhone.SetSelection(CellPhone.Text.Length);
                 });
-            // The cell phone uses IsValidPhone without the third argument that the main phone
-            // passes.
+            // The cell phone uses IsValidPhone's default, which allows an empty number, as the main
+            // phone passes.
             ValidatorWrapperEditText validatorWrapperEditText7 = new ValidatorWrapperEditText(CellPhone, () => PhoneUtils.IsValidPhone(CellPhone.Text, Thread.CurrentThread.CurrentCulture)
             , delegate
             {

@@ -62,7 +62,7 @@ namespace PP.Mobile.Tests.App.Leads
         }
 
         [Fact]
-        public void ANewLeadWithAnEmptyRequiredFieldIsRefusedThenSavedAndQueued()
+        public void ANewLeadWithAnEmptyRequiredFieldIsRefusedThenSavedWithNoCellPhoneAndQueued()
         {
             var server = StartServer();
             try
@@ -79,7 +79,6 @@ namespace PP.Mobile.Tests.App.Leads
                     edit.FindViewById<EditText>(Resource.Id.et_company_name).Text = "Corner Bakery";
                     edit.FindViewById<EditText>(Resource.Id.et_first_name).Text = "Ann";
                     edit.FindViewById<EditText>(Resource.Id.et_phone).Text = "5551234567";
-                    edit.FindViewById<EditText>(Resource.Id.et_cell_phone).Text = "5559876543";
                     edit.FindViewById<EditText>(Resource.Id.et_email).Text = "ann@example.com";
                     edit.FindViewById<EditText>(Resource.Id.et_notes).Text = "Wants a quote";
                     address.Street.Text = "12 Main St";
@@ -108,7 +107,7 @@ namespace PP.Mobile.Tests.App.Leads
                     ((string)lead["Company"], (string)lead["FirstName"], (string)lead["LastName"], (string)lead["Email"], (string)lead["Note"]));
                 Assert.Equal(("12 Main St", "Springfield", "IL", "62701"),
                     ((string)lead["Address"]["Street"], (string)lead["Address"]["City"], (string)lead["Address"]["State"], (string)lead["Address"]["PostalCode"]));
-                Assert.Equal(new[] { "Mobile (555) 987-6543", "Main (555) 123-4567" },
+                Assert.Equal(new[] { "Main (555) 123-4567" },
                     lead["PhoneNumbers"].Select(p => $"{p["Description"]} {p["Number"]}"));
                 Assert.Equal("New", (string)lead["WonStatus"]);
                 Assert.NotNull(TinyIoCContainer.Current.Resolve<LeadManager>().GetLeadAysnc((string)lead["MobileGuid"]).Result);

@@ -23,10 +23,10 @@ namespace PP.Mobile.Common
         }
 
         /// <summary>
-        /// Ten digits, formatted or not, make a valid number; an empty one is valid only when
-        /// allowEmpty is true.
+        /// Ten digits, formatted or not, make a valid number; an empty one is valid unless
+        /// allowEmpty is false.
         /// </summary>
-        public static bool IsValidPhone(this string phone, CultureInfo culture, bool allowEmpty = false)
+        public static bool IsValidPhone(this string phone, CultureInfo culture, bool allowEmpty = true)
         {
             if (string.IsNullOrWhiteSpace(phone))
                 return allowEmpty;
