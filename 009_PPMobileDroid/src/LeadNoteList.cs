@@ -94,7 +94,7 @@ namespace PP.Mobile.Droid
                 .SetView(view)
                 .SetPositiveButton(AppStrings.save, async (sender, args) =>
                 {
-                    if (Lead == null || input.Text.IsEmpty())
+                    if (Lead == null || input.Text.Trim().IsEmpty())
                         return;
 
                     var note = new Note
