@@ -218,7 +218,7 @@ namespace BrateMexServer
         object SearchAppointments(string text)
         {
             return (Data["WorkOrders"] ?? new JArray())
-                .Where(o => ((string)o["WorkOrderId"]).Contains(text, StringComparison.OrdinalIgnoreCase)
+                .Where(o => ((string)o["Number"] ?? "").Contains(text, StringComparison.OrdinalIgnoreCase)
                     || ((string)(Data["Locations"] ?? new JArray()).FirstOrDefault(l => (int?)l["LocationId"] == (int?)o["LocationId"])?["CustomerName"] ?? "").Contains(text, StringComparison.OrdinalIgnoreCase))
                 .Select(o => new { AppointmentId = (string)o["WorkOrderId"], ParentOrderId = (string)o["ParentOrderId"] })
                 .ToArray();
