@@ -49,7 +49,7 @@ namespace PP.Mobile.Common
             }
 
             var sentricon = workOrder.SentriconDeviceActivities.FirstOrDefault(da => da.DeviceGuid == device.MobileGuid)
-                ?? new SentriconActivity { DeviceGuid = device.MobileGuid };
+                ?? new SentriconActivity { DeviceGuid = device.MobileGuid, Date = DateTime.UtcNow };
 
             sentricon.Comment = comment;
             await RecordActivityAsync(sentricon, workOrder);
