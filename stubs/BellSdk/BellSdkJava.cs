@@ -12,7 +12,8 @@ namespace BellSdk
 	/// removeDevice and downloadEvents answer through the listener with the device (onDeviceAdded,
 	/// onDeviceRemoved, onEventsDownloaded) or a BellError: ConnectionFailed when no trap within
 	/// reach has the device's serial, AuthorizationFailed when the key (one of the keys, for
-	/// addDevice) is not the trap's. Answers come at once, on the caller's thread.
+	/// addDevice) is not the trap's own, nor its service key on the site that addDevice activated it
+	/// on (until removeDevice). Answers come at once, on the caller's thread.
 	/// </summary>
 	public static class BellSdkJava
 	{
@@ -79,22 +80,26 @@ namespace BellSdk
 		static object AddDevice (JavaCall c)
 		{
 			var keys = StandInJvm.GetItems ((IntPtr) c.Args [2])?.Select (k => StandInJvm.GetString ((IntPtr) k)) ?? Enumerable.Empty<string> ();
-			if (Reached (c, keys))
+			if (Reached (c, keys, out var trap)) {
+				trap.Site = StandInJvm.GetString ((IntPtr) c.Args [1]);
 				Answer (c.This, "onDeviceAdded", DeviceSig, c.Args [0]);
+			}
 			return null;
 		}
 
 		static object RemoveDevice (JavaCall c)
 		{
-			if (Reached (c, new [] { StandInJvm.GetString ((IntPtr) c.Args [1]) }))
+			if (Reached (c, new [] { StandInJvm.GetString ((IntPtr) c.Args [1]) }, out var trap)) {
+				trap.Site = null;
 				Answer (c.This, "onDeviceRemoved", DeviceSig, c.Args [0]);
+			}
 			return null;
 		}
 
 		/// <summary>Hands over the trap's events, less those handed over within the last filter seconds (0: none left out).</summary>
 		static object DownloadEvents (JavaCall c)
 		{
-			if (!Reached (c, new [] { StandInJvm.GetString ((IntPtr) c.Args [1]) }))
+			if (!Reached (c, new [] { StandInJvm.GetString ((IntPtr) c.Args [1]) }, out _))
 				return null;
 			var device = (IntPtr) c.Args [0];
 			int filter = (int) c.Args [2];
@@ -112,17 +117,19 @@ namespace BellSdk
 			return null;
 		}
 
-		/// <summary>Whether the call's device is within reach and one of the keys is its key; if not, the listener gets the error.</summary>
-		static bool Reached (JavaCall c, IEnumerable<string> keys)
+		/// <summary>Whether the call's device is within reach (the trap) and one of the keys is its key or its service key; if not, the listener gets the error.</summary>
+		static bool Reached (JavaCall c, IEnumerable<string> keys, out Trap reached)
 		{
 			var device = (IntPtr) c.Args [0];
 			Trap trap = null;
 			lock (gate)
 				if (device != IntPtr.Zero && devices.TryGetValue (device, out var given))
 					trap = reach.FirstOrDefault (t => string.Equals (t.Serial, given.Serial, StringComparison.OrdinalIgnoreCase));
+			reached = trap;
 			if (trap == null)
 				Answer (c.This, "onError", "(Lca/bradatro/syrino/scanner/models/BellError;)V", StandInJvm.NewObject ("ca/bradatro/syrino/scanner/models/BellError$ConnectionFailed"));
-			else if (!keys.Any (k => string.Equals (k, trap.Key, StringComparison.OrdinalIgnoreCase)))
+			else if (!keys.Any (k => string.Equals (k, trap.Key, StringComparison.OrdinalIgnoreCase)
+					|| (trap.Site != null && string.Equals (k, ServiceKey.For (trap.Site, trap.Serial), StringComparison.OrdinalIgnoreCase))))
 				Answer (c.This, "onError", "(Lca/bradatro/syrino/scanner/models/BellError;)V", StandInJvm.NewObject ("ca/bradatro/syrino/scanner/models/BellError$AuthorizationFailed"));
 			else
 				return true;

@@ -7,7 +7,7 @@ namespace BellSdk
 	/// <summary>
 	/// A device that the scanner can reach: what it advertises (serial, model, signal, the three
 	/// metadata packets as Base64, LoRa state, counters, reference time), the key it accepts for
-	/// add, remove and event download, and the events it holds.
+	/// add, remove and event download, the site it is activated on, and the events it holds.
 	/// </summary>
 	public sealed class Trap
 	{
@@ -15,6 +15,8 @@ namespace BellSdk
 		public DeviceType Model { get; set; }
 		public int Signal { get; set; }
 		public string Key { get; set; }
+		/// <summary>The site that addDevice activated it on (null until then, and once removed); its service key there is accepted too.</summary>
+		public string Site { get; set; }
 		public string Metadata1 { get; set; }
 		public string Metadata2 { get; set; }
 		public string Metadata3 { get; set; }

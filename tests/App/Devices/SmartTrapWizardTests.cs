@@ -48,7 +48,7 @@ namespace PP.Mobile.Tests.App.Devices
             StandInJvm.Calls.Skip(since).LastOrDefault(c => c.Name == name && StandInJvm.GetString(StandInJvm.Call((IntPtr)c.Args[0], "getSerial", "()Ljava/lang/String;") is IntPtr h ? h : IntPtr.Zero) == serial);
 
         [Fact]
-        public void ATrapInReachIsActivatedThroughTheWizardAndTheDeviceSavedAsIt()
+        public void ATrapInReachIsActivatedThroughTheWizardAndTheDeviceSavedAsItThenDeactivatedThroughIt()
         {
             using var visit = DeviceVisit.Start();
             BellSdkJava.InReach(Trap("SY910001"));
@@ -68,6 +68,18 @@ namespace PP.Mobile.Tests.App.Devices
             Assert.NotNull(added);
             Assert.Equal(DeviceVisit.SiteId, StandInJvm.GetString((IntPtr)added.Args[1]));
             Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is Activities));
+
+            // Later the trap is deactivated with the service key the server keeps for it.
+            screen = EditDevice(visit);
+            since = StandInJvm.Calls.Count;
+            wizard = OpenWizard(screen, false);
+            AndroidHost.OnMainThread(() => Traps(wizard)[0].ItemView.PerformClick());
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == screen && AndroidHost.Dialogs.Any()));
+            AndroidHost.OnMainThread(() => AndroidHost.Dialogs.Last().GetButton((int)Android.Content.DialogButtonType.Positive).PerformClick());
+
+            Assert.NotNull(SdkCall("removeDevice", "SY910001", since));
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is Activities));
+            Assert.False((bool)visit.DevicesSent().Last()["IsSmart"]);
         }
 
         [Fact]
