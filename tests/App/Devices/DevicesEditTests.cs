@@ -49,5 +49,21 @@ namespace PP.Mobile.Tests.App.Devices
             Assert.True(AndroidHost.TopActivity.Intent.GetBooleanExtra(ExtraId.BARCODE_SCANNED, false));
             Assert.Contains(TinyIoC.TinyIoCContainer.Current.Resolve<PP.Mobile.Common.DownloadManager>().GetLocation(100).Devices, d => d.Barcode == "RS-0042");
         }
+
+        [Fact]
+        public void ADeviceInASubAreaEditedKeepsItsArea()
+        {
+            using var visit = DeviceVisit.Start(data =>
+            {
+                data["Locations"][0]["Areas"] = JArray.Parse("[ { 'MobileGuid': 'area-dining', 'Title': 'Dining', 'Areas': [ { 'MobileGuid': 'area-booths', 'ParentGuid': 'area-dining', 'Title': 'Booths' } ] } ]");
+                data["Locations"][0]["Devices"][0]["AreaGuid"] = "area-booths";
+            });
+            var screen = visit.Open<DevicesEdit>(i => i.PutExtra(ExtraId.LOCATION_ID, 100).PutExtra(ExtraId.WORKORDER_ID, 2001).PutExtra(ExtraId.MOBILE_GUID, "device-1"));
+            Assert.Equal("Booths", screen.FindViewById<EditText>(Resource.Id.EditTextDeviceArea).Text);
+
+            AndroidHost.SelectMenuItem(Resource.Id.menudevices_save);
+
+            Assert.Equal("area-booths", (string)visit.DevicesSent().Single()["AreaGuid"]);
+        }
     }
 }

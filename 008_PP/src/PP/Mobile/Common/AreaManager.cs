@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using BrateMex.API.Models;
 using Mobile.Core.DL;
+using Mobile.Core.Extensions;
 using Mobile.Core.SAL;
 using Mobile.Models;
 
@@ -110,17 +111,7 @@ namespace PP.Mobile.Common
         }
 
         /// <summary>The area of the location (at any depth) with the MobileGuid, or null.</summary>
-        public Area Find(IEnumerable<Area> areas, string mobileGuid)
-        {
-            foreach (var area in areas ?? Enumerable.Empty<Area>())
-            {
-                var found = area.MobileGuid == mobileGuid ? area : Find(area.Areas, mobileGuid);
-                if (found != null)
-                    return found;
-            }
-
-            return null;
-        }
+        public Area Find(IEnumerable<Area> areas, string mobileGuid) => areas.ByAreaGuid(mobileGuid).FirstOrDefault();
 
         /// <summary>An area with areas under it cannot be deactivated.</summary>
         public bool CanDeactivate(Location location, Area area)

@@ -5,23 +5,28 @@ using Mobile.Models;
 namespace Mobile.Core.Extensions
 {
     /// <summary>
-    /// A location's areas form a tree through ParentGuid (buildings, units and areas within them).
+    /// A location's areas form a tree through ParentGuid (buildings, units and areas within them);
+    /// a sub-area is kept in its parent's Areas, so the lookups search the whole tree.
     /// </summary>
     public static class AreaExtensions
     {
+        /// <summary>Every area of the tree at any depth, each before the areas within it.</summary>
+        public static IEnumerable<Area> InTree(this IEnumerable<Area> areas)
+            => (areas ?? Enumerable.Empty<Area>()).SelectMany(a => a.Areas.InTree().Prepend(a));
+
         public static IEnumerable<Area> ByAreaGuid(this IEnumerable<Area> areas, params IEnumerable<string> areaGuids)
-            => areas.Where(a => areaGuids.Contains(a.MobileGuid));
+            => areas.InTree().Where(a => areaGuids.Contains(a.MobileGuid));
 
         /// <summary>The area whose barcode this is (case aside), or null.</summary>
         public static Area ByAreaBarcode(this IEnumerable<Area> areas, string barcode)
-            => string.IsNullOrEmpty(barcode) ? null : areas.FirstOrDefault(a => string.Equals(a.Barcode, barcode, System.StringComparison.OrdinalIgnoreCase));
+            => string.IsNullOrEmpty(barcode) ? null : areas.InTree().FirstOrDefault(a => string.Equals(a.Barcode, barcode, System.StringComparison.OrdinalIgnoreCase));
 
         public static bool BarcodeExists(this IEnumerable<Area> areas, string barcode) => areas.ByAreaBarcode(barcode) != null;
 
         public static Area ParentOf(this IEnumerable<Area> areas, string areaGuid)
         {
-            var area = areas.FirstOrDefault(a => a.MobileGuid == areaGuid);
-            return area?.ParentGuid == null ? null : areas.FirstOrDefault(a => a.MobileGuid == area.ParentGuid);
+            var area = areas.ByAreaGuid(areaGuid).FirstOrDefault();
+            return area?.ParentGuid == null ? null : areas.ByAreaGuid(area.ParentGuid).FirstOrDefault();
         }
 
         /// <summary>
@@ -29,7 +34,7 @@ namespace Mobile.Core.Extensions
         /// </summary>
         public static IEnumerable<Area> AncestorChain(this IEnumerable<Area> areas, string areaGuid)
         {
-            var area = areas.FirstOrDefault(a => a.MobileGuid == areaGuid);
+            var area = areas.ByAreaGuid(areaGuid).FirstOrDefault();
             while (area != null)
             {
                 yield return area;
