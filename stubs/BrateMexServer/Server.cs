@@ -114,6 +114,7 @@ namespace BrateMexServer
                     ("GET", 3, "leads", _) => Lead(path[2]),
                     ("GET", 2, "notifications", _) => Notifications(int.Parse(request.QueryString["employeeId"] ?? "")),
                     ("POST", 3, "clientactions", _) when path[2] == "WorkOrderCreated" => CreateOrder(JObject.Parse(body)),
+                    ("POST", 3, "clientactions", _) when path[2] == "AreaDeactivated" => DeactivateArea(JObject.Parse(body)),
                     ("POST", 3, "clientactions", _) => Take(path[2], JObject.Parse(body)),
                     ("GET", 4, "smarttraps", _) when path[3] == "activation" => SmartTrapActivation(path[2], int.Parse(request.QueryString["locationId"] ?? "")),
                     ("POST", 3, "smarttraps", "events") => TakeSmartTrapCall("events", JObject.Parse(body)),

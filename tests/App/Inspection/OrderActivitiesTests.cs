@@ -20,9 +20,9 @@ namespace PP.Mobile.Tests.App.Inspection
     {
         /// <summary>
         /// The visit's kitchen holds a pantry; conditions are on the kitchen (one of them on its
-        /// device), on the pantry and on no area.
+        /// device), on the pantry and on no area; more changes the data further.
         /// </summary>
-        static InspectionVisit Visit()
+        static InspectionVisit Visit(System.Action<JObject> more = null)
         {
             var visit = new InspectionVisit(data =>
             {
@@ -37,6 +37,7 @@ namespace PP.Mobile.Tests.App.Inspection
                                     { 'ConditionId': 2, 'ConditionTypeId': 10, 'Description': 'Leaking pipe' } ],
                     'ConditionTypes': [ { 'Id': 10, 'Description': 'Moisture' } ],
                     'ConditionDetails': [ { 'Id': 8, 'Description': 'Under the sink' } ] }");
+                more?.Invoke(data);
             });
             TinyIoCContainer.Current.Resolve<DocumentManager>().GetOrDownloadDocumentAsync<ConditionDocument>().Wait();
             return visit;
@@ -71,6 +72,32 @@ namespace PP.Mobile.Tests.App.Inspection
             Assert.True(AndroidHost.PumpUntil(() => Conditions(screen).SequenceEqual(new[] { "Clutter" })));
             Assert.Same(screen, AndroidHost.TopActivity);
             Assert.Empty(Areas(screen));
+        }
+
+        [Fact]
+        public void OnASecondLevelAreaTheScreenShowsTheAreasWithinIt()
+        {
+            using var visit = Visit(data => data["Locations"][0]["Areas"][0]["Areas"][0]["Areas"] = JArray.Parse("[ { 'MobileGuid': 'area-shelving', 'ParentGuid': 'area-pantry', 'Title': 'Shelving' } ]"));
+            var screen = visit.Open<Activities>(i => i.PutExtra(ExtraId.WORKORDER_ID, 2001).PutExtra(ExtraId.AREA_GUID, "area-pantry"), s => Rows(s, Resource.Id.recyclerView).Count > 0);
+
+            Assert.Equal(new[] { AppStrings.areas, "Shelving" }, Areas(screen));
+            Assert.Equal("Pantry", screen.FindViewById<TextView>(Resource.Id.tvBreadcrumb3).Text);
+            Assert.Equal("Kitchen", screen.FindViewById<TextView>(Resource.Id.tvBreadcrumb2).Text);
+        }
+
+        [Fact]
+        public void ADeactivatedSubAreaLeavesTheTreeAndIsQueued()
+        {
+            using var visit = Visit();
+            var screen = visit.Open<Activities>(i => i.PutExtra(ExtraId.WORKORDER_ID, 2001).PutExtra(ExtraId.AREA_GUID, "area-kitchen"), s => Rows(s, Resource.Id.recyclerView).Count > 0);
+
+            Tap(Rows(screen, Resource.Id.recyclerView)[1].FindViewById(Resource.Id.area_image));
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.Dialogs.Any(d => d.IsShowing)));
+            AndroidHost.OnMainThread(() => AndroidHost.Dialogs.Last().ClickItem(1));
+
+            Assert.True(AndroidHost.PumpUntil(() => Areas(screen).Length == 0));
+            Assert.Equal("area-pantry", (string)visit.Posted("AreaDeactivated").Single()["MobileGuid"]);
+            Assert.Empty(TinyIoCContainer.Current.Resolve<DownloadManager>().GetLocation(100).Areas[0].Areas);
         }
 
         [Fact]

@@ -119,11 +119,23 @@ namespace PP.Mobile.Common
             return !location.Areas.Any(a => a.ParentGuid == area.MobileGuid) && !(area.Areas?.Any() ?? false);
         }
 
-        /// <summary>The area leaves the location, as the local store keeps it.</summary>
+        /// <summary>
+        /// The area (at any depth) leaves the list that holds it, its parent's or the location's;
+        /// the location is stored and AreaDeactivated queued for the server.
+        /// </summary>
         public async Task DeactivateAsync(Area area, Location location)
         {
-            location.Areas.Remove(area);
+            location.Areas.InTree().Select(a => a.Areas).Prepend(location.Areas)
+                .FirstOrDefault(areas => areas?.Any(a => a.MobileGuid == area.MobileGuid) == true)
+                ?.RemoveAll(a => a.MobileGuid == area.MobileGuid);
             await Task.Run(() => Db.Save(location.LocationId, location));
+
+            var session = UserManager.GetCurrentSession(true);
+            await PersistentClient.PostAsync(new AreaDeactivated
+            {
+                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                MobileGuid = area.MobileGuid
+            });
         }
 
         async Task RecordAsync(string areaGuid, WorkOrder workOrder, Action<AreaActivity> change)
