@@ -95,7 +95,7 @@ namespace PP.Mobile.Tests.App.Inspection
             Tick("Office");
             AndroidHost.SelectMenuItem(Resource.Id.action_save);
 
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == screen && screen.FindViewById<EditText>(Resource.Id.Areas).Text == "Kitchen, Office"));
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == screen && screen.FindViewById<EditText>(Resource.Id.Areas).Text == "Kitchen, Loading dock, Office"));
             Enter(screen, "4");
             AndroidHost.SelectMenuItem(Resource.Id.Save);
             var application = visit.Posted("MaterialApplicationCreatedOrUpdated").Single()["MaterialApplication"];
