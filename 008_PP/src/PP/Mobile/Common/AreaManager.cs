@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using BrateMex.API.Models;
 using Mobile.Core.DL;
+using Mobile.Core.Extensions;
 using Mobile.Core.SAL;
 using Mobile.Models;
 
@@ -110,17 +111,7 @@ namespace PP.Mobile.Common
         }
 
         /// <summary>The area of the location (at any depth) with the MobileGuid, or null.</summary>
-        public Area Find(IEnumerable<Area> areas, string mobileGuid)
-        {
-            foreach (var area in areas ?? Enumerable.Empty<Area>())
-            {
-                var found = area.MobileGuid == mobileGuid ? area : Find(area.Areas, mobileGuid);
-                if (found != null)
-                    return found;
-            }
-
-            return null;
-        }
+        public Area Find(IEnumerable<Area> areas, string mobileGuid) => areas.ByAreaGuid(mobileGuid).FirstOrDefault();
 
         /// <summary>An area with areas under it cannot be deactivated.</summary>
         public bool CanDeactivate(Location location, Area area)
@@ -128,11 +119,23 @@ namespace PP.Mobile.Common
             return !location.Areas.Any(a => a.ParentGuid == area.MobileGuid) && !(area.Areas?.Any() ?? false);
         }
 
-        /// <summary>The area leaves the location, as the local store keeps it.</summary>
+        /// <summary>
+        /// The area (at any depth) leaves the list that holds it, its parent's or the location's;
+        /// the location is stored and AreaDeactivated queued for the server.
+        /// </summary>
         public async Task DeactivateAsync(Area area, Location location)
         {
-            location.Areas.Remove(area);
+            location.Areas.InTree().Select(a => a.Areas).Prepend(location.Areas)
+                .FirstOrDefault(areas => areas?.Any(a => a.MobileGuid == area.MobileGuid) == true)
+                ?.RemoveAll(a => a.MobileGuid == area.MobileGuid);
             await Task.Run(() => Db.Save(location.LocationId, location));
+
+            var session = UserManager.GetCurrentSession(true);
+            await PersistentClient.PostAsync(new AreaDeactivated
+            {
+                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                MobileGuid = area.MobileGuid
+            });
         }
 
         async Task RecordAsync(string areaGuid, WorkOrder workOrder, Action<AreaActivity> change)
