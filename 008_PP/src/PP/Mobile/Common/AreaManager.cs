@@ -57,7 +57,7 @@ namespace PP.Mobile.Common
             if (areaGuid == null)
                 return;
 
-            var area = location.Areas.FirstOrDefault(a => a.MobileGuid == areaGuid);
+            var area = Find(location.Areas, areaGuid);
 
             if (area != null)
             {
