@@ -42,6 +42,9 @@ namespace Android.Content
 		/// <summary>The app's private folder (the host's FilesDir).</summary>
 		public virtual Java.IO.File FilesDir => new Java.IO.File (AndroidHost.FilesDir);
 
+		/// <summary>The app's private cache folder: "cache" in the host's FilesDir.</summary>
+		public virtual Java.IO.File CacheDir => new Java.IO.File (System.IO.Path.Combine (AndroidHost.FilesDir, "cache"));
+
 		/// <summary>The app's package: its assembly's name.</summary>
 		public virtual string PackageName => AndroidHost.Application?.GetType ().Assembly.GetName ().Name;
 

@@ -1,8 +1,10 @@
-// Part of the plain Android stand-in: android.graphics.Bitmap, ARGB pixels in memory; Compress writes them as a PNG file.
+// Part of the plain Android stand-in: android.graphics.Bitmap, ARGB pixels in memory; Compress writes them as a PNG file, or as a JPEG through SkiaSharp.
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using Android.Runtime;
+using SkiaSharp;
 
 namespace Android.Graphics
 {
@@ -15,7 +17,7 @@ namespace Android.Graphics
 		{
 		}
 
-		Bitmap (int width, int height)
+		internal Bitmap (int width, int height)
 		{
 			Width = width;
 			Height = height;
@@ -30,17 +32,30 @@ namespace Android.Graphics
 
 		public int GetPixel (int x, int y) => pixels [y * Width + x];
 
+		/// <summary>Sets the pixel; one outside the bitmap throws, as on Android.</summary>
 		public void SetPixel (int x, int y, int color)
 		{
-			if (x >= 0 && y >= 0 && x < Width && y < Height)
-				pixels [y * Width + x] = color;
+			if (x < 0 || y < 0 || x >= Width || y >= Height)
+				throw new Java.Lang.IllegalArgumentException (x < 0 || x >= Width ? "x must be >= 0 and < bitmap.width()" : "y must be >= 0 and < bitmap.height()");
+			pixels [y * Width + x] = color;
 		}
 
 		public void EraseColor (int color) => Array.Fill (pixels, color);
 
-		/// <summary>Writes the pixels to the stream as an 8-bit RGBA PNG (only PNG is written; quality is ignored for it, as on Android).</summary>
+		/// <summary>The pixels as a SkiaSharp bitmap (a copy), for Canvas to draw on.</summary>
+		internal SKBitmap ToSkia () =>
+			new SKBitmap (Width, Height, SKColorType.Bgra8888, SKAlphaType.Premul) { Pixels = pixels.Select (p => (SKColor) (uint) p).ToArray () };
+
+		/// <summary>Takes the pixels of a SkiaSharp bitmap of its size (what Canvas drew).</summary>
+		internal void FromSkia (SKBitmap bitmap) => pixels = bitmap.Pixels.Select (c => (int) (uint) c).ToArray ();
+
+		/// <summary>Writes the pixels to the stream as an 8-bit RGBA PNG (quality is ignored for it, as on Android) or as a JPEG of the quality; WEBP is not written.</summary>
 		public bool Compress (CompressFormat format, int quality, Stream stream)
 		{
+			if (format == CompressFormat.Jpeg) {
+				using var bitmap = ToSkia ();
+				return bitmap.Encode (stream, SKEncodedImageFormat.Jpeg, quality);
+			}
 			if (format != CompressFormat.Png)
 				return false;
 			stream.Write (new byte [] { 137, 80, 78, 71, 13, 10, 26, 10 });

@@ -1,4 +1,4 @@
-// Part of the plain Android stand-in: android.graphics.Paint. Text is measured at a fixed advance, half the text size a character.
+// Part of the plain Android stand-in: android.graphics.Paint: the colour and text size that Canvas draws with. Text is measured at a fixed advance, half the text size a character.
 using System;
 using Android.Runtime;
 
@@ -12,6 +12,8 @@ namespace Android.Graphics
 		}
 
 		public virtual float TextSize { get; set; } = 28f;
+
+		public virtual Color Color { get; set; } = Color.Black;
 
 		public virtual float MeasureText (string text) => (text ?? "").Length * TextSize / 2;
 	}

@@ -10,5 +10,21 @@ namespace Android.Graphics
 		public Rect (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public Rect (int left, int top, int right, int bottom)
+		{
+			Left = left;
+			Top = top;
+			Right = right;
+			Bottom = bottom;
+		}
+
+		public int Left { get; set; }
+
+		public int Top { get; set; }
+
+		public int Right { get; set; }
+
+		public int Bottom { get; set; }
 	}
 }

@@ -74,6 +74,19 @@ namespace Android.Views
 			return true;
 		}
 
+		/// <summary>A touch given to the view (the host's AndroidHost.Touch): it goes to OnTouchEvent; true when the view takes it.</summary>
+		public virtual bool DispatchTouchEvent (MotionEvent e) => OnTouchEvent (e);
+
+		/// <summary>A clickable view takes the touches and is clicked when the finger lifts, as Android's View does; another takes none.</summary>
+		public virtual bool OnTouchEvent (MotionEvent e)
+		{
+			if (!Clickable)
+				return false;
+			if (e.Action == MotionEventActions.Up)
+				PerformClick ();
+			return true;
+		}
+
 		public event EventHandler<LongClickEventArgs> LongClick;
 
 		public virtual bool PerformLongClick ()

@@ -8,8 +8,9 @@ using Android.Views;
 namespace AndroidX.RecyclerView.Widget
 {
 	/// <summary>
-	/// Asks its adapter for every item when it is given the adapter and each time the adapter says
-	/// its data changed: one view holder a position (of the position's view type), bound, its item
+	/// Asks its adapter for every item when it is given the adapter, each time the adapter says
+	/// its data changed, and when the host lays the list out on show with a count of items other
+	/// than its rows: one view holder a position (of the position's view type), bound, its item
 	/// view a child of the list. Nothing scrolls off, so every row is on show.
 	/// </summary>
 	[Register ("androidx/recyclerview/widget/RecyclerView", DoNotGenerateAcw = true)]
@@ -46,6 +47,13 @@ namespace AndroidX.RecyclerView.Widget
 
 		/// <summary>The view holders of the rows on show, by position.</summary>
 		public List<ViewHolder> Holders { get; } = new List<ViewHolder> ();
+
+		/// <summary>The layout pass (AndroidHost): the rows are made again when the adapter's count is not what the list shows.</summary>
+		internal void LayOut ()
+		{
+			if (adapter != null && Holders.Count != adapter.ItemCount)
+				Rebind ();
+		}
 
 		internal void Rebind ()
 		{

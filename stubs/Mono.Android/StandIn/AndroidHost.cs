@@ -132,6 +132,7 @@ namespace StandIn
 					while (looper.RunOne ())
 						if (condition ())
 							return true;
+					LayOut ();
 					if (condition ())
 						return true;
 					var left = (int) (end - DateTime.UtcNow).TotalMilliseconds;
@@ -142,6 +143,45 @@ namespace StandIn
 			} finally {
 				SynchronizationContext.SetSynchronizationContext (before);
 			}
+		}
+
+		/// <summary>
+		/// The user's finger on the view, through the points given (in the view's own coordinates),
+		/// on the main queue: down at the first, moving through the others, up at the last. As on
+		/// Android, a view that does not take the down gets nothing more of the gesture.
+		/// </summary>
+		public static void Touch (View view, params (float X, float Y) [] path) =>
+			OnMainThread (() => {
+				if (!view.DispatchTouchEvent (new MotionEvent (MotionEventActions.Down, path [0].X, path [0].Y)))
+					return;
+				foreach (var (x, y) in path.Skip (1))
+					view.DispatchTouchEvent (new MotionEvent (MotionEventActions.Move, x, y));
+				view.DispatchTouchEvent (new MotionEvent (MotionEventActions.Up, path [^1].X, path [^1].Y));
+			});
+
+		/// <summary>
+		/// The layout pass of a frame: each list on show (in the top activity or a dialog over it)
+		/// lays its rows out again when its adapter's count is not what it shows, as Android lays
+		/// out a RecyclerView whose adapter had its items after it was set.
+		/// </summary>
+		static void LayOut ()
+		{
+			var top = TopActivity;
+			if (top == null)
+				return;
+			LayOut (top.Window.DecorView);
+			foreach (var dialog in ShownOver (top).OfType<AndroidX.AppCompat.App.AlertDialog> ().Where (d => d.IsShowing && d.View != null))
+				LayOut (dialog.View);
+		}
+
+		static void LayOut (View view)
+		{
+			if (view.Visibility == ViewStates.Gone)
+				return;
+			(view as AndroidX.RecyclerView.Widget.RecyclerView)?.LayOut ();
+			if (view is ViewGroup group)
+				for (int i = 0; i < group.ChildCount; i++)
+					LayOut (group.GetChildAt (i));
 		}
 
 		static void Post (Action action) => new Handler (Looper.MainLooper).Post (action);

@@ -1,4 +1,4 @@
-// Part of the plain Android stand-in: what is held before the device's camera. A code held shows in the frames of a previewing camera as a Code 128 barcode (drawn with ZXing.Net); nothing held, the frames show nothing.
+// Part of the plain Android stand-in: what is held before the device's camera. A code held shows in the frames of a previewing camera, and in a picture taken (TakePicture), as a Code 128 barcode (drawn with ZXing.Net); nothing held, the frames show nothing and no picture is taken.
 using System;
 using Android.Hardware;
 using ZXing;
@@ -29,6 +29,21 @@ namespace StandIn
 			var code = held;
 			if (code != null)
 				camera.Deliver (Frame (code, Camera.PreviewWidth, Camera.PreviewHeight));
+		}
+
+		/// <summary>A picture that the camera takes: the frame of what is held before it, in grey; null when nothing is held.</summary>
+		public static Android.Graphics.Bitmap TakePicture ()
+		{
+			var code = held;
+			if (code == null)
+				return null;
+			int width = Camera.PreviewWidth, height = Camera.PreviewHeight;
+			var frame = Frame (code, width, height);
+			var picture = Android.Graphics.Bitmap.CreateBitmap (width, height, Android.Graphics.Bitmap.Config.Argb8888);
+			for (int y = 0; y < height; y++)
+				for (int x = 0; x < width; x++)
+					picture.SetPixel (x, y, unchecked ((int) 0xff000000) | frame [y * width + x] * 0x010101);
+			return picture;
 		}
 
 		/// <summary>An NV21 frame (luminance plane, then interleaved chroma at grey) of the code drawn on white.</summary>

@@ -29,7 +29,7 @@ namespace PP.Mobile.Tests.App.Forms
         }
 
         [Fact]
-        public void ACustomerSignsTheOrderAndTheSignatureIsKeptAsAPngAndSentToTheServer()
+        public void ACustomerSignsTheOrderByTouchAndTheSignatureIsKeptAsAPngAndSentToTheServer()
         {
             var server = AppOnHost.StartServer();
             try
@@ -42,8 +42,8 @@ namespace PP.Mobile.Tests.App.Forms
                 Assert.Equal(AppStrings.customerSignature, pad.Toolbar.Title);
 
                 var view = pad.FindViewById<SignaturePadView>(Resource.Id.signature);
-                view.AddStroke(new PointF(10, 10), new PointF(40, 10), new PointF(40, 10));
-                view.AddStroke(new PointF(20, 30));
+                AndroidHost.Touch(view, (10, 10), (40, 10));
+                AndroidHost.Touch(view, (20, 30));
                 Save(pad);
 
                 Assert.True(AndroidHost.PumpUntil(() => FormOpener.AnswerCode != null));
@@ -51,7 +51,7 @@ namespace PP.Mobile.Tests.App.Forms
                 var signature = TinyIoCContainer.Current.Resolve<SignatureManager>().GetSignature(2001, null, SignatureTypes.Customer);
                 Assert.Equal(new byte[] { 137, 80, 78, 71 }, File.ReadAllBytes(signature.ImagePath).Take(4));
                 Assert.EndsWith("2001Customer.png", signature.ImagePath);
-                Assert.Equal(6, JsonConvert.DeserializeObject<PointF[]>(signature.Points).Length);
+                Assert.Equal(7, JsonConvert.DeserializeObject<PointF[]>(signature.Points).Length);
                 Assert.Equal(new[] { new SignatureLine(10, 10, 40, 10), new SignatureLine(20, 30, 20, 30) }, JsonConvert.DeserializeObject<SignatureLine[]>(signature.Data));
                 Assert.True(AndroidHost.PumpUntil(() => server.Posted.Any(p => p.Type == "SignatureCaptured")));
                 var posted = server.Posted.Single(p => p.Type == "SignatureCaptured").Action;
@@ -86,12 +86,12 @@ namespace PP.Mobile.Tests.App.Forms
                 var view = pad.FindViewById<SignaturePadView>(Resource.Id.signature);
                 Assert.Equal(points, view.Points);
 
-                view.AddStroke(new PointF(12, 12));
+                AndroidHost.Touch(view, (12, 12));
                 Save(pad);
 
                 Assert.True(AndroidHost.PumpUntil(() => FormOpener.AnswerCode != null));
                 var kept = TinyIoCContainer.Current.Resolve<SignatureManager>().GetFormSignatures(2001, "Termite").Single();
-                Assert.Equal(5, JsonConvert.DeserializeObject<PointF[]>(kept.Points).Length);
+                Assert.Equal(6, JsonConvert.DeserializeObject<PointF[]>(kept.Points).Length);
                 Assert.True(File.Exists(kept.ImagePath));
                 AndroidHost.PumpUntil(() => false, 300);
                 Assert.DoesNotContain(server.Posted, p => p.Type == "SignatureCaptured");
@@ -115,7 +115,7 @@ namespace PP.Mobile.Tests.App.Forms
                     .PutExtra(ExtraId.DATE, wednesday.Ticks)
                     .PutExtra(ExtraId.MODE, "Weekly"));
                 Assert.Equal(AppStrings.timesheetsApproval, pad.Toolbar.Title);
-                pad.FindViewById<SignaturePadView>(Resource.Id.signature).AddStroke(new PointF(1, 1), new PointF(8, 3));
+                AndroidHost.Touch(pad.FindViewById<SignaturePadView>(Resource.Id.signature), (1, 1), (8, 3));
                 Save(pad);
 
                 Assert.True(AndroidHost.PumpUntil(() => server.Posted.Count(p => p.Type == "EmployeeTimesheetApproved") == 7));

@@ -133,7 +133,7 @@ namespace PP.Mobile.Tests.App.Leads
                 AndroidHost.OnMainThread(() => confirm.GetButton((int)DialogButtonType.Positive).PerformClick());
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is SignaturePad));
                 var pad = (SignaturePad)AndroidHost.TopActivity;
-                pad.FindViewById<global::Mobile.Core.Common.Droid.Services.SignaturePad.SignatureViews.SignaturePadView>(Resource.Id.signature).AddStroke(new System.Drawing.PointF(1, 1), new System.Drawing.PointF(8, 3));
+                AndroidHost.Touch(pad.FindViewById<global::Mobile.Core.Common.Droid.Services.SignaturePad.SignatureViews.SignaturePadView>(Resource.Id.signature), (1, 1), (8, 3));
                 var menu = new Menu();
                 AndroidHost.OnMainThread(() => pad.OnCreateOptionsMenu(menu));
                 AndroidHost.OnMainThread(() => pad.OnOptionsItemSelected(menu.FindItem(Resource.Id.action_save)));

@@ -8,9 +8,10 @@ using Mobile.Models;
 namespace Mobile.Core.Sketch.Droid
 {
     /// <summary>
-    /// The sketch pad's drawing surface: shows a sketch and reports where the user touches it
-    /// (Tapped); draws the sketch into a bitmap (Render): its background (white, or a grid), and
-    /// each device and label placed, as a mark at its point.
+    /// The sketch pad's drawing surface: shows a sketch and reports where the user's finger lifts
+    /// off it (Tapped); draws the sketch into a bitmap (Render): its background (white, a grid, or
+    /// its image scaled to the sketch; a map stays white), and each device and label placed, as a
+    /// mark at its point kept inside the bitmap, a label with its text beside it.
     /// </summary>
     public class SketchView : View
     {
@@ -29,8 +30,13 @@ namespace Mobile.Core.Sketch.Droid
 
         public event EventHandler<PointF> Tapped;
 
-        /// <summary>A touch at the point of the surface, as the user's finger gives it.</summary>
-        public void Tap(float x, float y) => Tapped?.Invoke(this, new PointF(x, y));
+        /// <summary>A touch of the surface is a tap where the finger lifts.</summary>
+        public override bool OnTouchEvent(MotionEvent e)
+        {
+            if (e.Action == MotionEventActions.Up)
+                Tapped?.Invoke(this, new PointF(e.GetX(), e.GetY()));
+            return true;
+        }
 
         public static Bitmap Render(Models.Sketch sketch)
         {
@@ -47,12 +53,21 @@ namespace Mobile.Core.Sketch.Droid
                         bitmap.SetPixel(x, y, GridColor);
             }
 
+            var canvas = new Canvas(bitmap);
+            if (sketch.BackgroundType == Models.Sketch.BackgroundTypes.Image && BitmapFactory.DecodeFile(sketch.ImagePath) is Bitmap picture)
+                canvas.DrawBitmap(picture, null, new Rect(0, 0, Width, Height), null);
+
+            var labelText = new Paint { Color = new Color(LabelColor), TextSize = 14 };
             foreach (var item in sketch.Items)
             {
                 var color = item.Type == SketchItem.Device ? DeviceColor : LabelColor;
+                var x = Math.Clamp((int)item.X, 4, Width - 5);
+                var y = Math.Clamp((int)item.Y, 4, Height - 5);
                 for (int dx = -4; dx <= 4; dx++)
                     for (int dy = -4; dy <= 4; dy++)
-                        bitmap.SetPixel((int)item.X + dx, (int)item.Y + dy, color);
+                        bitmap.SetPixel(x + dx, y + dy, color);
+                if (item.Type == SketchItem.Label && !string.IsNullOrEmpty(item.Text))
+                    canvas.DrawText(item.Text, x + 7, y + 5, labelText);
             }
 
             return bitmap;

@@ -11,13 +11,14 @@ using PointF = System.Drawing.PointF;
 namespace Mobile.Core.Common.Droid.Services.SignaturePad.SignatureViews
 {
     /// <summary>
-    /// A pad to sign on: it keeps the strokes drawn on it (AddStroke is a finger's stroke) and
-    /// gives them as Points (PointF.Empty between strokes) or as an image.
+    /// A pad to sign on: it keeps the strokes that the user's finger draws on it (from touch down
+    /// to up) and gives them as Points (PointF.Empty between strokes) or as an image.
     /// </summary>
     [Register("mobile/core/common/droid/services/signaturepad/signatureviews/SignaturePadView")]
     public class SignaturePadView : View
     {
         readonly List<PointF[]> strokes = new List<PointF[]>();
+        List<PointF> stroke;
 
         public SignaturePadView(Context context) : base(context)
         {
@@ -37,10 +38,20 @@ namespace Mobile.Core.Common.Droid.Services.SignaturePad.SignatureViews
 
         public PointF[] Points => strokes.SelectMany(s => s.Append(PointF.Empty)).ToArray();
 
-        public void AddStroke(params PointF[] stroke)
+        /// <summary>A finger's stroke: each point it touches from down to up.</summary>
+        public override bool OnTouchEvent(MotionEvent e)
         {
-            if (stroke.Length > 0)
-                strokes.Add(stroke);
+            if (e.Action == MotionEventActions.Down)
+                stroke = new List<PointF>();
+            if (stroke == null)
+                return false;
+            stroke.Add(new PointF(e.GetX(), e.GetY()));
+            if (e.Action == MotionEventActions.Up)
+            {
+                strokes.Add(stroke.ToArray());
+                stroke = null;
+            }
+            return true;
         }
 
         /// <summary>Draws the points again, as Points gave them.</summary>
