@@ -117,7 +117,7 @@ namespace PP.Mobile.Tests.App.FormEdit
         }
 
         [Fact]
-        public void TakingAPhotoWithNoCameraSaysSoAndOffersTheBackgroundsAgain()
+        public void TakingAPhotoWithNothingBeforeTheCameraOffersTheBackgroundsAgain()
         {
             using var app = new AppOnHost();
             app.WaitForLogin();
@@ -129,8 +129,8 @@ namespace PP.Mobile.Tests.App.FormEdit
             var choices = AndroidHost.Dialogs.Last();
             AndroidHost.OnMainThread(() => choices.ClickItem(2));
 
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.Toasts.Contains(AppStrings.cameraNotAvailable)));
             Assert.True(AndroidHost.PumpUntil(() => AndroidHost.Dialogs.Count > 0 && AndroidHost.Dialogs.Last() != choices));
+            Assert.Empty(AndroidHost.Toasts);
             Assert.Equal(AppStrings.sketch_grid, AndroidHost.Dialogs.Last().Items[0]);
             Assert.IsType<FormSketchList>(AndroidHost.TopActivity);
         }
