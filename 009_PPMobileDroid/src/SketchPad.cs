@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -20,7 +21,9 @@ namespace PP.Mobile.Droid
     /// FORM_GUID names it. Its bars list the location's devices (those on the sketch greyed) and
     /// the canned labels: the one picked is placed where the user next touches the sketch. Saved,
     /// the sketch is kept with the form or the location (SketchManager), with its picture when
-    /// SAVE_PICTURE asks, and answered as SketchBase does.
+    /// SAVE_PICTURE asks, and answered as SketchBase does. A location's sketch taken onto a form
+    /// (for FORM_GUID, or for a forms-library form, which asks only for its flat picture) is the
+    /// form's copy, with a MobileGuid of its own: the location's sketch stays as it was.
     /// </summary>
     [Activity]
     public class SketchPad : SketchBase
@@ -40,6 +43,11 @@ namespace PP.Mobile.Droid
 
         SketchPadBarLabelList Labels { get; set; }
 
+        string FormGuid => Intent.GetStringExtra(ExtraId.FORM_GUID);
+
+        /// <summary>The sketch is a form's copy of one of the location's.</summary>
+        bool FormCopy { get; set; }
+
         protected override void OnCreate(Bundle savedInstanceState)
         {
             TinyIoCContainer.Current.BuildUp(this);
@@ -50,6 +58,9 @@ namespace PP.Mobile.Droid
             Sketch = JsonConvert.DeserializeObject<Sketch>(Intent.GetStringExtra(ExtraId.SKETCH) ?? "{}");
             Sketch.ImagePath = Intent.GetStringExtra(SKETCH_IMAGE_PATH) ?? Sketch.ImagePath;
             SavePicture = Intent.GetBooleanExtra(ExtraId.SAVE_PICTURE, false);
+            FormCopy = Location.Sketches.Any(s => s.MobileGuid == Sketch.MobileGuid) && (FormGuid != null || Intent.GetBooleanExtra(SAVE_FLAT_SKETCH, false));
+            if (FormCopy)
+                Sketch.MobileGuid = Guid.NewGuid().ToString();
             ShowSketch();
 
             Devices = new SketchPadBarDeviceList(this, DocumentManager.GetDocument<DeviceTypeDocument>() ?? new DeviceTypeDocument(), PickDevice, DevicesOnSketch());
@@ -94,7 +105,8 @@ namespace PP.Mobile.Droid
             ((RecyclerView)BarsView.GetChildAt(0)).SetAdapter(Devices);
         }
 
+        /// <summary>A forms-library form's copy is not kept: the form takes its flat picture.</summary>
         protected override Task SaveSketch(Sketch sketch) =>
-            SketchManager.SaveSketchAsync(Location, Intent.GetStringExtra(ExtraId.FORM_GUID), sketch);
+            FormCopy && FormGuid == null ? Task.CompletedTask : SketchManager.SaveSketchAsync(Location, FormGuid, sketch);
     }
 }

@@ -13,12 +13,14 @@ namespace PP.Mobile.Common
         readonly DatabaseProxy Db;
         readonly PersistentClient PersistentClient;
         readonly UserManager UserManager;
+        readonly FormManager FormManager;
 
-        public SketchManager(DatabaseProxy db, PersistentClient persistentClient, UserManager userManager)
+        public SketchManager(DatabaseProxy db, PersistentClient persistentClient, UserManager userManager, FormManager formManager)
         {
             Db = db;
             PersistentClient = persistentClient;
             UserManager = userManager;
+            FormManager = formManager;
         }
 
         /// <summary>
@@ -40,45 +42,35 @@ namespace PP.Mobile.Common
 
         /// <summary>
         /// Stores the sketch (under its MobileGuid) with the form of the location that has the
-        /// GUID, queuing the form's FormCreatedOrUpdated; with no form, as one of the location's
+        /// GUID, keeping the form (FormManager.UpsertAsync); with no form, as one of the location's
         /// sketches, queuing LocationSketchCreatedOrUpdated.
         /// </summary>
         public async Task SaveSketchAsync(Location location, string formGuid, Sketch sketch)
         {
             await Task.Run(() => Db.Save(sketch.MobileGuid, sketch));
-            var session = UserManager.GetCurrentSession(true);
-            var header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId);
 
             if (!string.IsNullOrEmpty(formGuid))
             {
                 var form = location.Forms.First(f => f.MobileGuid == formGuid);
                 form.Sketches.RemoveAll(s => s.MobileGuid == sketch.MobileGuid);
                 form.Sketches.Add(sketch);
-                await Task.Run(() => Db.Save(location.LocationId, location));
-                await PersistentClient.PostAsync(new FormCreatedOrUpdated { Header = header, LocationId = location.LocationId, Form = form });
+                await FormManager.UpsertAsync(form, location);
             }
             else
             {
+                var session = UserManager.GetCurrentSession(true);
                 location.Sketches.RemoveAll(s => s.MobileGuid == sketch.MobileGuid);
                 location.Sketches.Add(new LocationSketch { MobileGuid = sketch.MobileGuid, Name = sketch.Name });
                 await Task.Run(() => Db.Save(location.LocationId, location));
-                await PersistentClient.PostAsync(new LocationSketchCreatedOrUpdated(location.LocationId, sketch) { Header = header });
+                await PersistentClient.PostAsync(new LocationSketchCreatedOrUpdated(location.LocationId, sketch) { Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId) });
             }
         }
 
-        /// <summary>Takes the sketch off the form, stores the location and queues the form's FormCreatedOrUpdated.</summary>
-        public async Task DeleteSketchAsync(Location location, Form form, Sketch sketch)
+        /// <summary>Takes the sketch off the form and keeps the form (FormManager.UpsertAsync).</summary>
+        public Task DeleteSketchAsync(Location location, Form form, Sketch sketch)
         {
             form.Sketches.RemoveAll(s => s.MobileGuid == sketch.MobileGuid);
-            await Task.Run(() => Db.Save(location.LocationId, location));
-
-            var session = UserManager.GetCurrentSession(true);
-            await PersistentClient.PostAsync(new FormCreatedOrUpdated
-            {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
-                LocationId = location.LocationId,
-                Form = form,
-            });
+            return FormManager.UpsertAsync(form, location);
         }
     }
 }
