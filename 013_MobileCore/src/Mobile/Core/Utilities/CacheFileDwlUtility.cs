@@ -8,8 +8,8 @@ namespace Mobile.Core.Utilities
     {
         static readonly HttpClient Client = new HttpClient();
 
-        /// <summary>The folder the downloads are kept in until they are moved to the app's storage.</summary>
-        public static string CacheFolder => Path.Combine(Path.GetTempPath(), "document-cache");
+        /// <summary>The folder the downloads are kept in until they are moved to the app's storage: in the app's own cache folder.</summary>
+        public static string CacheFolder => Path.Combine(Android.App.Application.Context.CacheDir.AbsolutePath, "document-cache");
 
         /// <summary>Downloads the url into the cache folder as prefix + name; the file's path, or null when the download fails.</summary>
         public static async Task<string> GetPathName(string url, string name, string prefix)
