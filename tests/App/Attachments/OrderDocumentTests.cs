@@ -94,6 +94,42 @@ namespace PP.Mobile.Tests.App.Attachments
         }
 
         [Fact]
+        public void APhotoTakenForTheOrderIsUploadedAsTheCamerasPicture()
+        {
+            var server = AppOnHost.StartServer();
+            CameraScene.Hold("GUTTER-7");
+            try
+            {
+                using var app = new AppOnHost();
+                app.SignIn(server.Url, "tech@example.com", "right-one");
+                var screen = OpenOrder();
+
+                AndroidHost.OnMainThread(() => screen.FindViewById(Resource.Id.navigationHostFragment).FindViewById(Resource.Id.textPrompt).PerformClick());
+                AndroidHost.OnMainThread(() => AndroidHost.Dialogs.Last().ClickItem(0));
+                var prompt = AndroidHost.Dialogs.Last();
+                AndroidHost.OnMainThread(() =>
+                {
+                    ((EditText)prompt.View).Text = "Gutter";
+                    prompt.GetButton((int)DialogButtonType.Positive).PerformClick();
+                });
+
+                Assert.True(AndroidHost.PumpUntil(() => server.Posted.Any(p => p.Type == "LocationDocumentCreatedOrUpdated")));
+                var posted = server.Posted.Last(p => p.Type == "LocationDocumentCreatedOrUpdated").Action;
+                Assert.Matches(@"^Gutter_\d{14}\.jpg$", (string)posted["Document"]["FileName"]);
+                var photo = Path.Combine(Path.GetTempPath(), "photo-" + System.Guid.NewGuid().ToString("N") + ".jpg");
+                File.WriteAllBytes(photo, (byte[])posted["File"]);
+                var picture = Android.Graphics.BitmapFactory.DecodeFile(photo);
+                var grey = Enumerable.Range(0, picture.Width * picture.Height).Select(i => (byte)picture.GetPixel(i % picture.Width, i / picture.Width)).ToArray();
+                Assert.Equal("GUTTER-7", new ZXing.BarcodeReaderGeneric().Decode(new ZXing.RGBLuminanceSource(grey, picture.Width, picture.Height, ZXing.RGBLuminanceSource.BitmapFormat.Gray8))?.Text);
+            }
+            finally
+            {
+                CameraScene.Clear();
+                server.Stop();
+            }
+        }
+
+        [Fact]
         public void MarkingAnOrdersDocumentCustomerFacingSendsItWithTheReportAndKeepsIt()
         {
             var server = AppOnHost.StartServer();

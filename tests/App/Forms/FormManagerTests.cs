@@ -15,6 +15,7 @@ using PdfSharp.Pdf.IO;
 using PP.Mobile.Common.Resources;
 using PP.Mobile.Droid;
 using StandIn;
+using TinyIoC;
 using Xunit;
 using static PP.Mobile.Tests.App.Forms.FormScreens;
 using Resource = PP.Mobile.Droid.Resource;
@@ -187,6 +188,51 @@ namespace PP.Mobile.Tests.App.Forms
                 Assert.Equal(Path.GetFileName(porch), (string)form["Fields"].Single(f => (string)f["Name"] == "Photo")["Value"]);
                 Assert.Equal(new byte[] { 137, 80, 78, 71 }, server.FormImages[Path.GetFileName(porch)]);
                 Assert.True(AndroidHost.PumpUntil(() => list.IsFinishing));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void ALocationSketchPickedForAFormsImageOpensOnTheSketchPadAndSavingItLeavesTheLocationsSketchAsItWas()
+        {
+            EvviRaSdkJava.Install();
+            var server = StartServer();
+            try
+            {
+                using var app = new AppOnHost();
+                app.SignIn(server.Url, "tech@example.com", "right-one");
+                Store("ls-1", new Sketch { MobileGuid = "ls-1", Name = "Yard", BackgroundType = Sketch.BackgroundTypes.Grid });
+                var list = OpenList(new Location
+                {
+                    LocationId = 300,
+                    Devices = new List<Device> { new Device { MobileGuid = "dev-1", Name = "Bait 1" } },
+                    Sketches = new List<LocationSketch> { new LocationSketch { MobileGuid = "ls-1", Name = "Yard" } },
+                });
+                Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.FormManagerFormsRV).Length == 2));
+                TapRow(list, Resource.Id.FormManagerFormsRV, 0);
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is FormEditor));
+                var editor = (FormEditor)AndroidHost.TopActivity;
+
+                // The photo field's image: the location's sketch "Yard", from the editor's list of sketches.
+                AndroidHost.OnMainThread(() => editor.FieldsView.GetChildAt(1).PerformClick());
+                AndroidHost.OnMainThread(() => AndroidHost.Dialogs.Last().ClickItem(3));
+                var sketches = AndroidHost.Dialogs.Last().FindViewById<RecyclerView>(Resource.Id.item_recycler_list);
+                Assert.Equal(new[] { "Yard" }, sketches.Holders.Select(h => h.ItemView.FindViewById<TextView>(Resource.Id.sketchItemName).Text));
+                AndroidHost.OnMainThread(() => sketches.Holders[0].ItemView.PerformClick());
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is SketchPad));
+                var pad = (SketchPad)AndroidHost.TopActivity;
+                AndroidHost.OnMainThread(() => ((RecyclerView)pad.BarsView.GetChildAt(0)).Holders[0].ItemView.PerformClick());
+                AndroidHost.Touch(pad.SketchView, (50, 60));
+                AndroidHost.OnMainThread(() => pad.SaveButton.PerformClick());
+
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == editor && editor.PdfWrapperService.SavingPictureManager.ImageOf("Photo") != null));
+                Assert.True(File.Exists(editor.PdfWrapperService.SavingPictureManager.ImageOf("Photo")));
+                Assert.Empty(TinyIoCContainer.Current.Resolve<global::Mobile.Core.DL.DatabaseProxy>().Get<Sketch>("ls-1").Items);
+                Assert.Equal(new[] { ("ls-1", "Yard") }, TinyIoCContainer.Current.Resolve<PP.Mobile.Common.DownloadManager>().GetLocation(300).Sketches.Select(s => (s.MobileGuid, s.Name)));
+                Assert.DoesNotContain(server.Posted, p => p.Type == "LocationSketchCreatedOrUpdated");
             }
             finally
             {
