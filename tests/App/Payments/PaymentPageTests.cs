@@ -49,6 +49,7 @@ namespace PP.Mobile.Tests.App.Payments
             var payment = payments.Posted("PaymentCaptured").Single()["Payment"];
             Assert.Equal("************4444", (string)payment["CardNumber"]);
             Assert.Equal("MASTERCARD", (string)payment["CardType"]);
+            Assert.Equal("2001", (string)payment["WorkOrderId"]);
             Assert.Equal("Corner Bakery Ltd.", (string)payment["NameOnCard"]);
             Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == screen));
             Assert.True(AndroidHost.PumpUntil(() => screen.FindViewById<TextView>(Resource.Id.PaymentApprovalMessage).Text.Contains((string)payment["ApprovalNumber"])));

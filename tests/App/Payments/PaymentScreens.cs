@@ -32,7 +32,6 @@ namespace PP.Mobile.Tests.App.Payments
         {
             var json = JObject.Parse(Backend.Data);
             json["Users"][0]["Profile"]["AccessRights"] = JObject.Parse("{ 'ShowPrices': true, 'TakeCreditCardPayments': true }");
-            json["WorkOrders"][0]["Id"] = "2001";
             json["WorkOrders"][0]["Number"] = "SO-2001";
             json["WorkOrders"][0]["IsPrimaryTech"] = true;
             json["WorkOrders"][0]["Billable"] = true;

@@ -9,7 +9,8 @@ namespace Mobile.Models
     public class WorkOrder : IBusinessEntity
     {
         public int WorkOrderId { get; set; }
-        public string Id { get; set; }
+        /// <summary>The order's id (WorkOrderId) as text.</summary>
+        public string Id => WorkOrderId.ToString();
         public int LocationId { get; set; }
         public int BillToId { get; set; }
         public string Number { get; set; }
