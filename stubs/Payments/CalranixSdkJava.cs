@@ -16,8 +16,8 @@ namespace Payments
 	/// <summary>
 	/// The SDK with the readers given to Around: getPairedDevices lists those paired with the
 	/// phone; searchDevices reports those within reach to the events delegate
-	/// (deviceDiscoveryFinished); connect pairs one within reach (connectionStatusChanged), and
-	/// disconnect lets it go. A sale (or a card stored) on the connected reader reads its card for
+	/// (deviceDiscoveryFinished); connect pairs one within reach (connectionStatusChanged), which
+	/// stays paired from then on, as Android keeps a bond, and disconnect lets it go. A sale (or a card stored) on the connected reader reads its card for
 	/// the amount asked (currentTransactionStatus: waiting for the card, then for the host), sends
 	/// it to the SDK's host, the payment gateways at the app's PP_PAYMENT_GATEWAYS setting (this
 	/// machine's port 5090 without it), and ends with the host's answer (endOfTransaction):
@@ -117,8 +117,10 @@ namespace Payments
 			var reader = ReaderOf (device);
 			if (reader == null || !reader.InReach)
 				return false;
-			lock (gate)
+			lock (gate) {
 				connected = device;
+				reader.Paired = true;
+			}
 			Answer (c.This, "connectionStatusChanged", "(Lcom/calranix/api/shared/ConnectionStatus;" + DeviceSig + ")V", ConnectionStatus.Connected.Handle, device);
 			return true;
 		}
