@@ -372,14 +372,17 @@ namespace PP.Mobile.Droid
                                      // The dialog hands back the token source used by later
                                      // dialogs and cancel calls.
                                      MobileWalletDialogCancellationToken = task.Result;
-                                 });
+                                 }, System.Threading.Tasks.TaskContinuationOptions.ExecuteSynchronously);
                      });
                      try
                      {
                          // The terminal-ready dialog is given two seconds to appear before the
                          // terminal is told to read a card. Any exception from starting the read
-                         // dismisses the dialog and ends the screen with a connection error.
+                         // dismisses the dialog and ends the screen with a connection error. A
+                         // Cancel or manual entry in those two seconds starts no read.
                          await System.Threading.Tasks.Task.Delay(2000);
+                         if (MobileWalletDialogCancellationToken?.IsCancellationRequested == true)
+                             return;
                          if (startTransaction.Method == HostedTransactionMethod.ChargeAndStore)
                          {
                              CalraNixUtil.PayAndTokenize(Amount, refId , transactionResponse.Result.ProcessorMerchantId);
@@ -420,7 +423,7 @@ namespace PP.Mobile.Droid
                     {
                         Logger.Info($"Store Processing Dialog dismissed with status = {task.Status}");
                         MobileWalletDialogCancellationToken = task.Result;
-                    });;
+                    }, System.Threading.Tasks.TaskContinuationOptions.ExecuteSynchronously);;
                     MobileWalletCaptureDialog.MobileWalletTransactionState = MobileWalletTransactionState.ProcessingTransaction;
                 });
             }
@@ -488,7 +491,7 @@ namespace PP.Mobile.Droid
                 creditCard = await MobileWalletManager.CompleteMobileWalletChargeAndStoreTransactionAsync(MobileWalletTransactionId, transactionResult, WorkOrder,NameOnCard.Text,Location);
             } else
             {
-                creditCard = await MobileWalletManager.CompleteMobileWalletStoreTransactionAsync(MobileWalletTransactionId, transactionResult,Location);
+                creditCard = await MobileWalletManager.CompleteMobileWalletStoreTransactionAsync(MobileWalletTransactionId, transactionResult,Location,NameOnCard.Text);
             }
             // Success needs both a saved card from the server and an Authorised status from the
             // terminal. Anything else falls through to the declined, cancelled or error branches.

@@ -1463,7 +1463,7 @@ namespace PP.Mobile.Droid
                             {
                                 Logger.Info($"InsertDialog dismissed with status = {t.Status}");
                                 MobileWalletDialogCancellationToken = t.Result;
-                            });
+                            }, TaskContinuationOptions.ExecuteSynchronously);
                     });
 
                     // If Pay throws, the insert-card dialog, which is already showing, is
@@ -1506,7 +1506,7 @@ namespace PP.Mobile.Droid
                         {
                             Logger.Info($"ProcessingDialog dismissed with status = {t.Status}");
                             MobileWalletDialogCancellationToken = t.Result;
-                        });
+                        }, TaskContinuationOptions.ExecuteSynchronously);
 
                     MobileWalletCaptureDialog.MobileWalletTransactionState = MobileWalletTransactionState.SendingTransaction;
                 });

@@ -62,17 +62,12 @@ namespace PP.Mobile.Tests.App.Payments
             Assert.True(AndroidHost.PumpUntil(() => screen.FindViewById<TextView>(Resource.Id.CreditCardProcessedApprovalNum).Text.EndsWith((string)payment["ApprovalNumber"])));
         }
 
-        [Fact]
-        public void ACardReadOnThePairedReaderToBeKeptOnFileIsKeptWithTheLocationOnceApproved()
+        /// <summary>
+        /// The payment screen with the reader paired and connected and the user allowed to keep
+        /// cards on file; Add card, then Proceed on the card detail screen with the bill-to's address.
+        /// </summary>
+        static PaymentActivity AddCardOnTheReader(PaymentScreens payments, Reader reader)
         {
-            var reader = new Reader { Name = "WP3101234", Address = "00:11:22:33:44:55", Paired = true, CardNumber = "5555555555554444", Scenario = "CONTACTLESS" };
-            CalranixSdkJava.Around(reader);
-            using var payments = new PaymentScreens(data =>
-            {
-                UsesReaders(data);
-                data["Users"][0]["Profile"]["AccessRights"]["IsAddCardOnFileAllowed"] = true;
-            });
-            payments.Gateways.Approves = true;
             TinyIoCContainer.Current.Resolve<UserManager>().SaveCalranixSession(new CalranixSession { PairedDeviceName = reader.Name, PairedDeviceAddress = reader.Address });
             var screen = payments.OpenPayment();
             OfficeScreens.Tap(screen.FindViewById<RadioButton>(Resource.Id.CreditOrBank));
@@ -85,6 +80,27 @@ namespace PP.Mobile.Tests.App.Payments
             PaymentScreens.Type(address.StateOrProvidence, "TX");
             PaymentScreens.Type(address.ZipCode, "78702");
             OfficeScreens.Tap(detail.FindViewById(Resource.Id.ProceedButton));
+            return screen;
+        }
+
+        static PaymentScreens KeepsCardsOnReaders(Reader reader)
+        {
+            CalranixSdkJava.Around(reader);
+            var payments = new PaymentScreens(data =>
+            {
+                UsesReaders(data);
+                data["Users"][0]["Profile"]["AccessRights"]["IsAddCardOnFileAllowed"] = true;
+            });
+            payments.Gateways.Approves = true;
+            return payments;
+        }
+
+        [Fact]
+        public void ACardReadOnThePairedReaderToBeKeptOnFileIsKeptWithTheLocationOnceApprovedAndQueued()
+        {
+            var reader = new Reader { Name = "WP3101234", Address = "00:11:22:33:44:55", Paired = true, CardNumber = "5555555555554444", Scenario = "CONTACTLESS" };
+            using var payments = KeepsCardsOnReaders(reader);
+            var screen = AddCardOnTheReader(payments, reader);
 
             Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == screen));
             var card = TinyIoCContainer.Current.Resolve<DownloadManager>().GetLocation(100).CreditCards.Single();
@@ -92,6 +108,25 @@ namespace PP.Mobile.Tests.App.Payments
             Assert.Equal((string)payments.Asked("mobilewallet/api/authorize").Single()["Reference"], (string)payments.Asked("mobilewallet/api/transactions").Single()["Transaction"]["ReferenceNumber"]);
             Assert.True((bool)payments.Asked("mobilewallet/api/authorize").Single()["Tokenize"]);
             Assert.Null(TinyIoCContainer.Current.Resolve<DownloadManager>().GetWorkOrder(2001).Payment);
+            var queued = payments.Posted("CreditCardCreatedOrUpdated").Single()["Payment"];
+            Assert.Equal(card.CardPointer, (string)queued["CardPointer"]);
+            Assert.Equal("Corner Bakery Ltd.", (string)queued["NameOnCard"]);
+        }
+
+        [Fact]
+        public void CancelOnTheReadersPromptEndsTheReadWithNothingKept()
+        {
+            var reader = new Reader { Name = "WP3101234", Address = "00:11:22:33:44:55", Paired = true, CardNumber = "5555555555554444" };
+            using var payments = KeepsCardsOnReaders(reader);
+            var screen = AddCardOnTheReader(payments, reader);
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.Dialogs.LastOrDefault()?.Message == AppStrings.Insert));
+
+            OfficeScreens.Tap(AndroidHost.Dialogs.Last().GetButton((int)Android.Content.DialogButtonType.Negative));
+
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == screen && AndroidHost.Dialogs.LastOrDefault()?.Title == AppStrings.errorCancelledTitle));
+            AndroidHost.PumpUntil(() => false, 3000);
+            Assert.Empty(payments.Asked("mobilewallet/api/authorize"));
+            Assert.Empty(TinyIoCContainer.Current.Resolve<DownloadManager>().GetLocation(100).CreditCards);
         }
 
         [Fact]

@@ -1,6 +1,5 @@
 using System.Net.Http;
 using System.Threading.Tasks;
-using Mobile.Core.DL;
 using Mobile.Core.SAL;
 using Mobile.Core.Utilities;
 using Mobile.Models;
@@ -12,21 +11,22 @@ namespace PP.Mobile.Common
     /// Card reader transactions through the mobile wallet's back end (Configuration's
     /// MobileWalletUrl): a transaction is started there before the reader reads the card, and
     /// completed there with what the reader answered; an approved charge is recorded as the
-    /// order's payment, an approved card stored is kept with the location.
+    /// order's payment, an approved card stored is kept with the location and queued
+    /// (LocationAPIManager.AddCreditCard).
     /// </summary>
     public class MobileWalletManager
     {
         readonly IConfiguration Configuration;
         readonly UserManager UserManager;
         readonly WorkOrderManager WorkOrderManager;
-        readonly DatabaseProxy Db;
+        readonly LocationAPIManager LocationAPIManager;
 
-        public MobileWalletManager(IConfiguration configuration, UserManager userManager, WorkOrderManager workOrderManager, DatabaseProxy db)
+        public MobileWalletManager(IConfiguration configuration, UserManager userManager, WorkOrderManager workOrderManager, LocationAPIManager locationAPIManager)
         {
             Configuration = configuration;
             UserManager = userManager;
             WorkOrderManager = workOrderManager;
-            Db = db;
+            LocationAPIManager = locationAPIManager;
         }
 
         /// <summary>
@@ -80,12 +80,12 @@ namespace PP.Mobile.Common
         }
 
         /// <summary>Completes a card stored; the approved card is kept with the location and given back (null otherwise).</summary>
-        public async Task<CreditCard> CompleteMobileWalletStoreTransactionAsync(string transactionId, MobileWalletTransactionResult result, Location location)
+        public async Task<CreditCard> CompleteMobileWalletStoreTransactionAsync(string transactionId, MobileWalletTransactionResult result, Location location, string nameOnCard)
         {
             if (!await Complete(transactionId, result) || result.Status != TransactionStatus.Approved)
                 return null;
 
-            return Keep(result, location, null);
+            return Keep(result, location, nameOnCard);
         }
 
         /// <summary>Completes a charge that also stores the card: the payment recorded and the card kept, when approved.</summary>
@@ -134,8 +134,7 @@ namespace PP.Mobile.Common
         CreditCard Keep(MobileWalletTransactionResult result, Location location, string nameOnCard)
         {
             var card = new CreditCard { CardPointer = result.ProcessorToken, MaskedCardNumber = "************" + result.MaskedCardNumber, NameOnCard = nameOnCard };
-            location.CreditCards.Add(card);
-            Db.Save(location.LocationId, location);
+            LocationAPIManager.AddCreditCard(location, card);
             return card;
         }
     }

@@ -13,8 +13,9 @@ namespace Mobile.Core.MobileWallet.Droid
     /// The dialog over a card reader's transaction: the reader waiting for the card (cancel, or
     /// enter the card by hand instead), then the work in progress, then the outcome. One dialog
     /// shows at a time; a dialog closes when the token it was shown with is cancelled, and each
-    /// Start task ends when its dialog closes, with the token to use next (the same while it is not
-    /// cancelled, else a fresh one).
+    /// Start task ends as soon as its dialog shows, with that token (the one given while it is not
+    /// cancelled, else a fresh one), so a caller that continues on it synchronously holds it before
+    /// any button or reader answers.
     /// </summary>
     public class MobileWalletCaptureProgressDialog
     {
@@ -24,8 +25,6 @@ namespace Mobile.Core.MobileWallet.Droid
         readonly Context Context;
         readonly Handler MainThread = new Handler(Looper.MainLooper);
         AlertDialog Dialog;
-        TaskCompletionSource<CancellationTokenSource> Closed;
-        CancellationTokenSource Token;
         Action CancelHandler;
 
         public MobileWalletCaptureProgressDialog(Context context)
@@ -55,10 +54,9 @@ namespace Mobile.Core.MobileWallet.Droid
         /// <summary>Shows the outcome for a moment, then closes.</summary>
         public async Task SetDialogSuccessfull(string message)
         {
-            var shown = Open(new AlertDialog.Builder(Context).SetMessage(message), null);
+            Open(new AlertDialog.Builder(Context).SetMessage(message), null);
             await Task.Delay(SuccessMillis);
             Close();
-            await shown;
         }
 
         /// <summary>The reader cancelled: as the dialog's own cancel.</summary>
@@ -77,18 +75,13 @@ namespace Mobile.Core.MobileWallet.Droid
             if (token == null || token.IsCancellationRequested)
                 token = new CancellationTokenSource();
 
-            var closed = new TaskCompletionSource<CancellationTokenSource>(TaskCreationOptions.RunContinuationsAsynchronously);
             var dialog = builder.SetCancelable(false).Create();
             lock (this)
-            {
                 Dialog = dialog;
-                Closed = closed;
-                Token = token;
-            }
 
             dialog.Show();
             token.Token.Register(() => MainThread.Post(() => Close(dialog)));
-            return closed.Task;
+            return Task.FromResult(token);
         }
 
         void Close() => Close(null);
@@ -97,18 +90,15 @@ namespace Mobile.Core.MobileWallet.Droid
         void Close(AlertDialog only)
         {
             AlertDialog dialog;
-            TaskCompletionSource<CancellationTokenSource> closed;
-            CancellationTokenSource token;
             lock (this)
             {
                 if (Dialog == null || (only != null && Dialog != only))
                     return;
-                (dialog, closed, token) = (Dialog, Closed, Token);
+                dialog = Dialog;
                 Dialog = null;
             }
 
             dialog.Dismiss();
-            closed.TrySetResult(token.IsCancellationRequested ? new CancellationTokenSource() : token);
         }
     }
 }
