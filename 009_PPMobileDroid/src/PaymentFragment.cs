@@ -828,6 +828,7 @@ namespace PP.Mobile.Droid
             var canAddCard = ParentActivity.AccessRights.IsAddCardOnFileAllowed;
             CreditCardAdd.Visible(canAddCard);
             SaveNewCardSwitch.Visible(canAddCard);
+            SaveNewCardContainer.Visible(canAddCard);
 
             if (!canAddCard)
             {
