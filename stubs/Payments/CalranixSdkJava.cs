@@ -151,7 +151,7 @@ namespace Payments
 			var request = new JObject {
 				["Reference"] = options == IntPtr.Zero ? null : StandInJvm.GetString ((IntPtr) (StandInJvm.GetField (options, "customerReference") ?? IntPtr.Zero)),
 				["MerchantId"] = metadata == IntPtr.Zero ? null : StandInJvm.GetString ((IntPtr) (StandInJvm.GetField (metadata, "metadata1") ?? IntPtr.Zero)),
-				["Amount"] = amount ?? "0",
+				["Amount"] = amount,
 				["Tokenize"] = amount == null || (options != IntPtr.Zero && StandInJvm.ClassOf (options) == "com/calranix/api/shared/options/SaleAndTokenizeOptions"),
 				["CardNumber"] = reader.CardNumber,
 				["Device"] = reader.Name,
@@ -174,7 +174,7 @@ namespace Payments
 						status = FinancialStatus.Failed;
 					}
 				}
-				Answer (hapi, "endOfTransaction", "(Lcom/calranix/api/shared/TransactionResult;" + DeviceSig + ")V", ResultOf (reader, (string) request ["Amount"], status, answer), device);
+				Answer (hapi, "endOfTransaction", "(Lcom/calranix/api/shared/TransactionResult;" + DeviceSig + ")V", ResultOf (reader, amount ?? "0", status, answer), device);
 			});
 			return start;
 		}

@@ -1,7 +1,8 @@
 // Plain stand-in of the payment gateways the app reaches through Configuration's gateway URLs: check/ACH
 // processing (/ftni), card processing (/cardprocessing), card storage (/cardstorage) and the mobile
 // wallet's back end (/mobilewallet), on one small HTTP server on 127.0.0.1. Every payment, card or
-// account asked for is declined unless a test has set Approves.
+// account asked for is declined unless a test has set Approves; even then a charge is approved only
+// on a token the gateways issued, and a payment only for an amount above zero.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -18,9 +19,10 @@ namespace Payments
 	/// <summary>
 	/// The gateways: they answer from what they are asked and keep it (Requests); a check, a card
 	/// charge, a card or account stored and a card reader's sale are declined unless Approves is
-	/// set. Their pages (the card processor's payment page, the card storage's page) are not served:
-	/// a test plays the page's user through PayOnPage and StoreOnPage, which give what the page
-	/// would post back to the app.
+	/// set, and even then a card or ACH account is charged only by a token that they issued, and a
+	/// payment only for an amount above zero. Their pages (the card processor's payment page, the
+	/// card storage's page) are not served: a test plays the page's user through PayOnPage and
+	/// StoreOnPage, which give what the page would post back to the app.
 	/// </summary>
 	public sealed class Gateways : IDisposable
 	{
@@ -28,6 +30,7 @@ namespace Payments
 		readonly Dictionary<string, JObject> setups = new Dictionary<string, JObject> ();
 		readonly Dictionary<string, JObject> walletTransactions = new Dictionary<string, JObject> ();
 		readonly HashSet<string> sessions = new HashSet<string> ();
+		readonly HashSet<string> tokens = new HashSet<string> ();
 		int next;
 
 		/// <summary>The address to give the app (its PP_PAYMENT_GATEWAYS setting), e.g. http://127.0.0.1:5090/.</summary>
@@ -127,6 +130,18 @@ namespace Payments
 				return prefix + (++next).ToString ("D6");
 		}
 
+		/// <summary>A card or ACH account's token, which the gateways now know as theirs.</summary>
+		string Issue (string prefix)
+		{
+			var token = NextId (prefix);
+			lock (tokens)
+				tokens.Add (token);
+			return token;
+		}
+
+		/// <summary>A card kept by the card storage before (as its page's user stores one): its token.</summary>
+		public string CardStored () => Issue ("TOK");
+
 		/// <summary>A session for a merchant that gives its sign-in.</summary>
 		object Session (JObject body)
 		{
@@ -145,17 +160,22 @@ namespace Payments
 				known = sessions.Contains ((string) body ["SessionId"] ?? "");
 			if (!known)
 				return new { Success = false, FTNIError = new { Description = "No session", Message = "The check was sent outside a session." } };
-			if (!Approves)
+			if (!Approves || !((decimal?) body ["Amount"] > 0))
 				return new { Success = false, FTNIError = new { Description = "Declined", Message = $"The check {(string) body ["CheckNumber"]} for {(decimal) body ["Amount"]:0.00} was declined." } };
 			return new { Success = true, TransactionId = NextId ("C") };
 		}
 
-		/// <summary>A card or ACH account on file charged: its approval, or declined.</summary>
-		object Charge (JObject body) =>
-			Approves ? new { Success = true, Message = "Approved", ApprovalNumber = NextId ("A") } : new { Success = false, Message = "Declined", ApprovalNumber = (string) null };
+		/// <summary>A card or ACH account on file charged, by the token the gateways issued for it: its approval, or declined.</summary>
+		object Charge (JObject body)
+		{
+			bool issued;
+			lock (tokens)
+				issued = tokens.Contains ((string) (body ["CardPointer"] ?? body ["AccountToken"]) ?? "");
+			return Approves && issued && (decimal?) body ["Amount"] > 0 ? new { Success = true, Message = "Approved", ApprovalNumber = NextId ("A") } : new { Success = false, Message = "Declined", ApprovalNumber = (string) null };
+		}
 
 		object AchAccount (JObject body) =>
-			Approves ? new { Success = true, Message = "Stored", Token = NextId ("ACH") } : new { Success = false, Message = "Declined", Token = (string) null };
+			Approves ? new { Success = true, Message = "Stored", Token = Issue ("ACH") } : new { Success = false, Message = "Declined", Token = (string) null };
 
 		/// <summary>A page's setup (a payment or a card to store), kept under the id its page is opened with.</summary>
 		string Setup (string kind, JObject body)
@@ -188,7 +208,7 @@ namespace Payments
 			lock (Requests)
 				Requests.Add (("cardprocessing/hosted/payment", new JObject { ["Setup"] = setup, ["CardNumber"] = cardNumber }));
 
-			if (!Approves)
+			if (!Approves || amount <= 0)
 				return (returnUrl + "&ExpressResponseCode=20&ExpressResponseMessage=Declined",
 					JsonConvert.SerializeObject (new { TransactionResponse = new { TransactionResult = "NotApproved", Amount = amount } }));
 
@@ -209,7 +229,7 @@ namespace Payments
 			if (!Approves)
 				return JsonConvert.SerializeObject (new { Error = "Declined" });
 			return JsonConvert.SerializeObject (new {
-				CreditCard = new { CardToken = NextId ("TOK"), AccountNumber = "************" + cardNumber.Substring (cardNumber.Length - 4), NameOnCard = (string) setup ["NameOnCard"] }
+				CreditCard = new { CardToken = Issue ("TOK"), AccountNumber = "************" + cardNumber.Substring (cardNumber.Length - 4), NameOnCard = (string) setup ["NameOnCard"] }
 			});
 		}
 
@@ -232,12 +252,12 @@ namespace Payments
 			return new { Success = true };
 		}
 
-		/// <summary>A card reader's sale or card stored, sent by the reader's SDK for a merchant: approved or declined.</summary>
+		/// <summary>A card reader's sale (an amount above zero) or card stored (no amount), sent by the reader's SDK for a merchant: approved or declined.</summary>
 		object Authorize (JObject body)
 		{
-			if (!Approves || string.IsNullOrEmpty ((string) body ["MerchantId"]))
+			if (!Approves || string.IsNullOrEmpty ((string) body ["MerchantId"]) || (decimal?) body ["Amount"] <= 0)
 				return new { Approved = false };
-			return new { Approved = true, AuthorisationCode = NextId ("A"), CardToken = NextId ("TOK") };
+			return new { Approved = true, AuthorisationCode = NextId ("A"), CardToken = Issue ("TOK") };
 		}
 
 		/// <summary>The card's scheme, as its first digit tells it.</summary>

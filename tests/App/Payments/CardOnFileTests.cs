@@ -1,7 +1,6 @@
 using System.Linq;
 using Android.Widget;
 using Mobile.Core.Common.Droid.Views;
-using Newtonsoft.Json.Linq;
 using PP.Mobile.Common;
 using PP.Mobile.Droid;
 using PP.Mobile.Droid.Utilities;
@@ -58,7 +57,10 @@ namespace PP.Mobile.Tests.App.Payments
         [Fact]
         public void ACardOnFileIsChargedAtTheProcessorAndOnlyAnApprovedChargeIsRecorded()
         {
-            using var payments = new PaymentScreens(data => data["Locations"][0]["CreditCards"] = JArray.Parse("[ { 'NameOnCard': 'Ann Baker', 'MaskedCardNumber': '************4242', 'CardPointer': 'tok-4242' } ]"));
+            using var payments = new PaymentScreens();
+            var token = payments.Gateways.CardStored();
+            TinyIoCContainer.Current.Resolve<LocationAPIManager>().AddCreditCard(TinyIoCContainer.Current.Resolve<DownloadManager>().GetLocation(100),
+                new global::Mobile.Models.CreditCard { NameOnCard = "Ann Baker", MaskedCardNumber = "************4242", CardPointer = token });
             var screen = payments.OpenPayment();
             OfficeScreens.Tap(screen.FindViewById<RadioButton>(Resource.Id.CreditOrBank));
             PaymentScreens.Type(screen.FindViewById(Resource.Id.Amount), "160.00");
@@ -68,7 +70,7 @@ namespace PP.Mobile.Tests.App.Payments
 
             OfficeScreens.Tap(process);
             Assert.True(AndroidHost.PumpUntil(() => AndroidHost.Toasts.LastOrDefault() == "Err: Declined"));
-            Assert.Equal("tok-4242", (string)payments.Asked("cardprocessing/api/charges").Single()["CardPointer"]);
+            Assert.Equal(token, (string)payments.Asked("cardprocessing/api/charges").Single()["CardPointer"]);
 
             payments.Gateways.Approves = true;
             System.Threading.Thread.Sleep(1100);
@@ -77,7 +79,7 @@ namespace PP.Mobile.Tests.App.Payments
             var payment = payments.Posted("PaymentCaptured").Single()["Payment"];
             Assert.Equal("Credit", (string)payment["PaymentType"]);
             Assert.Equal("160.00", (string)payment["Amount"]);
-            Assert.Equal("tok-4242", (string)payment["CardPointer"]);
+            Assert.Equal(token, (string)payment["CardPointer"]);
             Assert.StartsWith("A", (string)payment["ApprovalNumber"]);
             Assert.Equal((string)payment["ApprovalNumber"], TinyIoCContainer.Current.Resolve<DownloadManager>().GetWorkOrder(2001).Payment.ApprovalNumber);
         }
