@@ -828,6 +828,7 @@ namespace PP.Mobile.Droid
             var canAddCard = ParentActivity.AccessRights.IsAddCardOnFileAllowed;
             CreditCardAdd.Visible(canAddCard);
             SaveNewCardSwitch.Visible(canAddCard);
+            SaveNewCardContainer.Visible(canAddCard);
 
             if (!canAddCard)
             {
@@ -1463,7 +1464,7 @@ namespace PP.Mobile.Droid
                             {
                                 Logger.Info($"InsertDialog dismissed with status = {t.Status}");
                                 MobileWalletDialogCancellationToken = t.Result;
-                            });
+                            }, TaskContinuationOptions.ExecuteSynchronously);
                     });
 
                     // If Pay throws, the insert-card dialog, which is already showing, is
@@ -1506,7 +1507,7 @@ namespace PP.Mobile.Droid
                         {
                             Logger.Info($"ProcessingDialog dismissed with status = {t.Status}");
                             MobileWalletDialogCancellationToken = t.Result;
-                        });
+                        }, TaskContinuationOptions.ExecuteSynchronously);
 
                     MobileWalletCaptureDialog.MobileWalletTransactionState = MobileWalletTransactionState.SendingTransaction;
                 });

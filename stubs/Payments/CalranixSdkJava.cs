@@ -16,8 +16,8 @@ namespace Payments
 	/// <summary>
 	/// The SDK with the readers given to Around: getPairedDevices lists those paired with the
 	/// phone; searchDevices reports those within reach to the events delegate
-	/// (deviceDiscoveryFinished); connect pairs one within reach (connectionStatusChanged), and
-	/// disconnect lets it go. A sale (or a card stored) on the connected reader reads its card for
+	/// (deviceDiscoveryFinished); connect pairs one within reach (connectionStatusChanged), which
+	/// stays paired from then on, as Android keeps a bond, and disconnect lets it go. A sale (or a card stored) on the connected reader reads its card for
 	/// the amount asked (currentTransactionStatus: waiting for the card, then for the host), sends
 	/// it to the SDK's host, the payment gateways at the app's PP_PAYMENT_GATEWAYS setting (this
 	/// machine's port 5090 without it), and ends with the host's answer (endOfTransaction):
@@ -117,8 +117,10 @@ namespace Payments
 			var reader = ReaderOf (device);
 			if (reader == null || !reader.InReach)
 				return false;
-			lock (gate)
+			lock (gate) {
 				connected = device;
+				reader.Paired = true;
+			}
 			Answer (c.This, "connectionStatusChanged", "(Lcom/calranix/api/shared/ConnectionStatus;" + DeviceSig + ")V", ConnectionStatus.Connected.Handle, device);
 			return true;
 		}
@@ -149,7 +151,7 @@ namespace Payments
 			var request = new JObject {
 				["Reference"] = options == IntPtr.Zero ? null : StandInJvm.GetString ((IntPtr) (StandInJvm.GetField (options, "customerReference") ?? IntPtr.Zero)),
 				["MerchantId"] = metadata == IntPtr.Zero ? null : StandInJvm.GetString ((IntPtr) (StandInJvm.GetField (metadata, "metadata1") ?? IntPtr.Zero)),
-				["Amount"] = amount ?? "0",
+				["Amount"] = amount,
 				["Tokenize"] = amount == null || (options != IntPtr.Zero && StandInJvm.ClassOf (options) == "com/calranix/api/shared/options/SaleAndTokenizeOptions"),
 				["CardNumber"] = reader.CardNumber,
 				["Device"] = reader.Name,
@@ -172,7 +174,7 @@ namespace Payments
 						status = FinancialStatus.Failed;
 					}
 				}
-				Answer (hapi, "endOfTransaction", "(Lcom/calranix/api/shared/TransactionResult;" + DeviceSig + ")V", ResultOf (reader, (string) request ["Amount"], status, answer), device);
+				Answer (hapi, "endOfTransaction", "(Lcom/calranix/api/shared/TransactionResult;" + DeviceSig + ")V", ResultOf (reader, amount ?? "0", status, answer), device);
 			});
 			return start;
 		}
