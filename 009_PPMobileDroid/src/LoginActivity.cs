@@ -22,6 +22,9 @@ namespace PP.Mobile.Droid
         [Inject]
         public DocumentManager DocumentManager { get; set; }
 
+        [Inject]
+        public PP.Mobile.Common.ClientBoundMessageProcessorPoll ClientBoundMessageProcessorPoll { get; set; }
+
         protected override int LayoutResource => Resource.Layout.LoginActivity;
 
         EditText Username => FindViewById<EditText>(Resource.Id.username);
@@ -95,7 +98,8 @@ namespace PP.Mobile.Droid
 
         /// <summary>
         /// Stores the tenant's session, then downloads the reference documents that the screens
-        /// read from the store; when they can't be had the session goes again.
+        /// read from the store; when they can't be had the session goes again. While the session
+        /// lasts, the server's messages for it are polled.
         /// </summary>
         async Task CompleteSignIn(AuthenticatedEmployee tenant)
         {
@@ -114,6 +118,7 @@ namespace PP.Mobile.Droid
                         throw;
                     }
                 });
+                ClientBoundMessageProcessorPoll.Start();
             }
             catch (Exception e)
             {

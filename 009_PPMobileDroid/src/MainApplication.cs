@@ -178,6 +178,10 @@ namespace PP.Mobile.Droid
             AppCompatDelegate.CompatVectorFromResourcesEnabled = true;
 			PushNotificationWorker.BuckleUpService(Logger, PushNotificationManager);
 			PushNotificationWorkerRegistration.BuckleUpService(Logger, PushNotificationManager);
+
+            // A session kept from an earlier run lasts on: the server's messages are polled for it.
+            if (UserManager.HasCurrentSession())
+                ClientBoundMessageProcessorPoll.Start();
         }
 
 		/// <summary>

@@ -1,4 +1,4 @@
-// Stand-in for the BrateMex back end: the notifications the office sent to its employees.
+// Stand-in for the BrateMex back end: the notifications the office sent to its employees, and the messages it holds for their devices.
 using System.Linq;
 using Newtonsoft.Json.Linq;
 
@@ -10,6 +10,12 @@ namespace BrateMexServer
         object Notifications(int employeeId)
         {
             return (Data["Notifications"] ?? new JArray()).Where(n => (int?)n["EmployeeId"] == employeeId).ToArray();
+        }
+
+        /// <summary>The messages for the employee's device (ClientBoundMessages, by EmployeeId) after the last id it has seen.</summary>
+        object ClientBoundMessages(int employeeId, uint lastId)
+        {
+            return (Data["ClientBoundMessages"] ?? new JArray()).Where(m => (int?)m["EmployeeId"] == employeeId && (uint)m["Id"] > lastId).ToArray();
         }
     }
 }

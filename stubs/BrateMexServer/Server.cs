@@ -113,6 +113,7 @@ namespace BrateMexServer
                     ("GET", 3, "appointments", "search") => SearchAppointments(request.QueryString["text"] ?? ""),
                     ("GET", 3, "leads", _) => Lead(path[2]),
                     ("GET", 2, "notifications", _) => Notifications(int.Parse(request.QueryString["employeeId"] ?? "")),
+                    ("GET", 2, "clientboundmessages", _) => ClientBoundMessages(int.Parse(request.QueryString["employeeId"] ?? ""), uint.Parse(request.QueryString["lastId"] ?? "0")),
                     ("POST", 3, "clientactions", _) when path[2] == "WorkOrderCreated" => CreateOrder(JObject.Parse(body)),
                     ("POST", 3, "clientactions", _) => Take(path[2], JObject.Parse(body)),
                     ("GET", 4, "smarttraps", _) when path[3] == "activation" => SmartTrapActivation(path[2], int.Parse(request.QueryString["locationId"] ?? "")),

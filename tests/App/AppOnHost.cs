@@ -35,11 +35,12 @@ namespace PP.Mobile.Tests.App
         {
         }
 
-        /// <summary>The server stand-in with the data core's user, whose profile grants the default rights.</summary>
-        public static Server StartServer()
+        /// <summary>The server stand-in with the data core's user, whose profile grants the default rights, and what a test adds to its data.</summary>
+        public static Server StartServer(Action<JObject> with = null)
         {
             var data = JObject.Parse(Backend.Data);
             data["Users"][0]["Profile"]["AccessRights"] = new JObject();
+            with?.Invoke(data);
             return Server.Start(data);
         }
 

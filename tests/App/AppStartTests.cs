@@ -172,10 +172,14 @@ namespace PP.Mobile.Tests.App
             }
         }
 
+        static JObject Message(int id, string type, string data = null) =>
+            new JObject { ["Id"] = id, ["EmployeeId"] = 7, ["MessageType"] = type, ["Data"] = data };
+
         [Fact]
-        public void AForceLogoutEventDeletesTheSessionAndBringsTheLoginScreenBack()
+        public void ALogoutMessageOfTheServerDeletesTheSessionAndBringsTheLoginScreenBackWithItsToast()
         {
-            var server = AppOnHost.StartServer();
+            JObject data = null;
+            var server = AppOnHost.StartServer(d => data = d);
             try
             {
                 using var app = new AppOnHost();
@@ -183,11 +187,54 @@ namespace PP.Mobile.Tests.App
                 AndroidHost.OnMainThread(() => login.StartActivity(new Intent(login, typeof(NotificationScreen))));
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is NotificationScreen));
 
-                app.Application.BusManager.Publish(new ForceLogoutEvent(this));
+                // The server holds it now; the fallback sync (no push came) processes it.
+                data["ClientBoundMessages"] = new JArray(Message(1, nameof(ForceLogoutEvent)));
+                new PushNotificationWorker(app.Application, new AndroidX.Work.WorkerParameters(null)).DoWork();
 
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is LoginActivity back && back.Intent.GetBooleanExtra(ExtraId.LOGOUT, false)));
                 Assert.False(app.Application.UserManager.HasCurrentSession());
                 Assert.Single(AndroidHost.Activities);
+                Assert.Contains(AppStrings.forceLogout, AndroidHost.Toasts);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void ANotificationMessageOfTheServerShowsTheUnreadCountInASnackbar()
+        {
+            var server = AppOnHost.StartServer(data =>
+            {
+                data["Notifications"] = JArray.Parse("[ { 'Id': 1, 'EmployeeId': 7, 'Content': 'Call first' }, { 'Id': 2, 'EmployeeId': 7, 'Content': 'Gate code 12' } ]");
+                data["ClientBoundMessages"] = new JArray(Message(3, nameof(NotificationMobileEvent), "{ 'NotificationPriorityMap': 'HIGH' }"));
+            });
+            try
+            {
+                using var app = new AppOnHost();
+                app.SignIn(server.Url, "tech@example.com", "right-one");
+
+                string Shown() => AndroidHost.Shown<Google.Android.Material.Snackbar.Snackbar>().LastOrDefault(s => s.IsShown)?.View.FindViewById<TextView>(Resource.Id.snackbar_text).Text;
+                Assert.True(AndroidHost.PumpUntil(() => Shown() != null));
+                Assert.Equal($"2 {AppStrings.notificationsUnread}", Shown());
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void ABreakMessageOfTheServerOpensBreakRequired()
+        {
+            var server = AppOnHost.StartServer(data => data["ClientBoundMessages"] = new JArray(Message(5, nameof(NeedBreakEvent))));
+            try
+            {
+                using var app = new AppOnHost();
+                app.SignIn(server.Url, "tech@example.com", "right-one");
+
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is BreakRequired));
             }
             finally
             {

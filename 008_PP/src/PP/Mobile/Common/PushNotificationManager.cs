@@ -5,7 +5,8 @@ namespace PP.Mobile.Common
 {
     /// <summary>
     /// The device's registration with the push service (another company's, a plain stand-in
-    /// here: it registers nothing and sends nothing) and the syncs that pushes trigger.
+    /// here: it registers nothing and sends nothing) and the syncs that pushes trigger, which
+    /// process the server's messages for the device now.
     /// </summary>
     public class PushNotificationManager
     {
@@ -17,16 +18,18 @@ namespace PP.Mobile.Common
         }
 
         readonly ILogger Logger;
+        readonly ClientBoundMessageProcessorPoll ClientBoundMessageProcessorPoll;
 
-        public PushNotificationManager(ILogger logger)
+        public PushNotificationManager(ILogger logger, ClientBoundMessageProcessorPoll clientBoundMessageProcessorPoll)
         {
             Logger = logger;
+            ClientBoundMessageProcessorPoll = clientBoundMessageProcessorPoll;
         }
 
         public Task TriggerSync(SyncReason reason)
         {
             Logger.Info("Push sync: " + reason);
-            return Task.CompletedTask;
+            return ClientBoundMessageProcessorPoll.ProcessMessagesAsync();
         }
 
         public Task UpdatePushToken()
