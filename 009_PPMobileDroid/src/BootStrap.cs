@@ -24,7 +24,8 @@ namespace PP.Mobile.Droid
             var container = TinyIoCContainer.Current;
             var folder = context.FilesDir.AbsolutePath;
 
-            container.Register<ILogger>(new AndroidLogger("BrateMex"));
+            var logger = new AndroidLogger("BrateMex");
+            container.Register<ILogger>(logger);
             container.Register<ISecureStore>(new SecureStore(folder));
             container.Register(new DatabaseProxy(Path.Combine(folder, "BrateMexMobile.db3")));
             container.Register(new BusManager(new TinyMessengerHub()));
@@ -57,7 +58,7 @@ namespace PP.Mobile.Droid
             container.Register<AppCultureManager>();
             container.Register<LanguageUtility>();
             container.Register<DateFormatUtility>();
-            container.Register<LogService>();
+            container.Register(new LogService(() => logger.Written));
             container.Register<DebugManager>();
             container.Register<ISupportInformation, SupportInformation>();
             container.Register<AndroidPermission>();

@@ -77,7 +77,7 @@ namespace PP.Mobile.Tests.App.Base
         }
 
         [Fact]
-        public void SendLogsWaitsThenTellsTheUserThatSendingFailed()
+        public void SendLogsWaitsThenSendsTheAppsLogAndTellsTheUserItWasSent()
         {
             var server = AppOnHost.StartServer();
             using var app = new AppOnHost();
@@ -88,8 +88,9 @@ namespace PP.Mobile.Tests.App.Base
             var wait = AndroidHost.Dialogs.Single();
             Assert.Equal($"{AppStrings.preparingLogs}...", wait.View.FindViewById<TextView>(Resource.Id.taskText).Text);
 
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.Toasts.Contains(AppStrings.sendLogsFailed)));
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.Dialogs.Any(d => d.Title == AppStrings.logSentTitle)));
             Assert.False(wait.IsShowing);
+            Assert.Contains("Activity Resumed " + about, TinyIoCContainer.Current.Resolve<global::Mobile.Core.Utilities.LogService>().Sent.Single());
         }
     }
 }

@@ -4,17 +4,37 @@ using Mobile.Core.Utilities;
 
 namespace Mobile.Core.Common.Droid
 {
-    /// <summary>Writes the app's log to the debug output (the device log), one line a message.</summary>
+    /// <summary>
+    /// Writes the app's log to the debug output (the device log), one line a message, and keeps
+    /// what it has written (Written), as the device keeps its log.
+    /// </summary>
     public class AndroidLogger : ILogger
     {
         readonly string Tag;
+        readonly System.Text.StringBuilder Log = new System.Text.StringBuilder();
 
         public AndroidLogger(string tag)
         {
             Tag = tag;
         }
 
-        void Write(string level, string message) => System.Diagnostics.Debug.WriteLine($"{level}/{Tag}: {message}");
+        void Write(string level, string message)
+        {
+            var line = $"{level}/{Tag}: {message}";
+            System.Diagnostics.Debug.WriteLine(line);
+            lock (Log)
+                Log.AppendLine(line);
+        }
+
+        /// <summary>The lines written so far.</summary>
+        public string Written
+        {
+            get
+            {
+                lock (Log)
+                    return Log.ToString();
+            }
+        }
 
         public void Debug(string message) => Write("D", message);
         public void Info(string message) => Write("I", message);
