@@ -1,14 +1,25 @@
 using System.Threading.Tasks;
+using Android.OS;
 
 namespace PP.Mobile.Droid
 {
     /// <summary>
-    /// The screen that completes a work order; the report fragments it hosts ask it to validate
-    /// the order before a report is printed or e-mailed. Its own checks are not among this part's
-    /// files, so nothing here stops the order.
+    /// The screen that completes a work order (WORKORDER_ID): it hosts the order's report screens,
+    /// printing and e-mailing, which ask it to validate the order before a report is printed or
+    /// e-mailed. Its own checks are not among this part's files, so nothing here stops the order.
     /// </summary>
     public class CompleteOrder : AndroidX.AppCompat.App.AppCompatActivity
     {
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            SetContentView(Resource.Layout.complete_order);
+            SupportFragmentManager.BeginTransaction()
+                .Add(Resource.Id.complete_order_print_frame, new PrintReportFragment())
+                .Add(Resource.Id.complete_order_email_frame, new EmailReportFragment())
+                .Commit();
+        }
+
         public virtual Task<bool> Validate() => Task.FromResult(true);
     }
 }

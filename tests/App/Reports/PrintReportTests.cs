@@ -4,7 +4,6 @@ using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using PP.Mobile.Common.Resources;
 using PP.Mobile.Droid;
-using PP.Mobile.Tests.App.Base;
 using PP.Mobile.Tests.App.Office;
 using PP.Mobile.Tests.Reports;
 using StandIn;
@@ -16,27 +15,25 @@ namespace PP.Mobile.Tests.App.Reports
     [Collection("App")]
     public class PrintReportTests
     {
-        /// <summary>The print screen of work order 2001 (the report store's), over the login screen.</summary>
-        static ProgressCircleFragmentTests.FrameActivity Open(AppOnHost app, PrintReportFragment fragment)
+        /// <summary>The completion screen of work order 2001 (the report store's), with its print screen, over the login screen.</summary>
+        static CompleteOrder Open(AppOnHost app)
         {
             var login = app.WaitForLogin();
-            var intent = new Intent(login, typeof(ProgressCircleFragmentTests.FrameActivity));
+            var intent = new Intent(login, typeof(CompleteOrder));
             intent.PutExtra(ExtraId.WORKORDER_ID, 2001);
             AndroidHost.OnMainThread(() => login.StartActivity(intent));
-            AndroidHost.PumpUntil(() => AndroidHost.TopActivity is ProgressCircleFragmentTests.FrameActivity);
-            var host = (ProgressCircleFragmentTests.FrameActivity)AndroidHost.TopActivity;
-            AndroidHost.OnMainThread(() => host.SupportFragmentManager.BeginTransaction().Add(ProgressCircleFragmentTests.FrameActivity.Frame, fragment).Commit());
-            return host;
+            AndroidHost.PumpUntil(() => AndroidHost.TopActivity is CompleteOrder);
+            return (CompleteOrder)AndroidHost.TopActivity;
         }
 
         static string RowText(Android.Views.View row) => row.FindViewById<TextView>(Resource.Id.lookup_title).Text;
 
         [Fact]
-        public void PrintingTheInspectionReportHandsItsPdfToThePrintService()
+        public void CompleteOrderPrintsTheOrdersInspectionReportThroughThePrintService()
         {
             using var app = new AppOnHost();
             using var store = new ReportStore();
-            var host = Open(app, new PrintReportFragment());
+            var host = Open(app);
             var printed = PrintSpooler.Jobs.Count;
 
             var rows = OfficeScreens.Rows(host, Resource.Id.recyclerView);
@@ -73,7 +70,7 @@ namespace PP.Mobile.Tests.App.Reports
                 location.Forms.Add(new global::Mobile.Models.Form { MobileGuid = "f-9", Name = "Termite", OrderId = 2001 });
                 store.Save(location);
                 ChangeSession(store, s => s.MobileUrl = server.Url);
-                var host = Open(app, new PrintReportFragment());
+                var host = Open(app);
                 var printed = PrintSpooler.Jobs.Count;
 
                 OfficeScreens.Tap(OfficeScreens.Rows(host, Resource.Id.recyclerView).Single(r => RowText(r) == "Termite Form"));
@@ -93,7 +90,7 @@ namespace PP.Mobile.Tests.App.Reports
             using var app = new AppOnHost();
             using var store = new ReportStore();
             ChangeSession(store, s => s.Company.IsDallanixPartner = true);
-            var host = Open(app, new PrintReportFragment());
+            var host = Open(app);
             var printed = PrintSpooler.Jobs.Count;
 
             OfficeScreens.Tap(OfficeScreens.Rows(host, Resource.Id.recyclerView).Single(r => RowText(r) == AppStrings.inspectionOffLine));
@@ -110,7 +107,7 @@ namespace PP.Mobile.Tests.App.Reports
             using var app = new AppOnHost();
             using var store = new ReportStore();
             ChangeSession(store, s => s.AccessRights.ShowPrices = false);
-            var host = Open(app, new PrintReportFragment());
+            var host = Open(app);
 
             OfficeScreens.Tap(OfficeScreens.Rows(host, Resource.Id.recyclerView).Single(r => RowText(r) == "Inspection Report"));
             AndroidHost.PumpUntil(() => AndroidHost.Dialogs.Any());
