@@ -19,6 +19,12 @@ if (Directory.Exists(AndroidHost.FilesDir))
     Directory.Delete(AndroidHost.FilesDir, true);
 AndroidHost.Resumed += activity => Console.WriteLine(AndroidHost.Screen());
 
+// The app's package carries its SDKs: their Java sides (the forms renderer, the smart-trap scanner,
+// the card reader, the Capture client) are in the JVM before the app starts.
+EvviRaSdk.EvviRaSdkJava.Install();
+BellSdk.BellSdkJava.Install();
+Payments.CalranixSdkJava.Install();
+CaptureSdk.CaptureSdkJava.Install();
 AndroidHost.Start(typeof(MainApplication).Assembly);
 
 // The splash asks for the location on its own, in a dialog: the user accepts.

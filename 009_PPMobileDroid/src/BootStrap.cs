@@ -49,6 +49,7 @@ namespace PP.Mobile.Droid
             container.Register<PersistentClient>();
             container.Register<BackgroundDownloader>();
             container.Register<BarcodeScanner>();
+            container.Register<global::Mobile.Core.Scanning.Common.ICaptureSocketScannerConfig, Utilities.CaptureSocketScannerConfig>();
             container.Register<BarcodeScannerV2>();
             container.Register<NotificationMobileManager>();
             container.Register<ClientBoundMessageProcessorPoll>();

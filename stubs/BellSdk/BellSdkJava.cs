@@ -53,6 +53,11 @@ namespace BellSdk
 					c => StandInJvm.NewList ("java/util/ArrayList", EventOf (c.This).Metadata.Select (m => (object) StandInJvm.NewString (m))));
 		}
 
+		/// <summary>Gives the JVM the SDK's bodies (once).</summary>
+		public static void Install ()
+		{
+		}
+
 		/// <summary>Puts these traps within reach of the scanner, in place of those that were.</summary>
 		public static void InReach (params Trap[] traps)
 		{

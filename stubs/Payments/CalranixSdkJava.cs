@@ -83,6 +83,11 @@ namespace Payments
 			StandInJvm.Define (Result, "getTotalAmount", "()Ljava/math/BigInteger;", c => StandInJvm.GetField (c.This, "TotalAmount"));
 		}
 
+		/// <summary>Gives the JVM the SDK's bodies (once).</summary>
+		public static void Install ()
+		{
+		}
+
 		/// <summary>Puts these readers near the phone, in place of those that were (none connected).</summary>
 		public static void Around (params Reader [] readers)
 		{

@@ -28,6 +28,11 @@ namespace PP.Mobile.Tests.App
             AndroidHost.GrantedPermissions.Clear();
             AndroidHost.GrantedPermissions.UnionWith(granted);
             AndroidHost.AnswerPermission = answer;
+            // As the program's start does: the app's package carries its SDKs' Java sides.
+            EvviRaSdk.EvviRaSdkJava.Install();
+            BellSdk.BellSdkJava.Install();
+            global::Payments.CalranixSdkJava.Install();
+            CaptureSdk.CaptureSdkJava.Install();
             Application = (MainApplication)AndroidHost.Start(typeof(MainApplication).Assembly);
         }
 

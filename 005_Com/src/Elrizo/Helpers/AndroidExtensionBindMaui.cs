@@ -116,10 +116,37 @@ namespace Com.Elrizo.Capture {
 		}
 
 		/// <summary>
-		/// The class is sealed and this constructor is internal, so AppKey values are obtained from
-		/// Java (for example through Empty) and never constructed in C#.
+		/// Wraps an AppKey obtained from Java (for example through Empty); a new one is made with
+		/// the app's identifiers below.
 		/// </summary>
 		internal AppKey (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.elrizo.capture']/class[@name='AppKey']/constructor[@name='AppKey' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "")]
+		public unsafe AppKey (string appId, string developerId, string signature) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r0 = JNIEnv.NewString (appId);
+			var __r1 = JNIEnv.NewString (developerId);
+			var __r2 = JNIEnv.NewString (signature);
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (__r0);
+				__args [1] = new JniArgumentValue (__r1);
+				__args [2] = new JniArgumentValue (__r2);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (__r0);
+				JNIEnv.DeleteLocalRef (__r1);
+				JNIEnv.DeleteLocalRef (__r2);
+			}
+		}
 
 		/// <summary>
 		/// Each read crosses JNI and converts a new string. Callers that read it in a loop should

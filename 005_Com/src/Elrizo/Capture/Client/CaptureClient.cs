@@ -96,11 +96,30 @@ namespace Com.Elrizo.Capture.Client {
         }
 
         /// <summary>
-        /// This is the only constructor declared, and it is internal. Instances are wrappers over
-        /// existing Java objects, and transfer says whether this wrapper takes ownership of the
+        /// Wraps an existing Java object; transfer says whether this wrapper takes ownership of the
         /// given reference.
         /// </summary>
         internal CaptureClient (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='com.elrizo.capture.client']/class[@name='CaptureClient']/constructor[@name='CaptureClient' and count(parameter)=1 and parameter[1][@type='com.elrizo.capture.AppKey']]"
+        [Register (".ctor", "(Lcom/elrizo/capture/AppKey;)V", "")]
+        public unsafe CaptureClient (global::Com.Elrizo.Capture.AppKey appKey) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            const string __id = "(Lcom/elrizo/capture/AppKey;)V";
+
+            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+                return;
+
+            try {
+                global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((appKey == null) ? IntPtr.Zero : ((global::Java.Lang.Object) appKey).Handle);
+                var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+                _members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+            } finally {
+                global::System.GC.KeepAlive (appKey);
+            }
+        }
 
         public Object Context {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.elrizo.capture.client']/class[@name='CaptureClient']/method[@name='getContext' and count(parameter)=0]"

@@ -26,5 +26,21 @@ namespace Com.Elrizo.Capture.Client {
 		}
 
 		protected ConnectionState (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public unsafe bool IsConnected {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elrizo.capture.client']/class[@name='ConnectionState']/method[@name='isConnected' and count(parameter)=0]"
+			[Register ("isConnected", "()Z", "")]
+			get { return _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("isConnected.()Z", this, null); }
+		}
+
+		/// <summary>Why the connection failed or was lost; its Code is the service's error.</summary>
+		public unsafe global::Com.Elrizo.Capture.CaptureError Error {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elrizo.capture.client']/class[@name='ConnectionState']/method[@name='getError' and count(parameter)=0]"
+			[Register ("getError", "()Lcom/elrizo/capture/CaptureError;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getError.()Lcom/elrizo/capture/CaptureError;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Elrizo.Capture.CaptureError> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

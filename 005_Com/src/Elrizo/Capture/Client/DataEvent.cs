@@ -26,5 +26,14 @@ namespace Com.Elrizo.Capture.Client {
 		}
 
 		protected DataEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public unsafe global::Com.Elrizo.Capture.Types.DecodedData Data {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elrizo.capture.client']/class[@name='DataEvent']/method[@name='getData' and count(parameter)=0]"
+			[Register ("getData", "()Lcom/elrizo/capture/types/DecodedData;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getData.()Lcom/elrizo/capture/types/DecodedData;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Elrizo.Capture.Types.DecodedData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

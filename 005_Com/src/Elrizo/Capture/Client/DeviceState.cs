@@ -26,5 +26,16 @@ namespace Com.Elrizo.Capture.Client {
 		}
 
 		protected DeviceState (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.elrizo.capture.client']/class[@name='DeviceState']/field[@name='AVAILABLE']"
+		[Register ("AVAILABLE")]
+		public const int Available = (int) 1;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.elrizo.capture.client']/class[@name='DeviceState']/method[@name='intValue' and count(parameter)=0]"
+		[Register ("intValue", "()I", "")]
+		public unsafe int IntValue ()
+		{
+			return _members.InstanceMethods.InvokeNonvirtualInt32Method ("intValue.()I", this, null);
+		}
 	}
 }

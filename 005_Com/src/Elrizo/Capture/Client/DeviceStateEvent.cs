@@ -26,5 +26,23 @@ namespace Com.Elrizo.Capture.Client {
 		}
 
 		protected DeviceStateEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public unsafe global::Com.Elrizo.Capture.Client.DeviceClient Device {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elrizo.capture.client']/class[@name='DeviceStateEvent']/method[@name='getDevice' and count(parameter)=0]"
+			[Register ("getDevice", "()Lcom/elrizo/capture/client/DeviceClient;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDevice.()Lcom/elrizo/capture/client/DeviceClient;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Elrizo.Capture.Client.DeviceClient> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Elrizo.Capture.Client.DeviceState State {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elrizo.capture.client']/class[@name='DeviceStateEvent']/method[@name='getState' and count(parameter)=0]"
+			[Register ("getState", "()Lcom/elrizo/capture/client/DeviceState;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getState.()Lcom/elrizo/capture/client/DeviceState;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Elrizo.Capture.Client.DeviceState> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

@@ -26,5 +26,15 @@ namespace Com.Elrizo.Capture.Types {
 		}
 
 		protected DecodedData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		/// <summary>The data decoded, as text.</summary>
+		public unsafe string String {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elrizo.capture.types']/class[@name='DecodedData']/method[@name='getString' and count(parameter)=0]"
+			[Register ("getString", "()Ljava/lang/String;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getString.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }
