@@ -58,15 +58,16 @@ namespace PP.Mobile.Common
         /// <summary>Gets the session's messages after the last one seen and processes them in order, one caller at a time.</summary>
         public async Task ProcessMessagesAsync()
         {
-            var session = UserManager.GetCurrentSession(true);
-
-            if (session == null || Configuration.BaseUrl == null)
-                return;
-
-            var key = LastIdKey + session.EmployeeId;
             await Gate.WaitAsync();
             try
             {
+                // Read once the earlier caller is done: a logout it processed ends the session.
+                var session = UserManager.GetCurrentSession(true);
+
+                if (session == null || Configuration.BaseUrl == null)
+                    return;
+
+                var key = LastIdKey + session.EmployeeId;
                 var lastId = SecureStore.Retrieve<uint>(key);
                 var messages = await JsonClient.GetAsync<List<ClientBoundMessage>>(JsonClient.Url(Configuration.BaseUrl, $"api/clientboundmessages?employeeId={session.EmployeeId}&lastId={lastId}"));
 
