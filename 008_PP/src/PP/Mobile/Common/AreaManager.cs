@@ -100,10 +100,9 @@ namespace PP.Mobile.Common
 
             await Task.Run(() => Db.Save(location.LocationId, location));
 
-            var session = UserManager.GetCurrentSession(true);
             await PersistentClient.PostAsync(new AreaCreatedOrUpdated
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 LocationId = location.LocationId,
                 ParentAreaGuid = area.ParentGuid,
                 Area = area
@@ -130,10 +129,9 @@ namespace PP.Mobile.Common
                 ?.RemoveAll(a => a.MobileGuid == area.MobileGuid);
             await Task.Run(() => Db.Save(location.LocationId, location));
 
-            var session = UserManager.GetCurrentSession(true);
             await PersistentClient.PostAsync(new AreaDeactivated
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 MobileGuid = area.MobileGuid
             });
         }
@@ -151,11 +149,9 @@ namespace PP.Mobile.Common
             change(activity);
             Db.Save(workOrder.WorkOrderId, workOrder);
 
-            var session = UserManager.GetCurrentSession(true);
-
             await PersistentClient.PostAsync(new AreaActivityCreated
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 OrderId = workOrder.WorkOrderId,
                 TimeStamp = DateTime.Now,
                 Activity = activity

@@ -30,11 +30,9 @@ namespace PP.Mobile.Common
                 Db.Save(nameof(CommentDocument), document);
             }
 
-            var session = UserManager.GetCurrentSession(true);
-
             await PersistentClient.PostAsync(new CommentFavoriteDeleted
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 MobileGuid = mobileGuid
             });
         }

@@ -31,10 +31,9 @@ namespace PP.Mobile.Common
 
             await Task.Run(() => Db.Save(location.LocationId, location));
 
-            var session = UserManager.GetCurrentSession(true);
             await PersistentClient.PostAsync(new ConditionCreatedOrUpdated
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 LocationId = location.LocationId,
                 OrderId = workOrder?.WorkOrderId ?? 0,
                 Condition = condition,

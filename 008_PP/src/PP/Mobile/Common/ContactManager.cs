@@ -29,11 +29,9 @@ namespace PP.Mobile.Common
             location.Contacts.Add(contact);
             Db.Save(location.LocationId, location);
 
-            var session = UserManager.GetCurrentSession(true);
-
             await PersistentClient.PostAsync(new ContactCreatedOrUpdated
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 Contact = contact
             });
 
@@ -41,7 +39,7 @@ namespace PP.Mobile.Common
             {
                 await PersistentClient.PostAsync(new LocationContactCreated
                 {
-                    Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                    Header = UserManager.GetCurrentHeader(),
                     LocationId = location.LocationId,
                     ContactGuid = contact.MobileGuid
                 });

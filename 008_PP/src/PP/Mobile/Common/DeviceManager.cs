@@ -81,13 +81,13 @@ namespace PP.Mobile.Common
             {
                 workOrder.SentriconDeviceActivities.RemoveAll(da => da.DeviceGuid == sentricon.DeviceGuid);
                 workOrder.SentriconDeviceActivities.Add(sentricon);
-                action = new SentriconActivityCreated { Header = Header(), OrderId = workOrder.WorkOrderId, MobileGuid = sentricon.DeviceGuid, Activity = sentricon };
+                action = new SentriconActivityCreated { Header = UserManager.GetCurrentHeader(), OrderId = workOrder.WorkOrderId, MobileGuid = sentricon.DeviceGuid, Activity = sentricon };
             }
             else
             {
                 workOrder.DeviceActivities.RemoveAll(da => da.DeviceGuid == activity.DeviceGuid);
                 workOrder.DeviceActivities.Add(activity);
-                action = new DeviceActivityCreated { Header = Header(), OrderId = workOrder.WorkOrderId, Activity = activity };
+                action = new DeviceActivityCreated { Header = UserManager.GetCurrentHeader(), OrderId = workOrder.WorkOrderId, Activity = activity };
             }
 
             Db.Save(workOrder.WorkOrderId, workOrder);
@@ -108,7 +108,7 @@ namespace PP.Mobile.Common
 
             await PersistentClient.PostAsync(new DeviceCreatedOrUpdated
             {
-                Header = Header(),
+                Header = UserManager.GetCurrentHeader(),
                 LocationId = location.LocationId,
                 OrderId = workOrder.WorkOrderId,
                 Device = device
@@ -190,17 +190,10 @@ namespace PP.Mobile.Common
 
             await PersistentClient.PostAsync(new DeviceActivityCreated
             {
-                Header = Header(),
+                Header = UserManager.GetCurrentHeader(),
                 OrderId = workOrder.WorkOrderId,
                 Activity = activity
             });
-        }
-
-        StandardHeader Header()
-        {
-            var session = UserManager.GetCurrentSession(true);
-
-            return StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId);
         }
     }
 }

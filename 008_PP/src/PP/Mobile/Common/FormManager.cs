@@ -53,10 +53,9 @@ namespace PP.Mobile.Common
             forms.RemoveAll(f => f.MobileGuid == mobileGuid);
             Db.Save(LocationFormsKey(locationId), forms);
 
-            var session = UserManager.GetCurrentSession(true);
             await PersistentClient.PostAsync(new FormDeleted
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 FormId = formId,
                 MobileGuid = mobileGuid,
             });
@@ -148,10 +147,9 @@ namespace PP.Mobile.Common
             form.Pictures.RemoveAll(p => p.MobileGuid == picture.MobileGuid);
             await Task.Run(() => Db.Save(location.LocationId, location));
 
-            var session = UserManager.GetCurrentSession(true);
             await PersistentClient.PostAsync(new LocationDocumentDeleted
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 LocDocumentId = picture.Id,
                 MobileGuid = picture.MobileGuid,
             });
@@ -160,11 +158,9 @@ namespace PP.Mobile.Common
         /// <summary>Queues EmailForm for the forms (by their GUIDs) to the addresses, with the documents.</summary>
         public Task EmailAsync(List<string> formGuids, List<string> emails, IEnumerable<string> documents)
         {
-            var session = UserManager.GetCurrentSession(true);
-
             return PersistentClient.PostAsync(new EmailForm
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 FormGuids = formGuids,
                 Emails = emails,
                 Documents = documents.ToList(),
@@ -181,10 +177,9 @@ namespace PP.Mobile.Common
             location.Forms.Add(form);
             await Task.Run(() => Db.Save(location.LocationId, location));
 
-            var session = UserManager.GetCurrentSession(true);
             await PersistentClient.PostAsync(new FormCreatedOrUpdated
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 LocationId = location.LocationId,
                 Form = form,
             });
@@ -193,11 +188,9 @@ namespace PP.Mobile.Common
         /// <summary>Queues FormSignatureCaptured: the signature of the type on the form (by its GUID).</summary>
         public Task UpsertSignatureAsync(string mobileGuid, string signatureType, Signature signature, DateTime captureDate)
         {
-            var session = UserManager.GetCurrentSession(true);
-
             return PersistentClient.PostAsync(new FormSignatureCaptured
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 MobileGuid = mobileGuid,
                 SignatureType = signatureType,
                 Signature = signature,

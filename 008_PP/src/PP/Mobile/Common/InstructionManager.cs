@@ -23,8 +23,6 @@ namespace PP.Mobile.Common
         /// <summary>Puts the comment on its stored order (the note's OrderId) and queues NoteCreatedOrUpdated.</summary>
         public async Task UpsertTechCommentAsync(Note techComment)
         {
-            var session = UserManager.GetCurrentSession(true);
-
             await Task.Run(() =>
             {
                 var order = Db.Get<WorkOrder>(techComment.OrderId);
@@ -34,7 +32,7 @@ namespace PP.Mobile.Common
 
             await PersistentClient.PostAsync(new NoteCreatedOrUpdated
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 Note = techComment
             });
         }

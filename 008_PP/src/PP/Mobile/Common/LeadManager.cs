@@ -69,7 +69,7 @@ namespace PP.Mobile.Common
 
             await PersistentClient.PostAsync(new LeadCreatedOrUpdated
             {
-                Header = Header(),
+                Header = UserManager.GetCurrentHeader(),
                 Lead = lead,
             });
         }
@@ -84,7 +84,7 @@ namespace PP.Mobile.Common
 
             await PersistentClient.PostAsync(new NoteCreatedOrUpdated
             {
-                Header = Header(),
+                Header = UserManager.GetCurrentHeader(),
                 Note = note,
                 LeadGuid = lead.MobileGuid,
             });
@@ -110,16 +110,10 @@ namespace PP.Mobile.Common
 
             await PersistentClient.PostAsync(new LeadDocumentCreatedOrUpdated
             {
-                Header = Header(),
+                Header = UserManager.GetCurrentHeader(),
                 Document = document,
                 File = file,
             });
-        }
-
-        StandardHeader Header()
-        {
-            var session = UserManager.GetCurrentSession(true);
-            return StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId);
         }
     }
 }

@@ -59,11 +59,9 @@ namespace PP.Mobile.Common
             location.CreditCards.Add(card);
             Db.Save(location.LocationId, location);
 
-            var session = UserManager.GetCurrentSession(true);
-
             _ = PersistentClient.PostAsync(new BrateMex.API.Models.CreditCardCreatedOrUpdated
             {
-                Header = BrateMex.API.Models.StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 Payment = new Payment { CardPointer = card.CardPointer, CardNumber = card.MaskedCardNumber ?? card.ACHAccountNumber, NameOnCard = card.NameOnCard },
             });
         }
@@ -73,11 +71,9 @@ namespace PP.Mobile.Common
         {
             Db.Save(location.LocationId, location);
 
-            var session = UserManager.GetCurrentSession(true);
-
             await PersistentClient.PostAsync(new BrateMex.API.Models.LocationUpdated
             {
-                Header = BrateMex.API.Models.StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 Location = location
             });
         }

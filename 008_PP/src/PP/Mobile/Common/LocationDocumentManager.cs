@@ -47,10 +47,9 @@ namespace PP.Mobile.Common
         /// </summary>
         public LocationDocumentCreatedOrUpdated MakePayloadForUploading(byte[] file, string filePath, string fileName, string name, int locationId, int workOrderId, string formGuid = null)
         {
-            var session = UserManager.GetCurrentSession(true);
             return new LocationDocumentCreatedOrUpdated
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 Document = new LocationDocument
                 {
                     MobileGuid = Guid.NewGuid().ToString(),
@@ -100,7 +99,7 @@ namespace PP.Mobile.Common
 
             await PersistentClient.PostAsync(new LocationDocumentCustomerFacingUpdated
             {
-                Header = Header(),
+                Header = UserManager.GetCurrentHeader(),
                 LocDocumentId = document.Id,
                 MobileGuid = document.MobileGuid,
                 CustomerFacing = document.CustomerFacing,
@@ -120,16 +119,10 @@ namespace PP.Mobile.Common
             await Task.Run(store);
             await PersistentClient.PostAsync(new LocationDocumentDeleted
             {
-                Header = Header(),
+                Header = UserManager.GetCurrentHeader(),
                 LocDocumentId = document.Id,
                 MobileGuid = document.MobileGuid,
             });
-        }
-
-        StandardHeader Header()
-        {
-            var session = UserManager.GetCurrentSession(true);
-            return StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId);
         }
     }
 }

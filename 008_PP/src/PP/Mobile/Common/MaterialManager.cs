@@ -32,7 +32,7 @@ namespace PP.Mobile.Common
             workOrder.MaterialApplications.Add(application);
             Db.Save(workOrder.WorkOrderId, workOrder);
 
-            await PersistentClient.PostAsync(new MaterialApplicationCreatedOrUpdated { Header = Header(), MaterialApplication = application });
+            await PersistentClient.PostAsync(new MaterialApplicationCreatedOrUpdated { Header = UserManager.GetCurrentHeader(), MaterialApplication = application });
         }
 
         /// <summary>The application leaves the work order (kept in the store) and its deletion is sent.</summary>
@@ -41,7 +41,7 @@ namespace PP.Mobile.Common
             workOrder.MaterialApplications.RemoveAll(ma => ma.MobileGuid == application.MobileGuid);
             Db.Save(workOrder.WorkOrderId, workOrder);
 
-            await PersistentClient.PostAsync(new MaterialApplicationDeleted { Header = Header(), WorkOrderId = workOrder.WorkOrderId.ToString(), MobileGuid = application.MobileGuid });
+            await PersistentClient.PostAsync(new MaterialApplicationDeleted { Header = UserManager.GetCurrentHeader(), WorkOrderId = workOrder.WorkOrderId.ToString(), MobileGuid = application.MobileGuid });
         }
 
         /// <summary>The favorite is kept in the material document, where the favorite lists read it.</summary>
@@ -54,7 +54,7 @@ namespace PP.Mobile.Common
 
             await PersistentClient.PostAsync(new MaterialFavoriteCreatedOrUpdated
             {
-                Header = Header(),
+                Header = UserManager.GetCurrentHeader(),
                 Name = favorite.Name,
                 SaveQuantityAsZero = saveQuantityAsZero,
                 MobileGuid = favorite.MobileGuid,
@@ -72,7 +72,7 @@ namespace PP.Mobile.Common
                 Db.Save(nameof(MaterialDocument), document);
             }
 
-            await PersistentClient.PostAsync(new MaterialFavoriteDeleted { Header = Header(), MobileGuid = favorite.MobileGuid });
+            await PersistentClient.PostAsync(new MaterialFavoriteDeleted { Header = UserManager.GetCurrentHeader(), MobileGuid = favorite.MobileGuid });
         }
 
         /// <summary>Offers the favorite as a quick application on devices of the device's type.</summary>
@@ -80,17 +80,10 @@ namespace PP.Mobile.Common
         {
             await PersistentClient.PostAsync(new QuickAppCreatedOrUpdated
             {
-                Header = Header(),
+                Header = UserManager.GetCurrentHeader(),
                 DeviceTypeId = device?.DeviceTypeId ?? 0,
                 FavoriteGuid = favorite.MobileGuid
             });
-        }
-
-        StandardHeader Header()
-        {
-            var session = UserManager.GetCurrentSession(true);
-
-            return StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId);
         }
     }
 }

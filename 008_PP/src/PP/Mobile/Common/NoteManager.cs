@@ -32,10 +32,9 @@ namespace PP.Mobile.Common
 
             await Task.Run(() => Db.Save(location.LocationId, location));
 
-            var session = UserManager.GetCurrentSession(true);
             await PersistentClient.PostAsync(new NoteCreatedOrUpdated
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 Note = note,
                 LocationId = location.LocationId,
                 TaskGuid = task?.MobileGuid,

@@ -63,10 +63,9 @@ namespace PP.Mobile.Common
             if (!string.IsNullOrEmpty(signature.FormName))
                 return;
 
-            var session = UserManager.GetCurrentSession(true);
             await PersistentClient.PostAsync(new SignatureCaptured
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 WorkOrderId = signature.WorkOrderId.ToString(),
                 AreaGuid = signature.AreaGuid,
                 Signature = signature,

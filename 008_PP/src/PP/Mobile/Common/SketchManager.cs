@@ -58,11 +58,10 @@ namespace PP.Mobile.Common
             }
             else
             {
-                var session = UserManager.GetCurrentSession(true);
                 location.Sketches.RemoveAll(s => s.MobileGuid == sketch.MobileGuid);
                 location.Sketches.Add(new LocationSketch { MobileGuid = sketch.MobileGuid, Name = sketch.Name });
                 await Task.Run(() => Db.Save(location.LocationId, location));
-                await PersistentClient.PostAsync(new LocationSketchCreatedOrUpdated(location.LocationId, sketch) { Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId) });
+                await PersistentClient.PostAsync(new LocationSketchCreatedOrUpdated(location.LocationId, sketch) { Header = UserManager.GetCurrentHeader() });
             }
         }
 

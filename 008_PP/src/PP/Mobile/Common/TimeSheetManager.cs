@@ -78,7 +78,7 @@ namespace PP.Mobile.Common
 
             await PersistentClient.PostAsync(new EmployeeTimesheetApproved
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 Approval = approval,
             });
         }

@@ -86,6 +86,13 @@ namespace PP.Mobile.Common
             return CurrentSession;
         }
 
+        /// <summary>The header the server's client actions carry: the current session's tenant and employee.</summary>
+        public StandardHeader GetCurrentHeader()
+        {
+            var session = GetCurrentSession(true);
+            return StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId);
+        }
+
         public bool HasCurrentSession() => GetCurrentSession() != null;
 
         public void DeleteCurrentSession()

@@ -25,11 +25,9 @@ namespace PP.Mobile.Common
             workOrder.Attributes.RemoveAll(a => a.MobileGuid == mobileGuid);
             Db.Save(workOrder.WorkOrderId, workOrder);
 
-            var session = UserManager.GetCurrentSession(true);
-
             await PersistentClient.PostAsync(new WorkOrderAttributeDeleted
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 WorkOrderId = workOrder.WorkOrderId.ToString(),
                 MobileGuid = mobileGuid
             });

@@ -33,15 +33,13 @@ namespace PP.Mobile.Common
         /// </summary>
         public Task PaymentAsync(WorkOrder workOrder, Payment payment, AccessRights accessRights)
         {
-            var session = UserManager.GetCurrentSession(true);
-
             payment.WorkOrderId ??= workOrder.WorkOrderId.ToString();
             workOrder.Payment = payment;
             Db.Save(workOrder.WorkOrderId, workOrder);
 
             return PersistentClient.PostAsync(new PaymentCaptured
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 Payment = payment,
                 LogData = JsonConvert.SerializeObject(new { AccessRights = accessRights }),
             });
@@ -54,8 +52,7 @@ namespace PP.Mobile.Common
         /// </summary>
         public async Task<Appointment> RequestNewOrderAsync(WorkOrderCreated order)
         {
-            var session = UserManager.GetCurrentSession(true);
-            order.Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId);
+            order.Header = UserManager.GetCurrentHeader();
 
             var created = await JsonClient.PostAsync<NewOrderResponse>(JsonClient.Url(Configuration.BaseUrl, "api/clientactions/" + nameof(WorkOrderCreated)), order);
 
@@ -71,11 +68,9 @@ namespace PP.Mobile.Common
             workOrder.Lines.Add(line);
             Db.Save(workOrder.WorkOrderId, workOrder);
 
-            var session = UserManager.GetCurrentSession(true);
-
             return PersistentClient.PostAsync(new WorkOrderLineCreatedOrUpdated
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 WorkOrderLine = line,
             });
         }
@@ -83,11 +78,9 @@ namespace PP.Mobile.Common
         /// <summary>Queues EmailReport: the server mails the order's reports, with the documents and the report parameters, to the addresses.</summary>
         public Task EmailReport(WorkOrder workOrder, List<EmailableReport> reports, List<string> emails, IEnumerable<string> documents, string parameters)
         {
-            var session = UserManager.GetCurrentSession(true);
-
             return PersistentClient.PostAsync(new EmailReport
             {
-                Header = StandardHeader.WithCompanyKey(session.TenantId).FromEmployee(session.EmployeeId),
+                Header = UserManager.GetCurrentHeader(),
                 OrderId = workOrder.WorkOrderId,
                 Reports = reports,
                 Emails = emails,
