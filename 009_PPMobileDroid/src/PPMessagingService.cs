@@ -3,8 +3,7 @@ using Android.App;
 namespace PP.Mobile.Droid
 {
     /// <summary>
-    /// Receives the push service's messages (another company's service: a plain stand-in, it
-    /// receives none); the app tells it whether it is in the foreground.
+    /// Receives the push service's messages; the app tells it whether it is in the foreground.
     /// </summary>
     public class PPMessagingService : Service
     {

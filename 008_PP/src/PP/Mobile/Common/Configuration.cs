@@ -37,7 +37,7 @@ namespace PP.Mobile.Common
         /// <summary>
         /// The setting (an environment variable) that gives the address of the machine serving the
         /// payment gateways: check/ACH processing, card processing, card storage and the mobile
-        /// wallet's back end; without it, this machine's stand-ins at port 5090.
+        /// wallet's back end; without it, port 5090 of the device itself.
         /// </summary>
         public const string PaymentGatewaysSetting = "PP_PAYMENT_GATEWAYS";
 

@@ -4,9 +4,9 @@ using Mobile.Core.Utilities;
 namespace PP.Mobile.Common
 {
     /// <summary>
-    /// The device's registration with the push service (another company's, a plain stand-in
-    /// here: it registers nothing and sends nothing) and the syncs that pushes trigger, which
-    /// process the server's messages for the device now.
+    /// The device's registration with the push service, whose token updates and deregistration
+    /// are logged, and the syncs that pushes trigger, which process the server's messages for
+    /// the device now.
     /// </summary>
     public class PushNotificationManager
     {
