@@ -15,7 +15,6 @@ using Mobile.Core.Forms.Common.Interfaces;
 using Mobile.Core.Utilities;
 using Newtonsoft.Json;
 using TinyIoC;
-using AlertDialog = AndroidX.AppCompat.App.AlertDialog;
 
 namespace Mobile.Core.Forms.Droid
 {
@@ -208,15 +207,15 @@ namespace Mobile.Core.Forms.Droid
         /// <summary>Runs the work under a progress dialog with the message; the work's exception goes to the caller.</summary>
         public async Task RunWithProgressDialog(string message, Func<Task> task)
         {
-            AlertDialog dialog = null;
-            EnsureRunOnUiThread(() => dialog = new AlertDialog.Builder(this).SetMessage(message).SetCancelable(false).Show());
+            var dialog = new ProgressDialog(this, message, null);
+            EnsureRunOnUiThread(dialog.Show);
             try
             {
                 await task();
             }
             finally
             {
-                EnsureRunOnUiThread(() => dialog?.Dismiss());
+                EnsureRunOnUiThread(dialog.Dismiss);
             }
         }
 
