@@ -6,7 +6,7 @@ namespace PP.Mobile.Droid
     /// <summary>
     /// The screen that completes a work order (WORKORDER_ID): it hosts the order's report screens,
     /// printing and e-mailing, which ask it to validate the order before a report is printed or
-    /// e-mailed. Its own checks are not among this part's files, so nothing here stops the order.
+    /// e-mailed. Validate passes every order.
     /// </summary>
     public class CompleteOrder : AndroidX.AppCompat.App.AppCompatActivity
     {
