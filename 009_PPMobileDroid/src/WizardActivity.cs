@@ -245,11 +245,7 @@ namespace PP.Mobile.Droid
 
             public void Found(BeaconData beacon)
             {
-                var index = Items.FindIndex(b => b.Serial == beacon.Serial);
-                if (index >= 0)
-                    Items[index] = beacon;
-                else
-                    Items.Add(beacon);
+                Items.ReplaceIfExistsOrAdd(beacon, b => b.Serial);
                 NotifyDataSetChanged();
             }
 
