@@ -28,13 +28,7 @@ namespace PP.Mobile.Common
         {
             var document = await Task.Run(GetDocument<T>);
 
-            if (document != null)
-                return document;
-
-            document = await JsonClient.GetAsync<T>(JsonClient.Url(Configuration.BaseUrl, "api/documents/" + typeof(T).Name));
-            Db.Save(typeof(T).Name, document);
-
-            return document;
+            return document ?? await DownloadAsync<T>();
         }
 
         /// <summary>
@@ -64,10 +58,12 @@ namespace PP.Mobile.Common
             await DownloadAsync<WorkOrderAttributeDocument>();
         }
 
-        async Task DownloadAsync<T>() where T : class
+        async Task<T> DownloadAsync<T>() where T : class
         {
             var document = await JsonClient.GetAsync<T>(JsonClient.Url(Configuration.BaseUrl, "api/documents/" + typeof(T).Name));
             Db.Save(typeof(T).Name, document);
+
+            return document;
         }
     }
 }
