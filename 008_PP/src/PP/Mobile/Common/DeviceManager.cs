@@ -42,17 +42,9 @@ namespace PP.Mobile.Common
 
         public async Task UpsertCommentAsync(Device device, WorkOrder workOrder, string comment)
         {
-            if (!device.IsSentricon)
-            {
-                await RecordAsync(device.MobileGuid, workOrder, activity => activity.Comment = comment);
-                return;
-            }
-
-            var sentricon = workOrder.SentriconDeviceActivities.FirstOrDefault(da => da.DeviceGuid == device.MobileGuid)
-                ?? new SentriconActivity { DeviceGuid = device.MobileGuid, Date = DateTime.UtcNow };
-
-            sentricon.Comment = comment;
-            await RecordActivityAsync(sentricon, workOrder);
+            var activity = GetDeviceActivity(workOrder, device, false);
+            activity.Comment = comment;
+            await RecordActivityAsync(activity, workOrder);
         }
 
         /// <summary>
@@ -79,14 +71,12 @@ namespace PP.Mobile.Common
 
             if (activity is SentriconActivity sentricon)
             {
-                workOrder.SentriconDeviceActivities.RemoveAll(da => da.DeviceGuid == sentricon.DeviceGuid);
-                workOrder.SentriconDeviceActivities.Add(sentricon);
+                workOrder.SentriconDeviceActivities.ReplaceIfExistsOrAdd(sentricon, da => da.DeviceGuid);
                 action = new SentriconActivityCreated { Header = UserManager.GetCurrentHeader(), OrderId = workOrder.WorkOrderId, MobileGuid = sentricon.DeviceGuid, Activity = sentricon };
             }
             else
             {
-                workOrder.DeviceActivities.RemoveAll(da => da.DeviceGuid == activity.DeviceGuid);
-                workOrder.DeviceActivities.Add(activity);
+                workOrder.DeviceActivities.ReplaceIfExistsOrAdd(activity, da => da.DeviceGuid);
                 action = new DeviceActivityCreated { Header = UserManager.GetCurrentHeader(), OrderId = workOrder.WorkOrderId, Activity = activity };
             }
 
@@ -177,23 +167,11 @@ namespace PP.Mobile.Common
 
         async Task RecordAsync(string deviceGuid, WorkOrder workOrder, Action<DeviceActivity> change)
         {
-            var activity = workOrder.DeviceActivities.FirstOrDefault(da => da.DeviceGuid == deviceGuid);
-
-            if (activity == null)
-            {
-                activity = new DeviceActivity { DeviceGuid = deviceGuid, Date = DateTime.Now };
-                workOrder.DeviceActivities.Add(activity);
-            }
+            var activity = workOrder.DeviceActivities.FirstOrDefault(da => da.DeviceGuid == deviceGuid)
+                ?? new DeviceActivity { DeviceGuid = deviceGuid, Date = DateTime.UtcNow };
 
             change(activity);
-            Db.Save(workOrder.WorkOrderId, workOrder);
-
-            await PersistentClient.PostAsync(new DeviceActivityCreated
-            {
-                Header = UserManager.GetCurrentHeader(),
-                OrderId = workOrder.WorkOrderId,
-                Activity = activity
-            });
+            await RecordActivityAsync(activity, workOrder);
         }
     }
 }
