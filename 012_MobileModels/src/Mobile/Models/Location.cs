@@ -37,11 +37,5 @@ namespace Mobile.Models
 
         /// <summary>The location's documents, but for those of its forms (a form shows its own).</summary>
         public IEnumerable<LocationDocument> DocumentsToShow() => Documents.Where(d => string.IsNullOrEmpty(d.FormGuid));
-
-        /// <summary>The documents to show that are images (by their file's or their own name).</summary>
-        public IEnumerable<LocationDocument> DocumentsImagesToShow() => DocumentsToShow().Where(d => IsImage(d.FileName) || IsImage(d.Name));
-
-        static bool IsImage(string name) =>
-            new[] { ".jpg", ".jpeg", ".gif", ".bmp", ".png" }.Any(e => name?.EndsWith(e, System.StringComparison.OrdinalIgnoreCase) == true);
     }
 }

@@ -1,8 +1,10 @@
+using System.Collections.Generic;
+using System.Linq;
 using Mobile.Models;
 
 namespace PP.Mobile.Common
 {
-    /// <summary>DocumentUtils' checks of a file's kind, called on the name or the document.</summary>
+    /// <summary>DocumentUtils' checks of a file's kind, called on the name, the document or a location's documents.</summary>
     public static class DocumentExtensions
     {
         public static bool IsImageExtension(this string fileName) => DocumentUtils.IsImageExtension(fileName);
@@ -13,5 +15,8 @@ namespace PP.Mobile.Common
 
         /// <summary>An image by its file's name or its own name.</summary>
         public static bool IsImageExtension(this IDocument document) => DocumentUtils.IsPicture(document);
+
+        /// <summary>The location's documents to show that are images (by their file's or their own name).</summary>
+        public static IEnumerable<LocationDocument> DocumentsImagesToShow(this Location location) => location.DocumentsToShow().Where(DocumentUtils.IsPicture);
     }
 }
