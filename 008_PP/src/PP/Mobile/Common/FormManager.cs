@@ -74,13 +74,16 @@ namespace PP.Mobile.Common
             Db.Get<List<FormManagerTemplate>>("templates")?.FirstOrDefault(t => t.TemplateId == templateId);
 
         /// <summary>The template's PDF on the device, downloaded when it is not there yet.</summary>
-        public async Task<string> GetTemplatePdfAsync(int templateId)
+        public Task<string> GetTemplatePdfAsync(int templateId) =>
+            GetOrDownloadAsync(PathUtility.GetAbsolutePath(DocumentPaths.DocumentsToSign, $"template_{templateId}.pdf"), $"api/formmanager/templates/{templateId}/pdf");
+
+        /// <summary>The file at the path, first downloaded from the server's path when the device does not have it.</summary>
+        async Task<string> GetOrDownloadAsync(string path, string serverPath)
         {
-            var path = PathUtility.GetAbsolutePath(DocumentPaths.DocumentsToSign, $"template_{templateId}.pdf");
             if (!PathUtility.FileExists(path))
             {
-                var pdf = await JsonClient.GetAsync<global::Mobile.Models.FormManager.PDF>(Url($"api/formmanager/templates/{templateId}/pdf"));
-                await File.WriteAllBytesAsync(path, pdf.Content);
+                var file = await JsonClient.GetAsync<global::Mobile.Models.FormManager.PDF>(Url(serverPath));
+                await File.WriteAllBytesAsync(path, file.Content);
             }
             return path;
         }
@@ -114,16 +117,9 @@ namespace PP.Mobile.Common
         /// The image's file on the device: a form's image in the forms' folder, a location's
         /// picture where the location's documents go; else downloaded from the server into it.
         /// </summary>
-        public async Task<string> GetOrDownloadFormImage(string fileName, bool isLocationPicture)
-        {
-            var path = isLocationPicture ? DocumentUtils.GetLocalPath(fileName, PathUtility) : PathUtility.GetAbsolutePath(DocumentPaths.DocumentsToSign, fileName);
-            if (!PathUtility.FileExists(path))
-            {
-                var image = await JsonClient.GetAsync<global::Mobile.Models.FormManager.PDF>(Url($"api/formmanager/images/{Uri.EscapeDataString(fileName)}"));
-                await File.WriteAllBytesAsync(path, image.Content);
-            }
-            return path;
-        }
+        public Task<string> GetOrDownloadFormImage(string fileName, bool isLocationPicture) =>
+            GetOrDownloadAsync(isLocationPicture ? DocumentUtils.GetLocalPath(fileName, PathUtility) : PathUtility.GetAbsolutePath(DocumentPaths.DocumentsToSign, fileName),
+                $"api/formmanager/images/{Uri.EscapeDataString(fileName)}");
 
         /// <summary>Has the server tell the recipients (and the customer, when asked) of the form with the status.</summary>
         public Task SendNotifications(int formId, Guid mobileGuid, global::Mobile.Models.FormStatus status, List<CommonFormEmployee> recipients, bool toCustomer) =>
@@ -199,8 +195,7 @@ namespace PP.Mobile.Common
         }
 
         /// <summary>The URL of the form's PDF as the server makes it.</summary>
-        public string GetOnlineFormUrl(string mobileGuid) =>
-            JsonClient.Url(UserManager.GetCurrentSession(true).MobileUrl, $"api/forms/{mobileGuid}/pdf");
+        public string GetOnlineFormUrl(string mobileGuid) => Url($"api/forms/{mobileGuid}/pdf");
 
         /// <summary>The form's HTML, from the company's form document.</summary>
         public string GetFormHtml(string formName) =>
