@@ -28,18 +28,12 @@ namespace PP.Mobile.Common
         }
 
         /// <summary>Where the server gives the picture's file, on the session's server.</summary>
-        public string GetLocationDocumentUrl(Picture picture)
-        {
-            var session = UserManager.GetCurrentSession(true);
-            return $"{session.MobileUrl?.TrimEnd('/')}/documents/{picture.Id}";
-        }
+        public string GetLocationDocumentUrl(Picture picture) => DocumentUrl(picture.Id);
 
         /// <summary>Where the server gives the document's file, on the session's server.</summary>
-        public string GetLocationDocumentUrl(LocationDocument document)
-        {
-            var session = UserManager.GetCurrentSession(true);
-            return $"{session.MobileUrl?.TrimEnd('/')}/documents/{document.Id}";
-        }
+        public string GetLocationDocumentUrl(LocationDocument document) => DocumentUrl(document.Id);
+
+        string DocumentUrl(int id) => $"{UserManager.GetCurrentSession(true).MobileUrl?.TrimEnd('/')}/documents/{id}";
 
         /// <summary>
         /// The client action that uploads a file as a new document of the location (on the work
