@@ -28,7 +28,7 @@ namespace Mobile.Models
         /// <summary>How the Sentricon station stands, e.g. "Baited" when it holds bait.</summary>
         public string SentriconMode { get; set; }
 
-        /// <summary>The device is a smart trap, activated with its vendor (null: not a smart trap).</summary>
+        /// <summary>The device is a smart trap, activated with its vendor (SmartTrapVendor, null on a device that is not one).</summary>
         public bool IsSmart { get; set; }
         public VendorCode? SmartTrapVendor { get; set; }
         /// <summary>The trap's serial with its vendor.</summary>
