@@ -49,6 +49,19 @@ namespace PP.Mobile.Tests.App
             return Server.Start(data);
         }
 
+        /// <summary>The client actions of that type the server has taken, waiting for at least one.</summary>
+        public static JObject[] Posted(Server server, string type)
+        {
+            JObject[] Taken()
+            {
+                lock (server.Posted)
+                    return server.Posted.Where(p => p.Type == type).Select(p => p.Action).ToArray();
+            }
+
+            AndroidHost.PumpUntil(() => Taken().Length > 0);
+            return Taken();
+        }
+
         public LoginActivity WaitForLogin()
         {
             AndroidHost.PumpUntil(() => AndroidHost.TopActivity is LoginActivity);

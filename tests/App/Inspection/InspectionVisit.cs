@@ -69,17 +69,7 @@ namespace PP.Mobile.Tests.App.Inspection
         }
 
         /// <summary>The client actions of that type the server has taken, waiting for at least one.</summary>
-        public JObject[] Posted(string type)
-        {
-            JObject[] Taken()
-            {
-                lock (Server.Posted)
-                    return Server.Posted.Where(p => p.Type == type).Select(p => p.Action).ToArray();
-            }
-
-            AndroidHost.PumpUntil(() => Taken().Length > 0);
-            return Taken();
-        }
+        public JObject[] Posted(string type) => AppOnHost.Posted(Server, type);
 
         /// <summary>Lets the client actions still on their way reach the server before the app's folder goes.</summary>
         public void Dispose()

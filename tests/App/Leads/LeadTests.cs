@@ -54,13 +54,6 @@ namespace PP.Mobile.Tests.App.Leads
 
         static string Text(Android.App.Activity screen, int id) => screen.FindViewById<TextView>(id).Text;
 
-        static JObject LastPosted(Server server, string type)
-        {
-            Assert.True(AndroidHost.PumpUntil(() => { lock (server.Posted) return server.Posted.Any(p => p.Type == type); }));
-            lock (server.Posted)
-                return server.Posted.Last(p => p.Type == type).Action;
-        }
-
         [Fact]
         public void ANewLeadWithAnEmptyRequiredFieldIsRefusedThenSavedWithNoCellPhoneAndQueued()
         {
@@ -101,7 +94,7 @@ namespace PP.Mobile.Tests.App.Leads
                 Assert.Null(lastName.Error);
                 Tap(button);
 
-                var lead = (JObject)LastPosted(server, "LeadCreatedOrUpdated")["Lead"];
+                var lead = (JObject)AppOnHost.Posted(server, "LeadCreatedOrUpdated").Last()["Lead"];
                 Assert.True(AndroidHost.PumpUntil(() => edit.IsFinishing));
                 Assert.Equal(("Corner Bakery", "Ann", "Lee", "ann@example.com", "Wants a quote"),
                     ((string)lead["Company"], (string)lead["FirstName"], (string)lead["LastName"], (string)lead["Email"], (string)lead["Note"]));
@@ -141,7 +134,7 @@ namespace PP.Mobile.Tests.App.Leads
                 });
                 Tap(edit.FindViewById(Resource.Id.add_or_edit));
 
-                var lead = (JObject)LastPosted(server, "LeadCreatedOrUpdated")["Lead"];
+                var lead = (JObject)AppOnHost.Posted(server, "LeadCreatedOrUpdated").Last()["Lead"];
                 Assert.Equal(("lead-1", "orders@cornerbakery.example", "Open"), ((string)lead["MobileGuid"], (string)lead["Email"], (string)lead["WonStatus"]));
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == detail && Text(detail, Resource.Id.tvEmailAddress) == "orders@cornerbakery.example"));
                 Assert.Equal("(555) 987-6543", Text(detail, Resource.Id.tvMobilePhoneNumber));
@@ -212,7 +205,7 @@ namespace PP.Mobile.Tests.App.Leads
 
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == detail && Text(detail, Resource.Id.tvServicesList) == "TT " + 95m.ToString("c")));
                 Assert.Equal($"{AppStrings.services} (1)", Text(detail, Resource.Id.txtServices));
-                var line = LastPosted(server, "LeadCreatedOrUpdated")["Lead"]["Lines"].Single();
+                var line = AppOnHost.Posted(server, "LeadCreatedOrUpdated").Last()["Lead"]["Lines"].Single();
                 Assert.Equal((30, 95m), ((int)line["ServiceId"], (decimal)line["Price"]));
             }
             finally
@@ -231,7 +224,7 @@ namespace PP.Mobile.Tests.App.Leads
                 SignIn(app, server);
                 var detail = OpenLead(app);
                 var spinner = detail.FindViewById<Spinner>(Resource.Id.LeadStatusSpinner);
-                Assert.Equal("Open", (string)LastPosted(server, "LeadCreatedOrUpdated")["Lead"]["WonStatus"]);
+                Assert.Equal("Open", (string)AppOnHost.Posted(server, "LeadCreatedOrUpdated").Last()["Lead"]["WonStatus"]);
                 Assert.Equal("Open", (string)spinner.SelectedItem);
                 Assert.DoesNotContain(Enumerable.Range(0, spinner.Adapter.Count), i => (string)spinner.Adapter.GetItem(i) == "New");
                 Assert.True(detail.FindViewById(Resource.Id.rlListSchedule).Enabled);
@@ -239,7 +232,7 @@ namespace PP.Mobile.Tests.App.Leads
                 AndroidHost.OnMainThread(() => spinner.SetSelection(2));
 
                 Assert.True(AndroidHost.PumpUntil(() => !detail.FindViewById(Resource.Id.rlListSchedule).Enabled));
-                Assert.Equal("Won", (string)LastPosted(server, "LeadCreatedOrUpdated")["Lead"]["WonStatus"]);
+                Assert.Equal("Won", (string)AppOnHost.Posted(server, "LeadCreatedOrUpdated").Last()["Lead"]["WonStatus"]);
                 Assert.Equal("Won", TinyIoCContainer.Current.Resolve<LeadManager>().GetLeadAysnc("lead-1").Result.WonStatus);
             }
             finally
@@ -282,7 +275,7 @@ namespace PP.Mobile.Tests.App.Leads
                 AndroidHost.SelectMenuItem(Resource.Id.action_save);
 
                 var next = new DateTime(2031, 5, 9, 14, 35, 0, DateTimeKind.Local).ToUniversalTime();
-                Assert.Equal(next, ((DateTime)LastPosted(server, "LeadCreatedOrUpdated")["Lead"]["NextEventDate"]).ToUniversalTime());
+                Assert.Equal(next, ((DateTime)AppOnHost.Posted(server, "LeadCreatedOrUpdated").Last()["Lead"]["NextEventDate"]).ToUniversalTime());
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == detail && Text(detail, Resource.Id.tvScheduleText).Contains(next.ToLocalTime().ToShortTimeString())));
             }
             finally

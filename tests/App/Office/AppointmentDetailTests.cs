@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Android.Content;
 using Android.Widget;
-using Newtonsoft.Json.Linq;
 using PP.Mobile.Common.Resources;
 using PP.Mobile.Droid;
 using StandIn;
@@ -39,9 +38,7 @@ namespace PP.Mobile.Tests.App.Office
                 Assert.Equal($"{AppStrings.customer}: Corner Bakery", Text(detail, Resource.Id.appointment_customer));
                 Assert.Equal($"{AppStrings.type}: Service Order", Text(detail, Resource.Id.appointment_type));
                 Assert.Equal($"{AppStrings.orderInstructions}: Side gate", Text(detail, Resource.Id.appointment_instructions));
-                JObject sent;
-                lock (server.Posted)
-                    sent = server.Posted.Single(p => p.Type == "WorkOrderCreated").Action;
+                var sent = AppOnHost.Posted(server, "WorkOrderCreated").Single();
                 Assert.Equal($"{AppStrings.time}: {((DateTime)sent["ExpectedTimeOfArrival"]).ToLocalTime():t}", Text(detail, Resource.Id.appointment_time));
             }
             finally

@@ -34,18 +34,6 @@ namespace PP.Mobile.Tests.App.Office
             return (server, app);
         }
 
-        static JObject[] Posted(Server server, string type)
-        {
-            JObject[] Taken()
-            {
-                lock (server.Posted)
-                    return server.Posted.Where(p => p.Type == type).Select(p => p.Action).ToArray();
-            }
-
-            AndroidHost.PumpUntil(() => Taken().Length > 0);
-            return Taken();
-        }
-
         static ContactEdit Open(AppOnHost app, string contactGuid) =>
             OfficeScreens.Open<ContactEdit>(app, new Intent(null, typeof(ContactEdit)).PutExtra(ExtraId.LOCATION_ID, 100).PutExtra(ExtraId.MOBILE_GUID, contactGuid));
 
@@ -63,7 +51,7 @@ namespace PP.Mobile.Tests.App.Office
                 AndroidHost.OnMainThread(() => screen.FindViewById<EditText>(Resource.Id.input_last_name).Text = "Baker-Smith");
                 AndroidHost.SelectMenuItem(Resource.Id.menu_save);
 
-                var contact = Posted(server, "ContactCreatedOrUpdated").Single()["Contact"];
+                var contact = AppOnHost.Posted(server, "ContactCreatedOrUpdated").Single()["Contact"];
                 Assert.Equal("Baker-Smith", (string)contact["LastName"]);
                 Assert.Equal(2, (int)contact["ContactTypeId"]);
                 Assert.Equal("(555) 123-4567", (string)contact["PhoneNumbers"][0]["Number"]);
@@ -100,8 +88,8 @@ namespace PP.Mobile.Tests.App.Office
                 AndroidHost.OnMainThread(() => screen.FindViewById<EditText>(Resource.Id.input_company).Text = "Corner Bakery");
                 AndroidHost.SelectMenuItem(Resource.Id.menu_save);
 
-                var joined = Posted(server, "LocationContactCreated").Single();
-                var contact = Posted(server, "ContactCreatedOrUpdated").Single()["Contact"];
+                var joined = AppOnHost.Posted(server, "LocationContactCreated").Single();
+                var contact = AppOnHost.Posted(server, "ContactCreatedOrUpdated").Single()["Contact"];
                 Assert.Equal(100, (int)joined["LocationId"]);
                 Assert.Equal((string)contact["MobileGuid"], (string)joined["ContactGuid"]);
                 Assert.Null(screen.FindViewById<EditText>(Resource.Id.input_last_name).Error);

@@ -100,10 +100,7 @@ namespace PP.Mobile.Tests.App.Office
 
                 AndroidHost.SelectMenuItem(Resource.Id.action_save);
 
-                Assert.True(AndroidHost.PumpUntil(() => server.Posted.Any(p => p.Type == "WorkOrderCreated")));
-                JObject order;
-                lock (server.Posted)
-                    order = server.Posted.Single(p => p.Type == "WorkOrderCreated").Action;
+                var order = AppOnHost.Posted(server, "WorkOrderCreated").Single();
                 Assert.Equal(new DateTime(2031, 5, 9, 14, 35, 0, DateTimeKind.Local).ToUniversalTime(), ((DateTime)order["ExpectedTimeOfArrival"]).ToUniversalTime());
             }
             finally

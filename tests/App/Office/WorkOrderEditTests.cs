@@ -4,7 +4,6 @@ using Android.Content;
 using Android.Widget;
 using Mobile.Models;
 using Mobile.Models.Documents;
-using Newtonsoft.Json.Linq;
 using PP.Mobile.Common;
 using PP.Mobile.Droid;
 using StandIn;
@@ -40,10 +39,7 @@ namespace PP.Mobile.Tests.App.Office
                 Assert.Equal(Result.Ok, Opener.AnswerCode);
                 var line = TinyIoCContainer.Current.Resolve<DownloadManager>().GetWorkOrder(2001).Lines.Single();
                 Assert.Equal((31, "Bait station check", 3m, 42.5m), (line.ServiceId, line.Description, line.Quantity, line.UnitPrice));
-                Assert.True(AndroidHost.PumpUntil(() => { lock (server.Posted) return server.Posted.Any(p => p.Type == "WorkOrderLineCreatedOrUpdated"); }));
-                JObject sent;
-                lock (server.Posted)
-                    sent = (JObject)server.Posted.Single(p => p.Type == "WorkOrderLineCreatedOrUpdated").Action["WorkOrderLine"];
+                var sent = AppOnHost.Posted(server, "WorkOrderLineCreatedOrUpdated").Single()["WorkOrderLine"];
                 Assert.Equal((2001, 31, line.MobileGuid, 3m), ((int)sent["WorkOrderId"], (int)sent["ServiceId"], (string)sent["MobileGuid"], (decimal)sent["Quantity"]));
 
                 screen = Open<WorkOrderEdit>(app, editor, forResult: true);

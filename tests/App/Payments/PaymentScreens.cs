@@ -55,17 +55,7 @@ namespace PP.Mobile.Tests.App.Payments
         }
 
         /// <summary>The client actions of the type that the server took (waiting for the first).</summary>
-        public JObject[] Posted(string type)
-        {
-            JObject[] Taken()
-            {
-                lock (Server.Posted)
-                    return Server.Posted.Where(p => p.Type == type).Select(p => p.Action).ToArray();
-            }
-
-            AndroidHost.PumpUntil(() => Taken().Length > 0);
-            return Taken();
-        }
+        public JObject[] Posted(string type) => AppOnHost.Posted(Server, type);
 
         public static void Type(View field, string text) => AndroidHost.OnMainThread(() => ((Android.Widget.TextView)field).Text = text);
 
