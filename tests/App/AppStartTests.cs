@@ -74,10 +74,7 @@ namespace PP.Mobile.Tests.App
         [Fact]
         public void AScreenOpenedRightAfterSignInFindsTheDocumentTheSignInDownloaded()
         {
-            var data = JObject.Parse(Backend.Data);
-            data["Users"][0]["Profile"]["AccessRights"] = new JObject();
-            data["Documents"]["ServiceDocument"] = JObject.Parse("{ 'ServiceClasses': [ { 'Id': 3, 'Description': 'Termite' } ] }");
-            var server = Server.Start(data);
+            var server = AppOnHost.StartServer(data => data["Documents"]["ServiceDocument"] = JObject.Parse("{ 'ServiceClasses': [ { 'Id': 3, 'Description': 'Termite' } ] }"));
             try
             {
                 using var app = new AppOnHost();

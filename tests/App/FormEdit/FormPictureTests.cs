@@ -83,10 +83,7 @@ namespace PP.Mobile.Tests.App.FormEdit
         public void APictureHeldOnlyOnTheServerIsDownloadedAndShown()
         {
             var file = new byte[] { 137, 80, 78, 71, 41 };
-            var data = JObject.Parse(PP.Mobile.Tests.DataCore.Backend.Data);
-            data["Users"][0]["Profile"]["AccessRights"] = new JObject();
-            data["LocationDocuments"] = JArray.FromObject(new[] { new { Id = 41, FileName = "porch.png", File = System.Convert.ToBase64String(file) } });
-            var server = BrateMexServer.Server.Start(data);
+            var server = AppOnHost.StartServer(data => data["LocationDocuments"] = JArray.FromObject(new[] { new { Id = 41, FileName = "porch.png", File = System.Convert.ToBase64String(file) } }));
             try
             {
                 using var app = new AppOnHost();

@@ -158,10 +158,7 @@ namespace PP.Mobile.Tests.App.FormEdit
         [Fact]
         public void ALocationSketchNotOnTheDeviceIsDownloadedKeptAndOpenedOnTheSketchPad()
         {
-            var data = JObject.Parse(PP.Mobile.Tests.DataCore.Backend.Data);
-            data["Users"][0]["Profile"]["AccessRights"] = new JObject();
-            ((JArray)data["Locations"]).Add(JObject.Parse("{ 'LocationId': 300, 'Sketches': [ { 'MobileGuid': 'ls-1', 'Name': 'Site plan', 'BackgroundType': 'Grid' } ] }"));
-            var server = BrateMexServer.Server.Start(data);
+            var server = AppOnHost.StartServer(data => ((JArray)data["Locations"]).Add(JObject.Parse("{ 'LocationId': 300, 'Sketches': [ { 'MobileGuid': 'ls-1', 'Name': 'Site plan', 'BackgroundType': 'Grid' } ] }")));
             try
             {
                 using var app = new AppOnHost();

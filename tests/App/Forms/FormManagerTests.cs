@@ -58,10 +58,8 @@ namespace PP.Mobile.Tests.App.Forms
         }
 
         /// <summary>The server stand-in with the forms of location 300 (one a Sales Center form), the template 7 and two employees.</summary>
-        static BrateMexServer.Server StartServer()
+        static BrateMexServer.Server StartServer() => AppOnHost.StartServer(data =>
         {
-            var data = JObject.Parse(PP.Mobile.Tests.DataCore.Backend.Data);
-            data["Users"][0]["Profile"]["AccessRights"] = new JObject();
             data["FormManagerForms"] = JArray.FromObject(new object[]
             {
                 new { FormId = 501, MobileGuid = "6f1c2a52-0c0e-4b6e-9d0a-000000000501", FormName = "Termite Inspection", TemplateId = 7, LocationId = 300, WorkOrderId = 3001, FormStatus = 1,
@@ -76,8 +74,7 @@ namespace PP.Mobile.Tests.App.Forms
                 new { Id = 11, Name = "Ann Office", Email = "ann@example.com", RoleIds = new[] { 2 }, RoleList = new[] { "Office" } },
                 new { Id = 12, Name = "Bo Boss", Email = "bo@example.com", RoleIds = new[] { 3 }, RoleList = new[] { "Manager" } },
             });
-            return BrateMexServer.Server.Start(data);
-        }
+        });
 
         static FormManagerList OpenList(Location location)
         {

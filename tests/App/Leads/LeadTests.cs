@@ -23,10 +23,8 @@ namespace PP.Mobile.Tests.App.Leads
     public class LeadTests
     {
         /// <summary>The server stand-in holding lead-1 (Ann Lee of Corner Bakery, with the status, lines, notes and next appointment given) and the services.</summary>
-        static Server StartServer(string lines = "[]", string notes = "[]", string status = "Open", string nextEvent = "'2024-03-05T15:00:00Z'")
+        static Server StartServer(string lines = "[]", string notes = "[]", string status = "Open", string nextEvent = "'2024-03-05T15:00:00Z'") => AppOnHost.StartServer(data =>
         {
-            var data = JObject.Parse(PP.Mobile.Tests.DataCore.Backend.Data);
-            data["Users"][0]["Profile"]["AccessRights"] = new JObject();
             data["Documents"]["ServiceDocument"] = JObject.Parse(@"{
                 'ServiceClasses': [ { 'Id': 3, 'Description': 'Termite' } ],
                 'Services': [ { 'Id': 30, 'Code': 'TT', 'Description': 'Termite treatment', 'ClassId': 3, 'Price': 120 },
@@ -36,8 +34,7 @@ namespace PP.Mobile.Tests.App.Leads
                 'Address': {{ 'Street': '12 Main St', 'City': 'Springfield', 'State': 'IL', 'PostalCode': '62701' }},
                 'WonStatus': '{status}', 'StartDate': '2024-03-01T10:00:00Z', 'NextEventDate': {nextEvent},
                 'Lines': {lines}, 'Notes': {notes} }} ]");
-            return Server.Start(data);
-        }
+        });
 
         static void SignIn(AppOnHost app, Server server)
         {

@@ -30,15 +30,16 @@ namespace PP.Mobile.Tests.App.Payments
 
         public PaymentScreens(Action<JObject> data = null)
         {
-            var json = JObject.Parse(Backend.Data);
-            json["Users"][0]["Profile"]["AccessRights"] = JObject.Parse("{ 'ShowPrices': true, 'TakeCreditCardPayments': true }");
-            json["WorkOrders"][0]["Number"] = "SO-2001";
-            json["WorkOrders"][0]["IsPrimaryTech"] = true;
-            json["WorkOrders"][0]["Billable"] = true;
-            json["WorkOrders"][0]["Lines"] = JArray.Parse("[ { 'Description': 'Monthly service', 'Quantity': 1, 'UnitPrice': 120.00 } ]");
-            json["Locations"][0]["Balance"] = 40.00m;
-            data?.Invoke(json);
-            Server = Server.Start(json);
+            Server = AppOnHost.StartServer(json =>
+            {
+                json["Users"][0]["Profile"]["AccessRights"] = JObject.Parse("{ 'ShowPrices': true, 'TakeCreditCardPayments': true }");
+                json["WorkOrders"][0]["Number"] = "SO-2001";
+                json["WorkOrders"][0]["IsPrimaryTech"] = true;
+                json["WorkOrders"][0]["Billable"] = true;
+                json["WorkOrders"][0]["Lines"] = JArray.Parse("[ { 'Description': 'Monthly service', 'Quantity': 1, 'UnitPrice': 120.00 } ]");
+                json["Locations"][0]["Balance"] = 40.00m;
+                data?.Invoke(json);
+            });
             Gateways = Gateways.Start();
             Environment.SetEnvironmentVariable(Configuration.PaymentGatewaysSetting, Gateways.Url);
             App = new AppOnHost();
