@@ -39,10 +39,7 @@ namespace PP.Mobile.Tests.App.Attachments
             Store(3001, new WorkOrder { WorkOrderId = 3001, LocationId = 300 });
             Store(nameof(FormDocument), new FormDocument { Forms = { new FormTemplate { Name = "Termite" }, new FormTemplate { Name = "Attic" } } });
 
-            var from = AndroidHost.TopActivity;
-            AndroidHost.OnMainThread(() => from.StartActivity(new Intent(null, typeof(PP.Mobile.Droid.Attachments)).PutExtra(ExtraId.WORKORDER_ID, 3001)));
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is PP.Mobile.Droid.Attachments));
-            var screen = AndroidHost.TopActivity;
+            var screen = Open<PP.Mobile.Droid.Attachments>(new Intent(null, typeof(PP.Mobile.Droid.Attachments)).PutExtra(ExtraId.WORKORDER_ID, 3001));
             var forms = screen.FindViewById(Resource.Id.formsSection).FindViewById<RecyclerView>(Resource.Id.recyclerView);
             var documents = screen.FindViewById(Resource.Id.navigationHostFragment).FindViewById<RecyclerView>(Resource.Id.recyclerView);
             Assert.True(AndroidHost.PumpUntil(() => forms.Holders.Count == 1 && documents.Holders.Count == 1));

@@ -28,10 +28,7 @@ namespace PP.Mobile.Tests.App.Attachments
                 WorkOrderId = 3001, LocationId = 300, Number = "WO-3001",
                 Documents = new List<LocationDocument> { new LocationDocument { Id = 51, MobileGuid = "d-1", Name = "Invoice scan", FileName = "scan.pdf", OrderId = 3001 } },
             });
-            var from = AndroidHost.TopActivity;
-            AndroidHost.OnMainThread(() => from.StartActivity(new Intent(null, typeof(PP.Mobile.Droid.Activities)).PutExtra(ExtraId.WORKORDER_ID, 3001)));
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is PP.Mobile.Droid.Activities));
-            var screen = (PP.Mobile.Droid.Activities)AndroidHost.TopActivity;
+            var screen = Open<PP.Mobile.Droid.Activities>(new Intent(null, typeof(PP.Mobile.Droid.Activities)).PutExtra(ExtraId.WORKORDER_ID, 3001));
             Assert.True(AndroidHost.PumpUntil(() => Documents(screen).Length == 1));
             return screen;
         }

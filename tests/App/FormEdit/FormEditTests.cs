@@ -34,10 +34,7 @@ namespace PP.Mobile.Tests.App.FormEdit
 
         static (PP.Mobile.Droid.FormEdit Screen, WebView Page) Open(Intent intent)
         {
-            var from = AndroidHost.TopActivity;
-            AndroidHost.OnMainThread(() => from.StartActivity(intent));
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is PP.Mobile.Droid.FormEdit));
-            var screen = (PP.Mobile.Droid.FormEdit)AndroidHost.TopActivity;
+            var screen = Forms.FormScreens.Open<PP.Mobile.Droid.FormEdit>(intent);
             Assert.True(AndroidHost.PumpUntil(() => screen.WebView.Html != null));
             return (screen, screen.WebView);
         }

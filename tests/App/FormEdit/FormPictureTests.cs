@@ -31,10 +31,7 @@ namespace PP.Mobile.Tests.App.FormEdit
             });
             Store(3001, new WorkOrder { WorkOrderId = 3001, LocationId = 300 });
             var intent = new Intent(null, typeof(FormPictureList)).PutExtra(ExtraId.WORKORDER_ID, 3001).PutExtra(ExtraId.LOCATION_ID, 300).PutExtra(ExtraId.MOBILE_GUID, "f-1");
-            var from = AndroidHost.TopActivity;
-            AndroidHost.OnMainThread(() => from.StartActivity(intent));
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is FormPictureList));
-            var list = (FormPictureList)AndroidHost.TopActivity;
+            var list = Open<FormPictureList>(intent);
             Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.recyclerView).Length == 1));
             return list;
         }

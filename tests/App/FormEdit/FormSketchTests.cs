@@ -35,14 +35,6 @@ namespace PP.Mobile.Tests.App.FormEdit
         static Intent SketchesOf(System.Type screen) =>
             new Intent(null, screen).PutExtra(ExtraId.WORKORDER_ID, 3001).PutExtra(ExtraId.MOBILE_GUID, "f-1");
 
-        static T Open<T>(Intent intent) where T : Android.App.Activity
-        {
-            var from = AndroidHost.TopActivity;
-            AndroidHost.OnMainThread(() => from.StartActivity(intent));
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is T));
-            return (T)AndroidHost.TopActivity;
-        }
-
         [Fact]
         public void TheFormsSketchesAreListedByNameAndOneDeletedIsTakenOffTheFormAndSent()
         {

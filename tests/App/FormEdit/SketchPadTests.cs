@@ -49,10 +49,7 @@ namespace PP.Mobile.Tests.App.FormEdit
                     Forms = new List<Form> { new Form { MobileGuid = "f-1", Name = "Termite", OrderId = 3001 } },
                 });
                 Store(3001, new WorkOrder { WorkOrderId = 3001, LocationId = 300 });
-                var from = AndroidHost.TopActivity;
-                AndroidHost.OnMainThread(() => from.StartActivity(new Intent(null, typeof(FormSketchList)).PutExtra(ExtraId.WORKORDER_ID, 3001).PutExtra(ExtraId.MOBILE_GUID, "f-1")));
-                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is FormSketchList));
-                var list = (FormSketchList)AndroidHost.TopActivity;
+                var list = Open<FormSketchList>(new Intent(null, typeof(FormSketchList)).PutExtra(ExtraId.WORKORDER_ID, 3001).PutExtra(ExtraId.MOBILE_GUID, "f-1"));
 
                 // The background: a picture from the gallery.
                 AndroidHost.OnMainThread(() => list.FindViewById(Resource.Id.imageButtonAdd).PerformClick());

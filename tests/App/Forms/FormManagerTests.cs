@@ -80,10 +80,7 @@ namespace PP.Mobile.Tests.App.Forms
         {
             Store(300, location);
             Store(3001, new WorkOrder { WorkOrderId = 3001, LocationId = 300 });
-            var from = AndroidHost.TopActivity;
-            AndroidHost.OnMainThread(() => from.StartActivity(new Intent(null, typeof(FormManagerList)).PutExtra(ExtraId.WORKORDER_ID, 3001).PutExtra(ExtraId.LOCATION_ID, 300)));
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is FormManagerList));
-            return (FormManagerList)AndroidHost.TopActivity;
+            return Open<FormManagerList>(new Intent(null, typeof(FormManagerList)).PutExtra(ExtraId.WORKORDER_ID, 3001).PutExtra(ExtraId.LOCATION_ID, 300));
         }
 
         [Fact]

@@ -36,6 +36,15 @@ namespace PP.Mobile.Tests.App.Forms
     {
         public static void Store<T>(object key, T item) => TinyIoCContainer.Current.Resolve<DatabaseProxy>().Save(key, item);
 
+        /// <summary>Starts the screen over the top screen and waits for it.</summary>
+        public static T Open<T>(Intent intent) where T : Activity
+        {
+            var from = AndroidHost.TopActivity;
+            AndroidHost.OnMainThread(() => from.StartActivity(intent));
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is T));
+            return (T)AndroidHost.TopActivity;
+        }
+
         /// <summary>Starts the screen for a result over the top screen and waits for it.</summary>
         public static T OpenForResult<T>(Intent intent) where T : Activity
         {

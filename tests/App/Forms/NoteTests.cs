@@ -12,6 +12,7 @@ using StandIn;
 using TinyIoC;
 using Xunit;
 using Resource = PP.Mobile.Droid.Resource;
+using static PP.Mobile.Tests.App.Forms.FormScreens;
 
 namespace PP.Mobile.Tests.App.Forms
 {
@@ -31,14 +32,6 @@ namespace PP.Mobile.Tests.App.Forms
             data["Locations"][0]["AlertNotes"] = JArray.Parse("[ { 'MobileGuid': 'a-1', 'Content': 'Call before coming', 'Username': 'bob', 'Date': '2024-03-02T10:00:00Z' } ]");
             data["Documents"]["NoteDocument"] = JObject.Parse("{ 'NoteCodes': [ { 'NoteCodeId': 1, 'Code': 'GEN', 'Description': 'General' } ] }");
             return Server.Start(data);
-        }
-
-        static T Open<T>(Intent intent) where T : Android.App.Activity
-        {
-            var from = AndroidHost.TopActivity;
-            AndroidHost.OnMainThread(() => from.StartActivity(intent));
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is T));
-            return (T)AndroidHost.TopActivity;
         }
 
         static Intent NotesOf(int locationId, string type = null)
@@ -81,7 +74,7 @@ namespace PP.Mobile.Tests.App.Forms
             {
                 using var app = new AppOnHost();
                 app.SignIn(server.Url, "tech@example.com", "right-one");
-                    var list = Open<NoteList>(NotesOf(100));
+                var list = Open<NoteList>(NotesOf(100));
                 Assert.True(AndroidHost.PumpUntil(() => Rows(list).Length == 1));
 
                 Select(list, MenuOf(list), Resource.Id.BaseAddActionBarButton);
