@@ -5,7 +5,6 @@ using System.Linq;
 using Android.Content;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
-using EvviRaSdk;
 using Mobile.Models;
 using Newtonsoft.Json.Linq;
 using PdfSharp.Drawing;
@@ -120,7 +119,6 @@ namespace PP.Mobile.Tests.App.Forms
         [Fact]
         public void ANewFormWithALocationPictureIsSavedWithItAndSentToTheChosenRecipient()
         {
-            EvviRaSdkJava.Install();
             var server = StartServer();
             try
             {
@@ -192,7 +190,6 @@ namespace PP.Mobile.Tests.App.Forms
         [Fact]
         public void ALocationSketchPickedForAFormsImageOpensOnTheSketchPadAndSavingItLeavesTheLocationsSketchAsItWas()
         {
-            EvviRaSdkJava.Install();
             var server = StartServer();
             try
             {
@@ -237,7 +234,6 @@ namespace PP.Mobile.Tests.App.Forms
         [Fact]
         public void AListedFormCompletedIsSavedCompletedAndItsFilledPdfGoesToTheCompletionScreen()
         {
-            EvviRaSdkJava.Install();
             var server = StartServer();
             try
             {
