@@ -3,7 +3,6 @@ using System.Linq;
 using BellSdk;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
-using Newtonsoft.Json.Linq;
 using PP.Mobile.Droid;
 using StandIn;
 using Xunit;
@@ -14,17 +13,12 @@ namespace PP.Mobile.Tests.App.Devices
     [Collection("App")]
     public class DeviceInspectionTests
     {
-        static DeviceQuestionFragment Questions(DeviceInspection screen) =>
-            screen.SupportFragmentManager.Fragments.OfType<DeviceQuestionFragment>().Single();
-
         [Fact]
         public void ADeviceInspectedWithItsQuestionsAnsweredIsSavedAndQueued()
         {
             using var visit = DeviceVisit.Start();
-            var screen = visit.Open<DeviceInspection>(i => i.PutExtra(ExtraId.WORKORDER_ID, 2001).PutExtra(ExtraId.DEVICE_GUID, "device-1"),
-                s => s.SupportFragmentManager.Fragments.OfType<DeviceQuestionFragment>().Any(f => f.View != null));
+            var (screen, page) = visit.OpenInspection();
             Assert.Equal("1 (Rodent station)", screen.Toolbar.Subtitle);
-            var page = Questions(screen).View;
             Assert.Equal("Device questions (2)", page.FindViewById<TextView>(Resource.Id.device_question_text).Text);
 
             AndroidHost.OnMainThread(() => page.FindViewById(Resource.Id.device_questions).PerformClick());
@@ -54,21 +48,12 @@ namespace PP.Mobile.Tests.App.Devices
         [Fact]
         public void ASmartTrapsEventsAreReadOnRefreshSentToTheServerAndListed()
         {
-            using var visit = DeviceVisit.Start(data =>
-            {
-                var device = (JObject)data["Locations"][0]["Devices"][0];
-                device["IsSmart"] = true;
-                device["SmartTrapVendor"] = "Bell";
-                device["SmartTrapVendorBarcode"] = "SY940001";
-                device["SmartTrapObject"] = JObject.Parse("{ 'Serial': 'SY940001', 'ActivatedOn': '2026-01-05T09:00:00Z', 'ServiceKey': 'A1B2C3', 'ServiceKeyIsActive': true }");
-            });
+            using var visit = DeviceVisit.StartWithSmartTrap("SY940001");
             var start = DateTimeOffset.UtcNow.AddHours(-3);
             var trap = SmartTrapWizardTests.Trap("SY940001");
             trap.Events.Add(new TrapEvent { Start = start.ToUnixTimeMilliseconds(), Metadata = { "0110000000FF", "022C010000AA" } });
             BellSdkJava.InReach(trap);
-            var screen = visit.Open<DeviceInspection>(i => i.PutExtra(ExtraId.WORKORDER_ID, 2001).PutExtra(ExtraId.DEVICE_GUID, "device-1"),
-                s => s.SupportFragmentManager.Fragments.OfType<DeviceQuestionFragment>().Any(f => f.View != null));
-            var page = Questions(screen).View;
+            var (_, page) = visit.OpenInspection();
             Assert.True(AndroidHost.PumpUntil(() => page.FindViewById(Resource.Id.smart_traps_event_failure).IsShown));
 
             AndroidHost.OnMainThread(() => page.FindViewById(Resource.Id.smart_traps_event_failure).PerformClick());

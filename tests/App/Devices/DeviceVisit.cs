@@ -3,6 +3,7 @@ using System.Linq;
 using Mobile.Models.Documents;
 using Newtonsoft.Json.Linq;
 using PP.Mobile.Common;
+using PP.Mobile.Droid;
 using PP.Mobile.Tests.App.Inspection;
 using TinyIoC;
 
@@ -43,6 +44,24 @@ namespace PP.Mobile.Tests.App.Devices
             documents.GetOrDownloadDocumentAsync<TargetDocument>().Wait();
             documents.GetOrDownloadDocumentAsync<ConditionDocument>().Wait();
             return visit;
+        }
+
+        /// <summary>The visit with device-1 a Bell smart trap of that serial, activated with the site's key.</summary>
+        public static InspectionVisit StartWithSmartTrap(string serial) => Start(data =>
+        {
+            var device = (JObject)data["Locations"][0]["Devices"][0];
+            device["IsSmart"] = true;
+            device["SmartTrapVendor"] = "Bell";
+            device["SmartTrapVendorBarcode"] = serial;
+            device["SmartTrapObject"] = JObject.Parse($"{{ 'Serial': '{serial}', 'ActivatedOn': '2026-01-05T09:00:00Z', 'ServiceKey': 'A1B2C3', 'ServiceKeyIsActive': true }}");
+        });
+
+        /// <summary>The inspection of device-1 on order 2001 and its questions page, once shown.</summary>
+        public static (DeviceInspection Screen, Android.Views.View Page) OpenInspection(this InspectionVisit visit)
+        {
+            var screen = visit.Open<DeviceInspection>(i => i.PutExtra(ExtraId.WORKORDER_ID, 2001).PutExtra(ExtraId.DEVICE_GUID, "device-1"),
+                s => s.SupportFragmentManager.Fragments.OfType<DeviceQuestionFragment>().Any(f => f.View != null));
+            return (screen, screen.SupportFragmentManager.Fragments.OfType<DeviceQuestionFragment>().Single().View);
         }
 
         /// <summary>The devices that the server was sent (DeviceCreatedOrUpdated), in order.</summary>

@@ -101,14 +101,7 @@ namespace PP.Mobile.Tests.App.Devices
         [Fact]
         public void ASmartTrapDeactivatedIsRemovedFromTheTrapAndTheDeviceSavedAsPlain()
         {
-            using var visit = DeviceVisit.Start(data =>
-            {
-                var device = (JObject)data["Locations"][0]["Devices"][0];
-                device["IsSmart"] = true;
-                device["SmartTrapVendor"] = "Bell";
-                device["SmartTrapVendorBarcode"] = "SY930001";
-                device["SmartTrapObject"] = JObject.Parse("{ 'Serial': 'SY930001', 'ActivatedOn': '2026-01-05T09:00:00Z', 'ServiceKey': 'A1B2C3', 'ServiceKeyIsActive': true }");
-            });
+            using var visit = DeviceVisit.StartWithSmartTrap("SY930001");
             BellSdkJava.InReach(Trap("SY930001"));
             var screen = EditDevice(visit);
             Assert.Equal("Activated", screen.FindViewById<TextView>(Resource.Id.SmartTrapActivationLinkTextView).Text);
@@ -130,18 +123,9 @@ namespace PP.Mobile.Tests.App.Devices
         [Fact]
         public void ASmartTrapRemovedOnItsInspectionIsDeactivatedThroughTheWizardAndTheRemovalRecorded()
         {
-            using var visit = DeviceVisit.Start(data =>
-            {
-                var device = (JObject)data["Locations"][0]["Devices"][0];
-                device["IsSmart"] = true;
-                device["SmartTrapVendor"] = "Bell";
-                device["SmartTrapVendorBarcode"] = "SY950001";
-                device["SmartTrapObject"] = JObject.Parse("{ 'Serial': 'SY950001', 'ActivatedOn': '2026-01-05T09:00:00Z', 'ServiceKey': 'A1B2C3', 'ServiceKeyIsActive': true }");
-            });
+            using var visit = DeviceVisit.StartWithSmartTrap("SY950001");
             BellSdkJava.InReach(Trap("SY950001"));
-            var screen = visit.Open<DeviceInspection>(i => i.PutExtra(ExtraId.WORKORDER_ID, 2001).PutExtra(ExtraId.DEVICE_GUID, "device-1"),
-                s => s.SupportFragmentManager.Fragments.OfType<DeviceQuestionFragment>().Any(f => f.View != null));
-            var page = screen.SupportFragmentManager.Fragments.OfType<DeviceQuestionFragment>().Single().View;
+            var (screen, page) = visit.OpenInspection();
             // The trap is looked for as the inspection opens (not heard yet: the refresh offered).
             Assert.True(AndroidHost.PumpUntil(() => page.FindViewById(Resource.Id.smart_traps_event_failure).IsShown));
             int since = StandInJvm.Calls.Count;
