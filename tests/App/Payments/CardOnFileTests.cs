@@ -1,6 +1,5 @@
 using System.Linq;
 using Android.Widget;
-using Mobile.Core.Common.Droid.Views;
 using PP.Mobile.Common;
 using PP.Mobile.Droid;
 using PP.Mobile.Droid.Utilities;
@@ -19,18 +18,7 @@ namespace PP.Mobile.Tests.App.Payments
         public void ACardStoredThroughTheStoragePageIsKeptWithTheLocationAndOfferedForPayment()
         {
             using var payments = new PaymentScreens(data => data["Users"][0]["Profile"]["AccessRights"]["IsAddCardOnFileAllowed"] = true);
-            var screen = payments.OpenPayment();
-            OfficeScreens.Tap(screen.FindViewById<RadioButton>(Resource.Id.CreditOrBank));
-            OfficeScreens.Tap(screen.FindViewById<TextView>(Resource.Id.AddCard));
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is CreditCardDetail));
-            var detail = AndroidHost.TopActivity;
-            Assert.Equal("Corner Bakery Ltd.", detail.FindViewById<EditText>(Resource.Id.NameOnCard).Text);
-            var address = detail.FindViewById<AddressControl>(Resource.Id.Address);
-            PaymentScreens.Type(address.Street, "12 Baker Street");
-            PaymentScreens.Type(address.City, "Austin");
-            PaymentScreens.Type(address.StateOrProvidence, "TX");
-            PaymentScreens.Type(address.ZipCode, "78702");
-            OfficeScreens.Tap(detail.FindViewById(Resource.Id.ProceedButton));
+            var screen = payments.AddCard();
 
             Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is CreditCardStoreWebView));
             var page = ((CreditCardStoreWebView)AndroidHost.TopActivity).WebView;

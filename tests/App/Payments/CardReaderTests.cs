@@ -62,25 +62,11 @@ namespace PP.Mobile.Tests.App.Payments
             Assert.True(AndroidHost.PumpUntil(() => screen.FindViewById<TextView>(Resource.Id.CreditCardProcessedApprovalNum).Text.EndsWith((string)payment["ApprovalNumber"])));
         }
 
-        /// <summary>
-        /// The payment screen with the reader paired and connected and the user allowed to keep
-        /// cards on file; Add card, then Proceed on the card detail screen with the bill-to's address.
-        /// </summary>
+        /// <summary>The payment screen with the reader paired and connected, after Add card and Proceed.</summary>
         static PaymentActivity AddCardOnTheReader(PaymentScreens payments, Reader reader)
         {
             TinyIoCContainer.Current.Resolve<UserManager>().SaveCalranixSession(new CalranixSession { PairedDeviceName = reader.Name, PairedDeviceAddress = reader.Address });
-            var screen = payments.OpenPayment();
-            OfficeScreens.Tap(screen.FindViewById<RadioButton>(Resource.Id.CreditOrBank));
-            OfficeScreens.Tap(screen.FindViewById<TextView>(Resource.Id.AddCard));
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is CreditCardDetail));
-            var detail = AndroidHost.TopActivity;
-            var address = detail.FindViewById<global::Mobile.Core.Common.Droid.Views.AddressControl>(Resource.Id.Address);
-            PaymentScreens.Type(address.Street, "12 Baker Street");
-            PaymentScreens.Type(address.City, "Austin");
-            PaymentScreens.Type(address.StateOrProvidence, "TX");
-            PaymentScreens.Type(address.ZipCode, "78702");
-            OfficeScreens.Tap(detail.FindViewById(Resource.Id.ProceedButton));
-            return screen;
+            return payments.AddCard();
         }
 
         static PaymentScreens KeepsCardsOnReaders(Reader reader)

@@ -55,6 +55,23 @@ namespace PP.Mobile.Tests.App.Payments
             return screen;
         }
 
+        /// <summary>The payment screen of order 2001 after Add card, then Proceed on the card detail screen with the bill-to's address.</summary>
+        public PaymentActivity AddCard()
+        {
+            var screen = OpenPayment();
+            OfficeScreens.Tap(screen.FindViewById(Resource.Id.CreditOrBank));
+            OfficeScreens.Tap(screen.FindViewById(Resource.Id.AddCard));
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is CreditCardDetail));
+            var detail = AndroidHost.TopActivity;
+            var address = detail.FindViewById<global::Mobile.Core.Common.Droid.Views.AddressControl>(Resource.Id.Address);
+            Type(address.Street, "12 Baker Street");
+            Type(address.City, "Austin");
+            Type(address.StateOrProvidence, "TX");
+            Type(address.ZipCode, "78702");
+            OfficeScreens.Tap(detail.FindViewById(Resource.Id.ProceedButton));
+            return screen;
+        }
+
         /// <summary>The client actions of the type that the server took (waiting for the first).</summary>
         public JObject[] Posted(string type) => AppOnHost.Posted(Server, type);
 
