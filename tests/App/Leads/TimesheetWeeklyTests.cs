@@ -55,6 +55,17 @@ namespace PP.Mobile.Tests.App.Leads
         internal static BrateMexServer.Server ServerWith(EmployeeTimesheet timesheet) =>
             AppOnHost.StartServer(data => data["Users"][0]["Profile"]["Timesheet"] = JObject.FromObject(timesheet));
 
+        /// <summary>Signs in against the server and opens the week screen, its week refreshed.</summary>
+        static WeekScreen OpenWeek(AppOnHost app, BrateMexServer.Server server)
+        {
+            var login = app.SignIn(server.Url, "tech@example.com", "right-one");
+            AndroidHost.OnMainThread(() => login.StartActivity(new Intent(login, typeof(WeekScreen))));
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is WeekScreen));
+            var screen = (WeekScreen)AndroidHost.TopActivity;
+            AndroidHost.OnMainThread(screen.Week.Refresh);
+            return screen;
+        }
+
         [Fact]
         public void TheWeekShowsItsDaysTotalsAndUnapprovedCountAndApprovingItOpensTheSignatureForTheWeek()
         {
@@ -71,12 +82,7 @@ namespace PP.Mobile.Tests.App.Leads
                 Approvals = { new EmployeeTimesheetApproval { Date = new DateTime(2026, 12, 7) } },
             });
             using var app = new AppOnHost();
-            var login = app.SignIn(server.Url, "tech@example.com", "right-one");
-            AndroidHost.OnMainThread(() => login.StartActivity(new Intent(login, typeof(WeekScreen))));
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is WeekScreen));
-            var screen = (WeekScreen)AndroidHost.TopActivity;
-
-            AndroidHost.OnMainThread(screen.Week.Refresh);
+            var screen = OpenWeek(app, server);
             var days = screen.FindViewById<RecyclerView>(Resource.Id.id_entryList);
             Assert.True(AndroidHost.PumpUntil(() => days.ChildCount == 2));
 
@@ -104,12 +110,7 @@ namespace PP.Mobile.Tests.App.Leads
                 Approvals = { new EmployeeTimesheetApproval { Date = new DateTime(2026, 12, 7) }, new EmployeeTimesheetApproval { Date = new DateTime(2026, 12, 9, 15, 0, 0) } },
             });
             using var app = new AppOnHost();
-            var login = app.SignIn(server.Url, "tech@example.com", "right-one");
-            AndroidHost.OnMainThread(() => login.StartActivity(new Intent(login, typeof(WeekScreen))));
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is WeekScreen));
-            var screen = (WeekScreen)AndroidHost.TopActivity;
-
-            AndroidHost.OnMainThread(screen.Week.Refresh);
+            var screen = OpenWeek(app, server);
 
             Assert.Equal(AppStrings.approvedTimesheet, screen.FindViewById<TextView>(Resource.Id.id_timesheetStatusLabel).Text);
             Assert.Equal(Android.Views.ViewStates.Gone, screen.FindViewById(Resource.Id.id_approveButton).Visibility);
@@ -122,11 +123,7 @@ namespace PP.Mobile.Tests.App.Leads
             try
             {
                 using var app = new AppOnHost();
-                var login = app.SignIn(server.Url, "tech@example.com", "right-one");
-                AndroidHost.OnMainThread(() => login.StartActivity(new Intent(login, typeof(WeekScreen))));
-                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is WeekScreen));
-                var screen = (WeekScreen)AndroidHost.TopActivity;
-                AndroidHost.OnMainThread(screen.Week.Refresh);
+                var screen = OpenWeek(app, server);
                 var status = screen.FindViewById<TextView>(Resource.Id.id_timesheetStatusLabel);
                 Assert.True(AndroidHost.PumpUntil(() => status.Text == $"2 {AppStrings.unapprovedTimesheets}"));
 
@@ -137,9 +134,7 @@ namespace PP.Mobile.Tests.App.Leads
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is SignaturePad));
                 var pad = (SignaturePad)AndroidHost.TopActivity;
                 AndroidHost.Touch(pad.FindViewById<global::Mobile.Core.Common.Droid.Services.SignaturePad.SignatureViews.SignaturePadView>(Resource.Id.signature), (1, 1), (8, 3));
-                var menu = new Menu();
-                AndroidHost.OnMainThread(() => pad.OnCreateOptionsMenu(menu));
-                AndroidHost.OnMainThread(() => pad.OnOptionsItemSelected(menu.FindItem(Resource.Id.action_save)));
+                AndroidHost.SelectMenuItem(Resource.Id.action_save);
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == screen));
 
                 AndroidHost.OnMainThread(screen.Week.Refresh);
