@@ -34,7 +34,7 @@ namespace PP.Mobile.Tests.Reports
         }
 
         [Fact]
-        public async Task InspectionReportGivesEachMaterialApplication()
+        public async Task InspectionReportWithPricesGivesEachMaterialApplicationAndListsTheOrdersLinesAndTotalsAfterTheConditionsMaterialsAndPestsFound()
         {
             using var store = new ReportStore();
 
@@ -45,15 +45,6 @@ namespace PP.Mobile.Tests.Reports
             Assert.Contains("Areas applied: Kitchen", text);
             Assert.Contains("Rodent Block 0.0050% 4.0000 blocks", text);
             Assert.Contains("Areas applied: Kitchen -> Device 7", text);
-        }
-
-        [Fact]
-        public async Task InspectionReportWithPricesListsTheOrdersLinesAndTotalsAfterTheConditionsMaterialsAndPestsFound()
-        {
-            using var store = new ReportStore();
-
-            var text = ReportStore.Text(await new InspectionReport().CreateAsync(2001, "Detail With Prices"));
-
             Assert.Contains("Condition: Gap under door", text);
             Assert.Contains("German cockroach Kitchen Sighted 2 German cockroach Kitchen -> Device 7 Captured 3", text);
             Assert.Contains("Monthly service 1.0 $120.00 $120.00 Subtotal: $120.00 Tax: $7.80 Total: $127.80", text);
