@@ -8,8 +8,6 @@ using PP.Mobile.Common;
 using PP.Mobile.Common.Resources;
 using PP.Mobile.Droid;
 using PP.Mobile.Tests.App.Office;
-using PP.Mobile.Tests.DataCore;
-using BrateMexServer;
 using Newtonsoft.Json.Linq;
 using StandIn;
 using TinyIoC;
@@ -93,9 +91,7 @@ namespace PP.Mobile.Tests.App
         [Fact]
         public void ASignInWhoseDocumentsCantBeHadKeepsNoSession()
         {
-            var data = JObject.Parse(Backend.Data);
-            ((JObject)data["Documents"]).Remove("NoteDocument");
-            var server = Server.Start(data);
+            var server = AppOnHost.StartServer(data => ((JObject)data["Documents"]).Remove("NoteDocument"));
             try
             {
                 using var app = new AppOnHost();
@@ -114,14 +110,15 @@ namespace PP.Mobile.Tests.App
         [Fact]
         public void AUserOfTwoTenantsPicksOneAndIsSignedInToIt()
         {
-            var data = JObject.Parse(Backend.Data);
-            var north = data["Users"][0].DeepClone();
-            north["TenantId"] = "north";
-            north["TenantDescription"] = "North Branch";
-            north["Profile"]["Name"] = "Sam North";
-            north["Profile"]["EmployeeId"] = 12;
-            ((JArray)data["Users"]).Add(north);
-            var server = Server.Start(data);
+            var server = AppOnHost.StartServer(data =>
+            {
+                var north = data["Users"][0].DeepClone();
+                north["TenantId"] = "north";
+                north["TenantDescription"] = "North Branch";
+                north["Profile"]["Name"] = "Sam North";
+                north["Profile"]["EmployeeId"] = 12;
+                ((JArray)data["Users"]).Add(north);
+            });
             try
             {
                 using var app = new AppOnHost();

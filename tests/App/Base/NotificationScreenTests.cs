@@ -1,10 +1,8 @@
 using System.Linq;
 using Android.Content;
 using Android.Widget;
-using BrateMexServer;
 using Newtonsoft.Json.Linq;
 using PP.Mobile.Droid;
-using PP.Mobile.Tests.DataCore;
 using StandIn;
 using Xunit;
 using Resource = PP.Mobile.Droid.Resource;
@@ -18,12 +16,10 @@ namespace PP.Mobile.Tests.App.Base
         [Fact]
         public void APushNotificationOpensTheUsersNotificationsNewestFirst()
         {
-            var data = JObject.Parse(Backend.Data);
-            data["Notifications"] = JArray.Parse(@"[
+            var server = AppOnHost.StartServer(data => data["Notifications"] = JArray.Parse(@"[
                 { 'Id': 1, 'EmployeeId': 7, 'Content': 'Route changed', 'CreatedOn': '2026-12-07T09:00:00Z' },
                 { 'Id': 2, 'EmployeeId': 8, 'Content': 'Not yours', 'CreatedOn': '2026-12-08T09:00:00Z' },
-                { 'Id': 3, 'EmployeeId': 7, 'Content': 'Call the office', 'CreatedOn': '2026-12-08T10:30:00Z', 'IsRead': true } ]");
-            var server = Server.Start(data);
+                { 'Id': 3, 'EmployeeId': 7, 'Content': 'Call the office', 'CreatedOn': '2026-12-08T10:30:00Z', 'IsRead': true } ]"));
             try
             {
                 using var app = new AppOnHost();

@@ -59,9 +59,7 @@ namespace PP.Mobile.Tests.App.Reports
         [Fact]
         public void AFormOfTheOrderIsPrintedFromTheServersPdf()
         {
-            var data = Newtonsoft.Json.Linq.JObject.Parse(PP.Mobile.Tests.DataCore.Backend.Data);
-            data["Locations"][0]["Forms"] = Newtonsoft.Json.Linq.JArray.Parse("[ { 'MobileGuid': 'f-9', 'Name': 'Termite', 'OrderId': 2001, 'Data': '{ \"Wood\": \"Sound\" }' } ]");
-            var server = BrateMexServer.Server.Start(data);
+            var server = AppOnHost.StartServer(data => data["Locations"][0]["Forms"] = Newtonsoft.Json.Linq.JArray.Parse("[ { 'MobileGuid': 'f-9', 'Name': 'Termite', 'OrderId': 2001, 'Data': '{ \"Wood\": \"Sound\" }' } ]"));
             try
             {
                 using var app = new AppOnHost();
