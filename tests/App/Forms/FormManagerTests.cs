@@ -75,11 +75,14 @@ namespace PP.Mobile.Tests.App.Forms
             });
         });
 
+        /// <summary>The forms of location 300 (order 3001), the location stored as given, once the server's two forms are listed.</summary>
         static FormManagerList OpenList(Location location)
         {
             Store(300, location);
             Store(3001, new WorkOrder { WorkOrderId = 3001, LocationId = 300 });
-            return Open<FormManagerList>(new Intent(null, typeof(FormManagerList)).PutExtra(ExtraId.WORKORDER_ID, 3001).PutExtra(ExtraId.LOCATION_ID, 300));
+            var list = Open<FormManagerList>(new Intent(null, typeof(FormManagerList)).PutExtra(ExtraId.WORKORDER_ID, 3001).PutExtra(ExtraId.LOCATION_ID, 300));
+            Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.FormManagerFormsRV).Length == 2));
+            return list;
         }
 
         [Fact]
@@ -91,7 +94,6 @@ namespace PP.Mobile.Tests.App.Forms
                 using var app = new AppOnHost();
                 app.SignIn(server.Url, "tech@example.com", "right-one");
                 var list = OpenList(new Location { LocationId = 300 });
-                Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.FormManagerFormsRV).Length == 2));
                 Assert.Equal(new[] { "Termite Inspection", "Moisture" }, Rows(list, Resource.Id.FormManagerFormsRV));
                 Assert.Equal(new[] { "Web Agreement" }, Rows(list, Resource.Id.SalesCenterFormsRV));
 
@@ -131,7 +133,6 @@ namespace PP.Mobile.Tests.App.Forms
                     LocationId = 300, LocationCode = 77,
                     Documents = new List<LocationDocument> { new LocationDocument { Id = 61, MobileGuid = "d-61", Name = "Porch", FileName = "porch.png", FilePath = porch } },
                 });
-                Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.FormManagerFormsRV).Length == 2));
 
                 // A new form from the template.
                 AndroidHost.OnMainThread(() => list.FindViewById(Resource.Id.fab).PerformClick());
@@ -202,7 +203,6 @@ namespace PP.Mobile.Tests.App.Forms
                     Devices = new List<Device> { new Device { MobileGuid = "dev-1", Name = "Bait 1" } },
                     Sketches = new List<LocationSketch> { new LocationSketch { MobileGuid = "ls-1", Name = "Yard" } },
                 });
-                Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.FormManagerFormsRV).Length == 2));
                 TapRow(list, Resource.Id.FormManagerFormsRV, 0);
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is FormEditor));
                 var editor = (FormEditor)AndroidHost.TopActivity;
@@ -240,7 +240,6 @@ namespace PP.Mobile.Tests.App.Forms
                 using var app = new AppOnHost();
                 app.SignIn(server.Url, "tech@example.com", "right-one");
                 var list = OpenList(new Location { LocationId = 300 });
-                Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.FormManagerFormsRV).Length == 2));
 
                 TapRow(list, Resource.Id.FormManagerFormsRV, 0);
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is FormEditor));
