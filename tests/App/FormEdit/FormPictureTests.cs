@@ -31,10 +31,7 @@ namespace PP.Mobile.Tests.App.FormEdit
             });
             Store(3001, new WorkOrder { WorkOrderId = 3001, LocationId = 300 });
             var intent = new Intent(null, typeof(FormPictureList)).PutExtra(ExtraId.WORKORDER_ID, 3001).PutExtra(ExtraId.LOCATION_ID, 300).PutExtra(ExtraId.MOBILE_GUID, "f-1");
-            var from = AndroidHost.TopActivity;
-            AndroidHost.OnMainThread(() => from.StartActivity(intent));
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is FormPictureList));
-            var list = (FormPictureList)AndroidHost.TopActivity;
+            var list = Open<FormPictureList>(intent);
             Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.recyclerView).Length == 1));
             return list;
         }
@@ -83,10 +80,7 @@ namespace PP.Mobile.Tests.App.FormEdit
         public void APictureHeldOnlyOnTheServerIsDownloadedAndShown()
         {
             var file = new byte[] { 137, 80, 78, 71, 41 };
-            var data = JObject.Parse(PP.Mobile.Tests.DataCore.Backend.Data);
-            data["Users"][0]["Profile"]["AccessRights"] = new JObject();
-            data["LocationDocuments"] = JArray.FromObject(new[] { new { Id = 41, FileName = "porch.png", File = System.Convert.ToBase64String(file) } });
-            var server = BrateMexServer.Server.Start(data);
+            var server = AppOnHost.StartServer(data => data["LocationDocuments"] = JArray.FromObject(new[] { new { Id = 41, FileName = "porch.png", File = System.Convert.ToBase64String(file) } }));
             try
             {
                 using var app = new AppOnHost();

@@ -35,14 +35,6 @@ namespace PP.Mobile.Tests.App.FormEdit
         static Intent SketchesOf(System.Type screen) =>
             new Intent(null, screen).PutExtra(ExtraId.WORKORDER_ID, 3001).PutExtra(ExtraId.MOBILE_GUID, "f-1");
 
-        static T Open<T>(Intent intent) where T : Android.App.Activity
-        {
-            var from = AndroidHost.TopActivity;
-            AndroidHost.OnMainThread(() => from.StartActivity(intent));
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is T));
-            return (T)AndroidHost.TopActivity;
-        }
-
         [Fact]
         public void TheFormsSketchesAreListedByNameAndOneDeletedIsTakenOffTheFormAndSent()
         {
@@ -158,10 +150,7 @@ namespace PP.Mobile.Tests.App.FormEdit
         [Fact]
         public void ALocationSketchNotOnTheDeviceIsDownloadedKeptAndOpenedOnTheSketchPad()
         {
-            var data = JObject.Parse(PP.Mobile.Tests.DataCore.Backend.Data);
-            data["Users"][0]["Profile"]["AccessRights"] = new JObject();
-            ((JArray)data["Locations"]).Add(JObject.Parse("{ 'LocationId': 300, 'Sketches': [ { 'MobileGuid': 'ls-1', 'Name': 'Site plan', 'BackgroundType': 'Grid' } ] }"));
-            var server = BrateMexServer.Server.Start(data);
+            var server = AppOnHost.StartServer(data => ((JArray)data["Locations"]).Add(JObject.Parse("{ 'LocationId': 300, 'Sketches': [ { 'MobileGuid': 'ls-1', 'Name': 'Site plan', 'BackgroundType': 'Grid' } ] }")));
             try
             {
                 using var app = new AppOnHost();

@@ -5,7 +5,6 @@ using System.Linq;
 using Android.Content;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
-using EvviRaSdk;
 using Mobile.Models;
 using Newtonsoft.Json.Linq;
 using PdfSharp.Drawing;
@@ -58,10 +57,8 @@ namespace PP.Mobile.Tests.App.Forms
         }
 
         /// <summary>The server stand-in with the forms of location 300 (one a Sales Center form), the template 7 and two employees.</summary>
-        static BrateMexServer.Server StartServer()
+        static BrateMexServer.Server StartServer() => AppOnHost.StartServer(data =>
         {
-            var data = JObject.Parse(PP.Mobile.Tests.DataCore.Backend.Data);
-            data["Users"][0]["Profile"]["AccessRights"] = new JObject();
             data["FormManagerForms"] = JArray.FromObject(new object[]
             {
                 new { FormId = 501, MobileGuid = "6f1c2a52-0c0e-4b6e-9d0a-000000000501", FormName = "Termite Inspection", TemplateId = 7, LocationId = 300, WorkOrderId = 3001, FormStatus = 1,
@@ -76,17 +73,16 @@ namespace PP.Mobile.Tests.App.Forms
                 new { Id = 11, Name = "Ann Office", Email = "ann@example.com", RoleIds = new[] { 2 }, RoleList = new[] { "Office" } },
                 new { Id = 12, Name = "Bo Boss", Email = "bo@example.com", RoleIds = new[] { 3 }, RoleList = new[] { "Manager" } },
             });
-            return BrateMexServer.Server.Start(data);
-        }
+        });
 
+        /// <summary>The forms of location 300 (order 3001), the location stored as given, once the server's two forms are listed.</summary>
         static FormManagerList OpenList(Location location)
         {
             Store(300, location);
             Store(3001, new WorkOrder { WorkOrderId = 3001, LocationId = 300 });
-            var from = AndroidHost.TopActivity;
-            AndroidHost.OnMainThread(() => from.StartActivity(new Intent(null, typeof(FormManagerList)).PutExtra(ExtraId.WORKORDER_ID, 3001).PutExtra(ExtraId.LOCATION_ID, 300)));
-            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is FormManagerList));
-            return (FormManagerList)AndroidHost.TopActivity;
+            var list = Open<FormManagerList>(new Intent(null, typeof(FormManagerList)).PutExtra(ExtraId.WORKORDER_ID, 3001).PutExtra(ExtraId.LOCATION_ID, 300));
+            Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.FormManagerFormsRV).Length == 2));
+            return list;
         }
 
         [Fact]
@@ -98,7 +94,6 @@ namespace PP.Mobile.Tests.App.Forms
                 using var app = new AppOnHost();
                 app.SignIn(server.Url, "tech@example.com", "right-one");
                 var list = OpenList(new Location { LocationId = 300 });
-                Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.FormManagerFormsRV).Length == 2));
                 Assert.Equal(new[] { "Termite Inspection", "Moisture" }, Rows(list, Resource.Id.FormManagerFormsRV));
                 Assert.Equal(new[] { "Web Agreement" }, Rows(list, Resource.Id.SalesCenterFormsRV));
 
@@ -126,7 +121,6 @@ namespace PP.Mobile.Tests.App.Forms
         [Fact]
         public void ANewFormWithALocationPictureIsSavedWithItAndSentToTheChosenRecipient()
         {
-            EvviRaSdkJava.Install();
             var server = StartServer();
             try
             {
@@ -139,7 +133,6 @@ namespace PP.Mobile.Tests.App.Forms
                     LocationId = 300, LocationCode = 77,
                     Documents = new List<LocationDocument> { new LocationDocument { Id = 61, MobileGuid = "d-61", Name = "Porch", FileName = "porch.png", FilePath = porch } },
                 });
-                Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.FormManagerFormsRV).Length == 2));
 
                 // A new form from the template.
                 AndroidHost.OnMainThread(() => list.FindViewById(Resource.Id.fab).PerformClick());
@@ -198,7 +191,6 @@ namespace PP.Mobile.Tests.App.Forms
         [Fact]
         public void ALocationSketchPickedForAFormsImageOpensOnTheSketchPadAndSavingItLeavesTheLocationsSketchAsItWas()
         {
-            EvviRaSdkJava.Install();
             var server = StartServer();
             try
             {
@@ -211,7 +203,6 @@ namespace PP.Mobile.Tests.App.Forms
                     Devices = new List<Device> { new Device { MobileGuid = "dev-1", Name = "Bait 1" } },
                     Sketches = new List<LocationSketch> { new LocationSketch { MobileGuid = "ls-1", Name = "Yard" } },
                 });
-                Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.FormManagerFormsRV).Length == 2));
                 TapRow(list, Resource.Id.FormManagerFormsRV, 0);
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is FormEditor));
                 var editor = (FormEditor)AndroidHost.TopActivity;
@@ -243,14 +234,12 @@ namespace PP.Mobile.Tests.App.Forms
         [Fact]
         public void AListedFormCompletedIsSavedCompletedAndItsFilledPdfGoesToTheCompletionScreen()
         {
-            EvviRaSdkJava.Install();
             var server = StartServer();
             try
             {
                 using var app = new AppOnHost();
                 app.SignIn(server.Url, "tech@example.com", "right-one");
                 var list = OpenList(new Location { LocationId = 300 });
-                Assert.True(AndroidHost.PumpUntil(() => Rows(list, Resource.Id.FormManagerFormsRV).Length == 2));
 
                 TapRow(list, Resource.Id.FormManagerFormsRV, 0);
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is FormEditor));

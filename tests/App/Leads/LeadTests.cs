@@ -23,10 +23,8 @@ namespace PP.Mobile.Tests.App.Leads
     public class LeadTests
     {
         /// <summary>The server stand-in holding lead-1 (Ann Lee of Corner Bakery, with the status, lines, notes and next appointment given) and the services.</summary>
-        static Server StartServer(string lines = "[]", string notes = "[]", string status = "Open", string nextEvent = "'2024-03-05T15:00:00Z'")
+        static Server StartServer(string lines = "[]", string notes = "[]", string status = "Open", string nextEvent = "'2024-03-05T15:00:00Z'") => AppOnHost.StartServer(data =>
         {
-            var data = JObject.Parse(PP.Mobile.Tests.DataCore.Backend.Data);
-            data["Users"][0]["Profile"]["AccessRights"] = new JObject();
             data["Documents"]["ServiceDocument"] = JObject.Parse(@"{
                 'ServiceClasses': [ { 'Id': 3, 'Description': 'Termite' } ],
                 'Services': [ { 'Id': 30, 'Code': 'TT', 'Description': 'Termite treatment', 'ClassId': 3, 'Price': 120 },
@@ -36,8 +34,7 @@ namespace PP.Mobile.Tests.App.Leads
                 'Address': {{ 'Street': '12 Main St', 'City': 'Springfield', 'State': 'IL', 'PostalCode': '62701' }},
                 'WonStatus': '{status}', 'StartDate': '2024-03-01T10:00:00Z', 'NextEventDate': {nextEvent},
                 'Lines': {lines}, 'Notes': {notes} }} ]");
-            return Server.Start(data);
-        }
+        });
 
         static void SignIn(AppOnHost app, Server server)
         {
@@ -53,13 +50,6 @@ namespace PP.Mobile.Tests.App.Leads
         }
 
         static string Text(Android.App.Activity screen, int id) => screen.FindViewById<TextView>(id).Text;
-
-        static JObject LastPosted(Server server, string type)
-        {
-            Assert.True(AndroidHost.PumpUntil(() => { lock (server.Posted) return server.Posted.Any(p => p.Type == type); }));
-            lock (server.Posted)
-                return server.Posted.Last(p => p.Type == type).Action;
-        }
 
         [Fact]
         public void ANewLeadWithAnEmptyRequiredFieldIsRefusedThenSavedWithNoCellPhoneAndQueued()
@@ -101,7 +91,7 @@ namespace PP.Mobile.Tests.App.Leads
                 Assert.Null(lastName.Error);
                 Tap(button);
 
-                var lead = (JObject)LastPosted(server, "LeadCreatedOrUpdated")["Lead"];
+                var lead = (JObject)AppOnHost.Posted(server, "LeadCreatedOrUpdated").Last()["Lead"];
                 Assert.True(AndroidHost.PumpUntil(() => edit.IsFinishing));
                 Assert.Equal(("Corner Bakery", "Ann", "Lee", "ann@example.com", "Wants a quote"),
                     ((string)lead["Company"], (string)lead["FirstName"], (string)lead["LastName"], (string)lead["Email"], (string)lead["Note"]));
@@ -141,7 +131,7 @@ namespace PP.Mobile.Tests.App.Leads
                 });
                 Tap(edit.FindViewById(Resource.Id.add_or_edit));
 
-                var lead = (JObject)LastPosted(server, "LeadCreatedOrUpdated")["Lead"];
+                var lead = (JObject)AppOnHost.Posted(server, "LeadCreatedOrUpdated").Last()["Lead"];
                 Assert.Equal(("lead-1", "orders@cornerbakery.example", "Open"), ((string)lead["MobileGuid"], (string)lead["Email"], (string)lead["WonStatus"]));
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == detail && Text(detail, Resource.Id.tvEmailAddress) == "orders@cornerbakery.example"));
                 Assert.Equal("(555) 987-6543", Text(detail, Resource.Id.tvMobilePhoneNumber));
@@ -212,7 +202,7 @@ namespace PP.Mobile.Tests.App.Leads
 
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == detail && Text(detail, Resource.Id.tvServicesList) == "TT " + 95m.ToString("c")));
                 Assert.Equal($"{AppStrings.services} (1)", Text(detail, Resource.Id.txtServices));
-                var line = LastPosted(server, "LeadCreatedOrUpdated")["Lead"]["Lines"].Single();
+                var line = AppOnHost.Posted(server, "LeadCreatedOrUpdated").Last()["Lead"]["Lines"].Single();
                 Assert.Equal((30, 95m), ((int)line["ServiceId"], (decimal)line["Price"]));
             }
             finally
@@ -231,7 +221,7 @@ namespace PP.Mobile.Tests.App.Leads
                 SignIn(app, server);
                 var detail = OpenLead(app);
                 var spinner = detail.FindViewById<Spinner>(Resource.Id.LeadStatusSpinner);
-                Assert.Equal("Open", (string)LastPosted(server, "LeadCreatedOrUpdated")["Lead"]["WonStatus"]);
+                Assert.Equal("Open", (string)AppOnHost.Posted(server, "LeadCreatedOrUpdated").Last()["Lead"]["WonStatus"]);
                 Assert.Equal("Open", (string)spinner.SelectedItem);
                 Assert.DoesNotContain(Enumerable.Range(0, spinner.Adapter.Count), i => (string)spinner.Adapter.GetItem(i) == "New");
                 Assert.True(detail.FindViewById(Resource.Id.rlListSchedule).Enabled);
@@ -239,7 +229,7 @@ namespace PP.Mobile.Tests.App.Leads
                 AndroidHost.OnMainThread(() => spinner.SetSelection(2));
 
                 Assert.True(AndroidHost.PumpUntil(() => !detail.FindViewById(Resource.Id.rlListSchedule).Enabled));
-                Assert.Equal("Won", (string)LastPosted(server, "LeadCreatedOrUpdated")["Lead"]["WonStatus"]);
+                Assert.Equal("Won", (string)AppOnHost.Posted(server, "LeadCreatedOrUpdated").Last()["Lead"]["WonStatus"]);
                 Assert.Equal("Won", TinyIoCContainer.Current.Resolve<LeadManager>().GetLeadAysnc("lead-1").Result.WonStatus);
             }
             finally
@@ -282,7 +272,7 @@ namespace PP.Mobile.Tests.App.Leads
                 AndroidHost.SelectMenuItem(Resource.Id.action_save);
 
                 var next = new DateTime(2031, 5, 9, 14, 35, 0, DateTimeKind.Local).ToUniversalTime();
-                Assert.Equal(next, ((DateTime)LastPosted(server, "LeadCreatedOrUpdated")["Lead"]["NextEventDate"]).ToUniversalTime());
+                Assert.Equal(next, ((DateTime)AppOnHost.Posted(server, "LeadCreatedOrUpdated").Last()["Lead"]["NextEventDate"]).ToUniversalTime());
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == detail && Text(detail, Resource.Id.tvScheduleText).Contains(next.ToLocalTime().ToShortTimeString())));
             }
             finally

@@ -30,15 +30,16 @@ namespace PP.Mobile.Tests.App.Payments
 
         public PaymentScreens(Action<JObject> data = null)
         {
-            var json = JObject.Parse(Backend.Data);
-            json["Users"][0]["Profile"]["AccessRights"] = JObject.Parse("{ 'ShowPrices': true, 'TakeCreditCardPayments': true }");
-            json["WorkOrders"][0]["Number"] = "SO-2001";
-            json["WorkOrders"][0]["IsPrimaryTech"] = true;
-            json["WorkOrders"][0]["Billable"] = true;
-            json["WorkOrders"][0]["Lines"] = JArray.Parse("[ { 'Description': 'Monthly service', 'Quantity': 1, 'UnitPrice': 120.00 } ]");
-            json["Locations"][0]["Balance"] = 40.00m;
-            data?.Invoke(json);
-            Server = Server.Start(json);
+            Server = AppOnHost.StartServer(json =>
+            {
+                json["Users"][0]["Profile"]["AccessRights"] = JObject.Parse("{ 'ShowPrices': true, 'TakeCreditCardPayments': true }");
+                json["WorkOrders"][0]["Number"] = "SO-2001";
+                json["WorkOrders"][0]["IsPrimaryTech"] = true;
+                json["WorkOrders"][0]["Billable"] = true;
+                json["WorkOrders"][0]["Lines"] = JArray.Parse("[ { 'Description': 'Monthly service', 'Quantity': 1, 'UnitPrice': 120.00 } ]");
+                json["Locations"][0]["Balance"] = 40.00m;
+                data?.Invoke(json);
+            });
             Gateways = Gateways.Start();
             Environment.SetEnvironmentVariable(Configuration.PaymentGatewaysSetting, Gateways.Url);
             App = new AppOnHost();
@@ -54,18 +55,25 @@ namespace PP.Mobile.Tests.App.Payments
             return screen;
         }
 
-        /// <summary>The client actions of the type that the server took (waiting for the first).</summary>
-        public JObject[] Posted(string type)
+        /// <summary>The payment screen of order 2001 after Add card, then Proceed on the card detail screen with the bill-to's address.</summary>
+        public PaymentActivity AddCard()
         {
-            JObject[] Taken()
-            {
-                lock (Server.Posted)
-                    return Server.Posted.Where(p => p.Type == type).Select(p => p.Action).ToArray();
-            }
-
-            AndroidHost.PumpUntil(() => Taken().Length > 0);
-            return Taken();
+            var screen = OpenPayment();
+            OfficeScreens.Tap(screen.FindViewById(Resource.Id.CreditOrBank));
+            OfficeScreens.Tap(screen.FindViewById(Resource.Id.AddCard));
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is CreditCardDetail));
+            var detail = AndroidHost.TopActivity;
+            var address = detail.FindViewById<global::Mobile.Core.Common.Droid.Views.AddressControl>(Resource.Id.Address);
+            Type(address.Street, "12 Baker Street");
+            Type(address.City, "Austin");
+            Type(address.StateOrProvidence, "TX");
+            Type(address.ZipCode, "78702");
+            OfficeScreens.Tap(detail.FindViewById(Resource.Id.ProceedButton));
+            return screen;
         }
+
+        /// <summary>The client actions of the type that the server took (waiting for the first).</summary>
+        public JObject[] Posted(string type) => AppOnHost.Posted(Server, type);
 
         public static void Type(View field, string text) => AndroidHost.OnMainThread(() => ((Android.Widget.TextView)field).Text = text);
 
