@@ -26,7 +26,7 @@ namespace EvviRaSdk
 
 		static EvviRaSdkJava ()
 		{
-			PdfSharp.Fonts.GlobalFontSettings.FontResolver ??= new FontFiles ();
+			PdfSharp.Fonts.GlobalFontSettings.FontResolver ??= new Xfinium.Pdf.Graphics.FontFiles ();
 			StandInJvm.Define ("com/evvira/document/PdfDocumentLoader", "openDocument", "(Landroid/content/Context;Landroid/net/Uri;)Lcom/evvira/document/PdfDocument;", OpenDocument);
 			StandInJvm.Define (Document, "getFormProvider", "()Lcom/evvira/forms/FormProvider;", c => StandInJvm.GetField (c.This, "provider"));
 			StandInJvm.Define (Provider, "getFormFields", "()Ljava/util/List;", c => StandInJvm.GetField (c.This, "fields"));
