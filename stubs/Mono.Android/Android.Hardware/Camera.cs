@@ -24,8 +24,9 @@ namespace Android.Hardware
 		{
 		}
 
-		/// <summary>The back camera.</summary>
-		public static Camera Open () => new Camera ();
+		/// <summary>The back camera; without the CAMERA permission the camera service refuses the app, as on Android.</summary>
+		public static Camera Open () => StandIn.AndroidHost.CheckPermission (Android.Manifest.Permission.Camera) == Android.Content.PM.Permission.Granted
+			? new Camera () : throw new Java.Lang.RuntimeException ("Fail to connect to camera service");
 
 		public Parameters GetParameters () => new Parameters ();
 

@@ -1,5 +1,6 @@
 // Part of the plain Android stand-in: android.location.LocationManager, the location service. The
-// device's position is the one the host's user or a test gives (LastKnown); none otherwise.
+// device's position is the one the host's user or a test gives (LastKnown); none otherwise. An app
+// without the location permission is refused, as on Android.
 using System;
 using Android.Runtime;
 
@@ -21,6 +22,8 @@ namespace Android.Locations
 		{
 		}
 
-		public Location GetLastKnownLocation (string provider) => LastKnown;
+		/// <summary>The last position; without ACCESS_FINE_LOCATION the service refuses the app, as on Android.</summary>
+		public Location GetLastKnownLocation (string provider) => StandIn.AndroidHost.CheckPermission (Android.Manifest.Permission.AccessFineLocation) == Android.Content.PM.Permission.Granted
+			? LastKnown : throw new Java.Lang.SecurityException ($"\"{provider}\" location provider requires ACCESS_FINE_LOCATION permission.");
 	}
 }
