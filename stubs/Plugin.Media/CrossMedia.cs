@@ -1,4 +1,4 @@
-// Stand-in for Plugin.Media (not served): the plugin's entry point. Its camera is the host's (StandIn.CameraScene): a photo is the picture of what is held before it, written as a JPEG file under the options' name; with nothing held the user took none (null). It takes no video.
+// Stand-in for Plugin.Media (not served): the plugin's entry point. Its camera is the host's (StandIn.CameraScene): a photo is the picture of what is held before it, written as a JPEG file under the options' name; with nothing held the user took none (null); an app without the camera permission gets MediaPermissionException. It takes no video.
 using System.IO;
 using System.Threading.Tasks;
 using Android.Graphics;
@@ -19,6 +19,8 @@ namespace Plugin.Media
             /// <summary>The picture, in the app's Pictures folder; null when the user backs out of the camera (nothing held before it).</summary>
             public Task<MediaFile> TakePhotoAsync(StoreCameraMediaOptions options)
             {
+                if (AndroidX.Core.Content.ContextCompat.CheckSelfPermission(Android.App.Application.Context, Android.Manifest.Permission.Camera) != Android.Content.PM.Permission.Granted)
+                    return Task.FromException<MediaFile>(new MediaPermissionException(Android.Manifest.Permission.Camera));
                 var picture = StandIn.CameraScene.TakePicture();
                 if (picture == null)
                     return Task.FromResult<MediaFile>(null);
