@@ -7,9 +7,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading.Tasks;
 using BrateMex.API.Models;
 using BrateMex.API.Responses;
 using Newtonsoft.Json;
@@ -17,14 +14,10 @@ using Newtonsoft.Json.Linq;
 
 namespace BrateMexServer
 {
-    public sealed partial class Server : IDisposable
+    public sealed partial class Server : LoopbackServer
     {
-        readonly HttpListener Listener = new HttpListener();
         readonly JObject Data;
         readonly Dictionary<string, JToken> Sessions = new Dictionary<string, JToken>();
-
-        /// <summary>The address to give the app, e.g. http://127.0.0.1:5080/.</summary>
-        public string Url { get; }
 
         /// <summary>The client actions taken, in the order they came: type name and body.</summary>
         public List<(string Type, JObject Action)> Posted { get; } = new List<(string, JObject)>();
@@ -32,19 +25,7 @@ namespace BrateMexServer
         Server(JObject data, int port)
         {
             Data = data;
-
-            if (port == 0)
-            {
-                var probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
-            }
-
-            Url = $"http://127.0.0.1:{port}/";
-            Listener.Prefixes.Add(Url);
-            Listener.Start();
-            _ = Task.Run(AcceptLoop);
+            Listen(port);
         }
 
         /// <summary>Starts serving the data file on the port, or on a free port when it is 0.</summary>
@@ -58,94 +39,33 @@ namespace BrateMexServer
             return new Server(data, port);
         }
 
-        public void Stop()
+        protected override object Answer(HttpListenerRequest request, string body)
         {
-            if (Listener.IsListening)
-                Listener.Stop();
-
-            Listener.Close();
-        }
-
-        public void Dispose() => Stop();
-
-        async Task AcceptLoop()
-        {
-            while (Listener.IsListening)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = await Listener.GetContextAsync();
-                }
-                catch (Exception) when (!Listener.IsListening)
-                {
-                    return;
-                }
-                catch (ObjectDisposedException)
-                {
-                    return;
-                }
-
-                _ = Task.Run(() => Handle(context));
-            }
-        }
-
-        void Handle(HttpListenerContext context)
-        {
-            var request = context.Request;
             var path = request.Url.AbsolutePath.Trim('/').Split('/');
-            string body;
-            using (var reader = new StreamReader(request.InputStream, Encoding.UTF8))
-                body = reader.ReadToEnd();
-
-            int status = 200;
-            object answer;
-            try
+            return (request.HttpMethod, path.Length, path.ElementAtOrDefault(1), path.ElementAtOrDefault(2)) switch
             {
-                answer = (request.HttpMethod, path.Length, path.ElementAtOrDefault(1), path.ElementAtOrDefault(2)) switch
-                {
-                    ("POST", 2, "login", _) => Login(JObject.Parse(body)),
-                    ("POST", 3, "login", "complete") => CompleteLogin(JsonConvert.DeserializeObject<CompleteLoginRequest>(body)),
-                    ("GET", 4, "download", "workorder") => DownloadWorkOrder(int.Parse(path[3])),
-                    ("GET", 4, "download", "location") => DownloadLocation(int.Parse(path[3])),
-                    ("GET", 4, "devices", _) when path[3] == "history" => DeviceHistory(path[2], DateTime.Parse(request.QueryString["since"], CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind)),
-                    ("GET", 3, "documents", _) => Data["Documents"]?[path[2]] ?? throw new KeyNotFoundException($"No document {path[2]}."),
-                    ("GET", 3, "appointments", "search") => SearchAppointments(request.QueryString["text"] ?? ""),
-                    ("GET", 3, "leads", _) => Lead(path[2]),
-                    ("GET", 2, "notifications", _) => Notifications(int.Parse(request.QueryString["employeeId"] ?? "")),
-                    ("GET", 2, "clientboundmessages", _) => ClientBoundMessages(int.Parse(request.QueryString["employeeId"] ?? ""), uint.Parse(request.QueryString["lastId"] ?? "0")),
-                    ("POST", 3, "clientactions", _) when path[2] == "WorkOrderCreated" => CreateOrder(JObject.Parse(body)),
-                    ("POST", 3, "clientactions", _) when path[2] == "AreaDeactivated" => DeactivateArea(JObject.Parse(body)),
-                    ("POST", 3, "clientactions", _) => Take(path[2], JObject.Parse(body)),
-                    ("GET", 4, "smarttraps", _) when path[3] == "activation" => SmartTrapActivation(path[2], int.Parse(request.QueryString["locationId"] ?? "")),
-                    ("POST", 3, "smarttraps", "events") => TakeSmartTrapCall("events", JObject.Parse(body)),
-                    ("POST", 4, "smarttraps", _) when path[3] == "deactivate" => TakeSmartTrapCall(path[2] + "/deactivate", JObject.Parse(body)),
-                    (_, >= 3, "formmanager", _) => FormManager(request.HttpMethod, path, request.QueryString, body),
-                    ("GET", 2, _, _) when path[0] == "documents" => LocationDocumentFile(int.Parse(path[1])),
-                    ("GET", 4, "forms", _) when path[3] == "pdf" => FormPdf(path[2]),
-                    ("GET", 5, "locations", _) when path[3] == "sketches" => LocationSketch(int.Parse(path[2]), path[4]),
-                    _ => throw new KeyNotFoundException($"No call {request.HttpMethod} {request.Url.AbsolutePath}.")
-                };
-            }
-            catch (KeyNotFoundException e)
-            {
-                (status, answer) = (404, new { Message = e.Message });
-            }
-            catch (UnauthorizedAccessException e)
-            {
-                (status, answer) = (401, new { Message = e.Message });
-            }
-            catch (Exception e) when (e is JsonException || e is FormatException)
-            {
-                (status, answer) = (400, new { Message = e.Message });
-            }
-
-            // A file (byte[]) goes as it is; anything else as JSON.
-            var bytes = answer as byte[] ?? Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(answer));
-            context.Response.StatusCode = status;
-            context.Response.ContentType = answer is byte[] ? "application/octet-stream" : "application/json";
-            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            context.Response.Close();
+                ("POST", 2, "login", _) => Login(JObject.Parse(body)),
+                ("POST", 3, "login", "complete") => CompleteLogin(JsonConvert.DeserializeObject<CompleteLoginRequest>(body)),
+                ("GET", 4, "download", "workorder") => DownloadWorkOrder(int.Parse(path[3])),
+                ("GET", 4, "download", "location") => DownloadLocation(int.Parse(path[3])),
+                ("GET", 4, "devices", _) when path[3] == "history" => DeviceHistory(path[2], DateTime.Parse(request.QueryString["since"], CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind)),
+                ("GET", 3, "documents", _) => Data["Documents"]?[path[2]] ?? throw new KeyNotFoundException($"No document {path[2]}."),
+                ("GET", 3, "appointments", "search") => SearchAppointments(request.QueryString["text"] ?? ""),
+                ("GET", 3, "leads", _) => Lead(path[2]),
+                ("GET", 2, "notifications", _) => Notifications(int.Parse(request.QueryString["employeeId"] ?? "")),
+                ("GET", 2, "clientboundmessages", _) => ClientBoundMessages(int.Parse(request.QueryString["employeeId"] ?? ""), uint.Parse(request.QueryString["lastId"] ?? "0")),
+                ("POST", 3, "clientactions", _) when path[2] == "WorkOrderCreated" => CreateOrder(JObject.Parse(body)),
+                ("POST", 3, "clientactions", _) when path[2] == "AreaDeactivated" => DeactivateArea(JObject.Parse(body)),
+                ("POST", 3, "clientactions", _) => Take(path[2], JObject.Parse(body)),
+                ("GET", 4, "smarttraps", _) when path[3] == "activation" => SmartTrapActivation(path[2], int.Parse(request.QueryString["locationId"] ?? "")),
+                ("POST", 3, "smarttraps", "events") => TakeSmartTrapCall("events", JObject.Parse(body)),
+                ("POST", 4, "smarttraps", _) when path[3] == "deactivate" => TakeSmartTrapCall(path[2] + "/deactivate", JObject.Parse(body)),
+                (_, >= 3, "formmanager", _) => FormManager(request.HttpMethod, path, request.QueryString, body),
+                ("GET", 2, _, _) when path[0] == "documents" => LocationDocumentFile(int.Parse(path[1])),
+                ("GET", 4, "forms", _) when path[3] == "pdf" => FormPdf(path[2]),
+                ("GET", 5, "locations", _) when path[3] == "sketches" => LocationSketch(int.Parse(path[2]), path[4]),
+                _ => throw new KeyNotFoundException($"No call {request.HttpMethod} {request.Url.AbsolutePath}.")
+            };
         }
 
         /// <summary>

@@ -5,12 +5,9 @@
 // on a token the gateways issued, and a payment only for an amount above zero.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading.Tasks;
+using BrateMexServer;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -24,17 +21,13 @@ namespace Payments
 	/// card storage's page) are not served: a test plays the page's user through PayOnPage and
 	/// StoreOnPage, which give what the page would post back to the app.
 	/// </summary>
-	public sealed class Gateways : IDisposable
+	public sealed class Gateways : LoopbackServer
 	{
-		readonly HttpListener listener = new HttpListener ();
 		readonly Dictionary<string, JObject> setups = new Dictionary<string, JObject> ();
 		readonly Dictionary<string, JObject> walletTransactions = new Dictionary<string, JObject> ();
 		readonly HashSet<string> sessions = new HashSet<string> ();
 		readonly HashSet<string> tokens = new HashSet<string> ();
 		int next;
-
-		/// <summary>The address to give the app (its PP_PAYMENT_GATEWAYS setting), e.g. http://127.0.0.1:5090/.</summary>
-		public string Url { get; }
 
 		/// <summary>Set by a test: the gateways approve; otherwise they decline.</summary>
 		public bool Approves { get; set; }
@@ -42,86 +35,34 @@ namespace Payments
 		/// <summary>What the gateways were asked, in order: the path and the body.</summary>
 		public List<(string Path, JObject Body)> Requests { get; } = new List<(string, JObject)> ();
 
-		Gateways (int port)
-		{
-			if (port == 0) {
-				var probe = new TcpListener (IPAddress.Loopback, 0);
-				probe.Start ();
-				port = ((IPEndPoint) probe.LocalEndpoint).Port;
-				probe.Stop ();
-			}
-			Url = $"http://127.0.0.1:{port}/";
-			listener.Prefixes.Add (Url);
-			listener.Start ();
-			_ = Task.Run (AcceptLoop);
-		}
+		Gateways (int port) => Listen (port);
 
-		/// <summary>Starts the gateways on the port, or on a free port when it is 0.</summary>
+		/// <summary>Starts the gateways on the port, or on a free port when it is 0 (Url: the address to give the app, its PP_PAYMENT_GATEWAYS setting).</summary>
 		public static Gateways Start (int port = 0) => new Gateways (port);
 
-		public void Dispose ()
+		protected override object Answer (HttpListenerRequest request, string text)
 		{
-			if (listener.IsListening)
-				listener.Stop ();
-			listener.Close ();
-		}
-
-		async Task AcceptLoop ()
-		{
-			while (listener.IsListening) {
-				HttpListenerContext context;
-				try {
-					context = await listener.GetContextAsync ();
-				} catch (Exception) when (!listener.IsListening) {
-					return;
-				} catch (ObjectDisposedException) {
-					return;
-				}
-				_ = Task.Run (() => Handle (context));
-			}
-		}
-
-		void Handle (HttpListenerContext context)
-		{
-			var request = context.Request;
 			var path = request.Url.AbsolutePath.Trim ('/');
 			var segments = path.Split ('/');
-			string text;
-			using (var reader = new StreamReader (request.InputStream, Encoding.UTF8))
-				text = reader.ReadToEnd ();
 			var body = text.Length == 0 ? new JObject () : JObject.Parse (text);
 			lock (Requests)
 				Requests.Add ((path, body));
 
-			int status = 200;
-			object answer;
-			try {
-				answer = (request.HttpMethod, path) switch {
-					("POST", "ftni/api/session") => Session (body),
-					("POST", "ftni/api/checks") => Check (body),
-					("POST", "ftni/api/ach/charges") => Charge (body),
-					("POST", "ftni/api/ach/accounts") => AchAccount (body),
-					("POST", "cardprocessing/api/charges") => Charge (body),
-					("POST", "cardprocessing/api/transactionsetup") => new { TransactionSetupId = Setup ("payment", body) },
-					("GET", _) when segments.Length == 4 && path.StartsWith ("cardprocessing/api/merchants/") => new { BranchId = int.Parse (segments [3]), MerchantId = "M" + segments [3] },
-					("GET", _) when segments.Length == 5 && segments [4] == "checkcredentials" => new { MerchantId = "M" + segments [3], UserName = "branch" + segments [3], Password = "check-" + segments [3] },
-					("POST", "cardstorage/api/storesetup") => new { SetupId = Setup ("store", body) },
-					("POST", "mobilewallet/api/transactions") => StartWalletTransaction (body),
-					("POST", _) when segments.Length == 5 && path.StartsWith ("mobilewallet/api/transactions/") && segments [4] == "complete" => CompleteWalletTransaction (segments [3], body),
-					("POST", "mobilewallet/api/authorize") => Authorize (body),
-					_ => throw new KeyNotFoundException ($"No call {request.HttpMethod} {request.Url.AbsolutePath}."),
-				};
-			} catch (KeyNotFoundException e) {
-				(status, answer) = (404, new { Message = e.Message });
-			} catch (Exception e) when (e is JsonException || e is FormatException) {
-				(status, answer) = (400, new { Message = e.Message });
-			}
-
-			var bytes = Encoding.UTF8.GetBytes (JsonConvert.SerializeObject (answer));
-			context.Response.StatusCode = status;
-			context.Response.ContentType = "application/json";
-			context.Response.OutputStream.Write (bytes, 0, bytes.Length);
-			context.Response.Close ();
+			return (request.HttpMethod, path) switch {
+				("POST", "ftni/api/session") => Session (body),
+				("POST", "ftni/api/checks") => Check (body),
+				("POST", "ftni/api/ach/charges") => Charge (body),
+				("POST", "ftni/api/ach/accounts") => AchAccount (body),
+				("POST", "cardprocessing/api/charges") => Charge (body),
+				("POST", "cardprocessing/api/transactionsetup") => new { TransactionSetupId = Setup ("payment", body) },
+				("GET", _) when segments.Length == 4 && path.StartsWith ("cardprocessing/api/merchants/") => new { BranchId = int.Parse (segments [3]), MerchantId = "M" + segments [3] },
+				("GET", _) when segments.Length == 5 && segments [4] == "checkcredentials" => new { MerchantId = "M" + segments [3], UserName = "branch" + segments [3], Password = "check-" + segments [3] },
+				("POST", "cardstorage/api/storesetup") => new { SetupId = Setup ("store", body) },
+				("POST", "mobilewallet/api/transactions") => StartWalletTransaction (body),
+				("POST", _) when segments.Length == 5 && path.StartsWith ("mobilewallet/api/transactions/") && segments [4] == "complete" => CompleteWalletTransaction (segments [3], body),
+				("POST", "mobilewallet/api/authorize") => Authorize (body),
+				_ => throw new KeyNotFoundException ($"No call {request.HttpMethod} {request.Url.AbsolutePath}."),
+			};
 		}
 
 		string NextId (string prefix)
