@@ -2,9 +2,13 @@
 // form's PDF) and the location sketches it fetches, from the data file and what was posted.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
-using System.Text;
 using Newtonsoft.Json.Linq;
+using PdfSharp;
+using PdfSharp.Drawing;
+using PdfSharp.Pdf;
+using Xfinium.Pdf.Graphics;
 
 namespace BrateMexServer
 {
@@ -48,40 +52,23 @@ namespace BrateMexServer
                 ?? throw new KeyNotFoundException($"No sketch {mobileGuid} at location {locationId}.");
         }
 
-        /// <summary>A one-page PDF with the lines in Helvetica, top to bottom.</summary>
+        /// <summary>A one-page Letter PDF with the lines in Helvetica, top to bottom, through PDFsharp.</summary>
         static byte[] Pdf(IEnumerable<string> lines)
         {
-            static string Escape(string text) => (text ?? "").Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)");
-
-            var content = new StringBuilder("BT /F1 11 Tf 14 TL 72 756 Td\n");
-            foreach (var line in lines)
-                content.Append('(').Append(Escape(line)).Append(") '\n");
-            content.Append("ET");
-
-            var objects = new[]
+            using var document = new PdfDocument();
+            var page = document.AddPage();
+            page.Size = PageSize.Letter;
+            using (var graphics = XGraphics.FromPdfPage(page))
             {
-                "<< /Type /Catalog /Pages 2 0 R >>",
-                "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
-                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 612 792] /Resources << /Font << /F1 4 0 R >> >> /Contents 5 0 R >>",
-                "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>",
-                $"<< /Length {Encoding.Latin1.GetByteCount(content.ToString())} >>\nstream\n{content}\nendstream",
-            };
-
-            var pdf = new StringBuilder("%PDF-1.4\n");
-            var offsets = new List<int>();
-            for (int i = 0; i < objects.Length; i++)
-            {
-                offsets.Add(pdf.Length);
-                pdf.Append($"{i + 1} 0 obj\n{objects[i]}\nendobj\n");
+                var font = FontFiles.Helvetica(11, XFontStyleEx.Regular);
+                double y = 72;
+                foreach (var line in lines)
+                    graphics.DrawString(line ?? "", font, XBrushes.Black, 72, y += 14);
             }
 
-            var xref = pdf.Length;
-            pdf.Append($"xref\n0 {objects.Length + 1}\n0000000000 65535 f \n");
-            foreach (var offset in offsets)
-                pdf.Append($"{offset:D10} 00000 n \n");
-            pdf.Append($"trailer\n<< /Size {objects.Length + 1} /Root 1 0 R >>\nstartxref\n{xref}\n%%EOF\n");
-
-            return Encoding.Latin1.GetBytes(pdf.ToString());
+            using var file = new MemoryStream();
+            document.Save(file);
+            return file.ToArray();
         }
     }
 }

@@ -1,8 +1,8 @@
 // Stand-in for Xfinium.Pdf (not served): PDFsharp's font resolver; the standard Helvetica faces are
 // drawn with Liberation Sans (Helvetica's metrics, so text takes the room the reports give it), the
 // fixed-width fonts that PDF forms name (Courier New, ...) with Liberation Mono, read by file path
-// from Debian's fonts-liberation package. The EvviRa SDK stand-in compiles this file too, as PDFsharp
-// takes one resolver for the process.
+// from Debian's fonts-liberation package. The EvviRa SDK and BrateMex server stand-ins compile this
+// file too, as PDFsharp takes one resolver for the process.
 using System.IO;
 using PdfSharp.Drawing;
 using PdfSharp.Fonts;
