@@ -44,8 +44,8 @@ namespace Android.App
 
 		public LayoutInflater LayoutInflater => LayoutInflater.From (this);
 
-		/// <summary>The view that has the focus: none, as no view takes input focus on the stand-in.</summary>
-		public virtual View CurrentFocus => null;
+		/// <summary>The view of the window that has the focus, or null.</summary>
+		public virtual View CurrentFocus => Window.DecorView.FindFocus ();
 
 		public virtual MenuInflater MenuInflater => new MenuInflater ();
 

@@ -102,11 +102,15 @@ namespace Android.Views
 		/// <summary>Raised when the view gains or loses the focus.</summary>
 		public event EventHandler<FocusChangeEventArgs> FocusChange;
 
-		/// <summary>The view takes the focus (a focusable one that has it not yet), as a tap in a field gives it.</summary>
+		/// <summary>The view takes the focus (a focusable one that has it not yet) from the one of its window that had it, as a tap in a field does.</summary>
 		public bool RequestFocus ()
 		{
 			if (!Focusable || IsFocused)
 				return IsFocused;
+			var root = this;
+			while (root.Parent != null)
+				root = root.Parent;
+			root.FindFocus ()?.ClearFocus ();
 			IsFocused = true;
 			FocusChange?.Invoke (this, new FocusChangeEventArgs (true));
 			return true;
@@ -149,11 +153,15 @@ namespace Android.Views
 
 		public virtual void SetBackgroundResource (int resid) => BackgroundResource = resid;
 
-		public View FindViewById (int id) => Find (id);
+		public View FindViewById (int id) => Find (v => v.Id == id);
 
-		public T FindViewById<T> (int id) where T : View => Find (id) as T;
+		public T FindViewById<T> (int id) where T : View => Find (v => v.Id == id) as T;
 
-		internal virtual View Find (int id) => Id == id ? this : null;
+		/// <summary>The view of this tree that has the focus, or null.</summary>
+		public View FindFocus () => Find (v => v.IsFocused);
+
+		/// <summary>This view, or the first of its tree that matches.</summary>
+		internal virtual View Find (Predicate<View> match) => match (this) ? this : null;
 
 		[Register ("android/view/View$OnTouchListener", DoNotGenerateAcw = true)]
 		public interface IOnTouchListener : IJavaObject

@@ -63,12 +63,12 @@ namespace Android.Views
 			public int Height { get; set; } = MatchParent;
 		}
 
-		internal override View Find (int id)
+		internal override View Find (Predicate<View> match)
 		{
-			if (Id == id)
+			if (match (this))
 				return this;
 			foreach (var child in children)
-				if (child.Find (id) is View found)
+				if (child.Find (match) is View found)
 					return found;
 			return null;
 		}
