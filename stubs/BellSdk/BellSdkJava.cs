@@ -2,13 +2,15 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Android.Bluetooth;
 using StandIn;
 
 namespace BellSdk
 {
 	/// <summary>
-	/// The SDK as a BLE scanner: startScan reports to the registered listener (onDeviceFound) the
-	/// traps within reach whose serial is in the filter (all when there is no filter); addDevice,
+	/// The SDK as a BLE scanner on the phone's Bluetooth (nothing in reach while it is off):
+	/// startScan reports to the registered listener (onDeviceFound) the traps within reach whose
+	/// serial is in the filter (all when there is no filter); addDevice,
 	/// removeDevice and downloadEvents answer through the listener with the device (onDeviceAdded,
 	/// onDeviceRemoved, onEventsDownloaded) or a BellError: ConnectionFailed when no trap within
 	/// reach has the device's serial, AuthorizationFailed when the key (one of the keys, for
@@ -73,6 +75,8 @@ namespace BellSdk
 
 		static object StartScan (JavaCall c)
 		{
+			if (!BluetoothAdapter.DefaultAdapter.StartDiscovery ())
+				return null;
 			var filter = StandInJvm.GetItems ((IntPtr) c.Args [0])?.Select (s => StandInJvm.GetString ((IntPtr) s)).ToList ();
 			Trap[] found;
 			lock (gate)
@@ -128,7 +132,7 @@ namespace BellSdk
 			var device = (IntPtr) c.Args [0];
 			Trap trap = null;
 			lock (gate)
-				if (device != IntPtr.Zero && devices.TryGetValue (device, out var given))
+				if (device != IntPtr.Zero && devices.TryGetValue (device, out var given) && BluetoothAdapter.DefaultAdapter.IsEnabled)
 					trap = reach.FirstOrDefault (t => string.Equals (t.Serial, given.Serial, StringComparison.OrdinalIgnoreCase));
 			reached = trap;
 			if (trap == null)

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
+using Android.Bluetooth;
 using Com.Calranix.Api.Shared;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -14,8 +15,8 @@ using StandIn;
 namespace Payments
 {
 	/// <summary>
-	/// The SDK with the readers given to Around: getPairedDevices lists those paired with the
-	/// phone; searchDevices reports those within reach to the events delegate
+	/// The SDK with the readers given to Around, reached over the phone's Bluetooth (none while it
+	/// is off): getPairedDevices lists those paired with the phone; searchDevices reports those within reach to the events delegate
 	/// (deviceDiscoveryFinished); connect pairs one within reach (connectionStatusChanged), which
 	/// stays paired from then on, as Android keeps a bond, and disconnect lets it go. A sale (or a card stored) on the connected reader reads its card for
 	/// the amount asked (currentTransactionStatus: waiting for the card, then for the host), sends
@@ -111,7 +112,8 @@ namespace Payments
 
 		static object SearchDevices (JavaCall c)
 		{
-			var found = List (r => r.InReach);
+			bool searching = BluetoothAdapter.DefaultAdapter.StartDiscovery ();
+			var found = List (r => searching && r.InReach);
 			Answer (c.This, "deviceDiscoveryFinished", "(Ljava/util/List;)V", found);
 			return null;
 		}
@@ -120,7 +122,7 @@ namespace Payments
 		{
 			var device = (IntPtr) c.Args [0];
 			var reader = ReaderOf (device);
-			if (reader == null || !reader.InReach)
+			if (reader == null || !reader.InReach || !BluetoothAdapter.DefaultAdapter.IsEnabled)
 				return false;
 			lock (gate) {
 				connected = device;

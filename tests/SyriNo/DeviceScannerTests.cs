@@ -65,6 +65,8 @@ namespace PP.Mobile.Tests.SyriNo
 		static List<BeaconData> Scan (IDeviceScanner scanner, params string[] serials)
 		{
 			var found = new List<BeaconData> ();
+			// The phone lets the app scan, as the wizard asks before it does.
+			StandIn.AndroidHost.GrantedPermissions.Add (Android.Manifest.Permission.BluetoothScan);
 			scanner.StartScan (found.Add, new List<string> (serials));
 			scanner.StopScan ();
 			return found;
