@@ -27,6 +27,9 @@ namespace PP.Mobile.Droid
         {
             FilePath = TinyIoCContainer.Current.Resolve<IPathUtility>().GetAbsolutePath(DocumentPaths.VoiceNotes, fileName);
             Recorder = new MediaRecorder();
+            Recorder.SetAudioSource(AudioSource.Mic);
+            Recorder.SetOutputFormat(OutputFormat.Mpeg4);
+            Recorder.SetAudioEncoder(AudioEncoder.Aac);
             Recorder.SetOutputFile(FilePath);
             Recorder.Prepare();
             Recorder.Start();

@@ -130,6 +130,37 @@ namespace PP.Mobile.Tests.App.Attachments
         }
 
         [Fact]
+        public void AVoiceNoteRecordedForTheOrderIsUploadedUnderItsName()
+        {
+            var server = AppOnHost.StartServer();
+            try
+            {
+                using var app = new AppOnHost();
+                app.SignIn(server.Url, "tech@example.com", "right-one");
+                var screen = OpenOrder();
+
+                AndroidHost.OnMainThread(() => screen.FindViewById(Resource.Id.navigationHostFragment).FindViewById(Resource.Id.textPrompt).PerformClick());
+                AndroidHost.OnMainThread(() => AndroidHost.Dialogs.Last().ClickItem(2));
+                Assert.True(AndroidHost.PumpUntil(() => AndroidHost.Dialogs.LastOrDefault()?.Title == AppStrings.takeVoice));
+                var dialog = AndroidHost.Dialogs.Last();
+                AndroidHost.OnMainThread(() =>
+                {
+                    dialog.FindViewById<Button>(Resource.Id.voice_record).PerformClick();
+                    dialog.FindViewById<Button>(Resource.Id.voice_record).PerformClick();
+                    dialog.FindViewById<EditText>(Resource.Id.voice_name).Text = "Memo";
+                    dialog.GetButton((int)DialogButtonType.Positive).PerformClick();
+                });
+
+                Assert.True(AndroidHost.PumpUntil(() => server.Posted.Any(p => p.Type == "LocationDocumentCreatedOrUpdated")));
+                Assert.Matches(@"^Memo_\d{14}\.m4a$", (string)server.Posted.Last(p => p.Type == "LocationDocumentCreatedOrUpdated").Action["Document"]["FileName"]);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
         public void MarkingAnOrdersDocumentCustomerFacingSendsItWithTheReportAndKeepsIt()
         {
             var server = AppOnHost.StartServer();
