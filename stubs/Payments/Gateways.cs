@@ -102,7 +102,7 @@ namespace Payments
 			if (!known)
 				return new { Success = false, FTNIError = new { Description = "No session", Message = "The check was sent outside a session." } };
 			if (!Approves || !((decimal?) body ["Amount"] > 0))
-				return new { Success = false, FTNIError = new { Description = "Declined", Message = $"The check {(string) body ["CheckNumber"]} for {(decimal) body ["Amount"]:0.00} was declined." } };
+				return new { Success = false, FTNIError = new { Description = "Declined", Message = $"The check {(string) body ["CheckNumber"]} for {(decimal?) body ["Amount"]:0.00} was declined." } };
 			return new { Success = true, TransactionId = NextId ("C") };
 		}
 
