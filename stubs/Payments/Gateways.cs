@@ -5,8 +5,8 @@
 // on a token the gateways issued, and a payment only for an amount above zero.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Net;
+using System.Web;
 using BrateMexServer;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -128,12 +128,12 @@ namespace Payments
 			return id;
 		}
 
-		JObject SetupOf (string pageUrl, string key)
+		/// <summary>The id that the page's address gives under the key, and the setup kept under it.</summary>
+		(string Id, JObject Setup) SetupOf (string pageUrl, string key)
 		{
-			var query = new Uri (pageUrl).Query.TrimStart ('?').Split ('&').Select (p => p.Split ('=', 2)).Where (p => p.Length == 2)
-				.ToDictionary (p => Uri.UnescapeDataString (p [0]), p => Uri.UnescapeDataString (p [1]));
+			var id = HttpUtility.ParseQueryString (new Uri (pageUrl).Query) [key] ?? "";
 			lock (setups)
-				return query.TryGetValue (key, out var id) && setups.TryGetValue (id, out var setup) ? setup : throw new KeyNotFoundException ($"No page {pageUrl}.");
+				return setups.TryGetValue (id, out var setup) ? (id, setup) : throw new KeyNotFoundException ($"No page {pageUrl}.");
 		}
 
 		/// <summary>
@@ -142,10 +142,10 @@ namespace Payments
 		/// </summary>
 		public (string ReturnUrl, string PostBack) PayOnPage (string pageUrl, string cardNumber)
 		{
-			var setup = SetupOf (pageUrl, "TransactionSetupId");
+			var (id, setup) = SetupOf (pageUrl, "TransactionSetupId");
 			var amount = (decimal) setup ["Amount"];
 			var lastFour = cardNumber.Substring (cardNumber.Length - 4);
-			var returnUrl = new Uri (new Uri (pageUrl), "return").ToString () + $"?TransactionSetupId={Uri.EscapeDataString (new Uri (pageUrl).Query.Split ('=').Last ())}&HostedPaymentStatus=Complete";
+			var returnUrl = new Uri (new Uri (pageUrl), "return").ToString () + $"?TransactionSetupId={Uri.EscapeDataString (id)}&HostedPaymentStatus=Complete";
 			lock (Requests)
 				Requests.Add (("cardprocessing/hosted/payment", new JObject { ["Setup"] = setup, ["CardNumber"] = cardNumber }));
 
@@ -163,7 +163,7 @@ namespace Payments
 		/// <summary>The card storage page's user stores the card: what the page posts back to the app (the card stored, or its error).</summary>
 		public string StoreOnPage (string pageUrl, string cardNumber)
 		{
-			var setup = SetupOf (pageUrl, "SetupId");
+			var setup = SetupOf (pageUrl, "SetupId").Setup;
 			lock (Requests)
 				Requests.Add (("cardstorage/hosted/store", new JObject { ["Setup"] = setup, ["CardNumber"] = cardNumber }));
 
