@@ -99,7 +99,7 @@ namespace PP.Mobile.Droid
         public void Refresh()
         {
 	        var activity = ParentActivity.WorkOrder.SentriconDeviceActivities.FirstOrDefault(da => da.DeviceGuid == ParentActivity.Device.MobileGuid);
-	        var baitType = ParentActivity.SentriconDocument.BaitTypes.FirstOrDefault(bt => bt.BaitTypeId == ParentActivity.Device.SentriconBaitType);
+	        var baitType = ParentActivity.SentriconDocument.BaitTypes.FirstOrDefault(bt => bt.BaitTypeId == (activity?.BaitConsumableId ?? ParentActivity.Device.SentriconBaitType));
 	        
             Activity.RunOnUiThread(() =>
             {
@@ -107,7 +107,7 @@ namespace PP.Mobile.Droid
                 ToggleBaitAction(activity?.BaitAction);
                 BaitBarcodeText.Text = activity?.NewBaitBarcode;
                 BaitTypeSpinner.SetSelectedItem(baitType);
-                BaitRemainingSpinner.SetSelectedItem(ParentActivity.Device.SentriconBaitRemainingText ?? string.Empty);
+                BaitRemainingSpinner.SetSelectedItem((activity == null ? ParentActivity.Device.SentriconBaitRemainingText : activity.BaitRemainingText) ?? string.Empty);
                 RefreshBaitRemaining();   
             });
         }
