@@ -104,6 +104,26 @@ namespace PP.Mobile.Tests.App.Inspection
         }
 
         [Fact]
+        public void AReopenedStationShowsTheBaitTypeAndRemainingThatWereSaved()
+        {
+            using var visit = Visit();
+            var screen = OpenStation(visit, "station-9");
+            ShowTab(screen, 1);
+            Tap(screen, Resource.Id.Bait_ReplacedButton);
+            AndroidHost.OnMainThread(() => screen.FindViewById<EditText>(Resource.Id.BaitBarcodeText).Text = "hd654321");
+            AndroidHost.SelectMenuItem(Resource.Id.save_menu);
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is Activities));
+
+            var reopened = OpenStation(visit, "station-9");
+            ShowTab(reopened, 1);
+            AndroidHost.Pump();
+
+            Assert.Equal("Heavy-duty bait", reopened.FindViewById<Spinner>(Resource.Id.BaitTypeSpinner).SelectedItem.ToString());
+            Assert.Equal("Full", reopened.FindViewById<Spinner>(Resource.Id.BaitRemainingSpinner).SelectedItem.ToString());
+            Assert.Null(reopened.FindViewById<EditText>(Resource.Id.BaitBarcodeText).Error);
+        }
+
+        [Fact]
         public void AScannedBarcodeOfAnotherStationSavesThisOneAndOpensThatStationAsScanned()
         {
             using var visit = Visit();
