@@ -1,4 +1,6 @@
 using System.Threading.Tasks;
+using Android.App;
+using Android.Content.PM;
 using Android.OS;
 
 namespace PP.Mobile.Droid
@@ -8,6 +10,7 @@ namespace PP.Mobile.Droid
     /// printing and e-mailing, which ask it to validate the order before a report is printed or
     /// e-mailed. Validate passes every order.
     /// </summary>
+    [Activity(ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
     public class CompleteOrder : AndroidX.AppCompat.App.AppCompatActivity
     {
         protected override void OnCreate(Bundle savedInstanceState)
