@@ -19,7 +19,7 @@ namespace PP.Mobile.Tests.App.Reports
     public class EmailReportTests
     {
         [Fact]
-        public void EmailingTheReportQueuesItForTheAddressesChosen()
+        public void CompleteOrdersSendItemQueuesTheReportForTheAddressesChosen()
         {
             using var app = new AppOnHost();
             using var store = new ReportStore();
@@ -28,25 +28,22 @@ namespace PP.Mobile.Tests.App.Reports
             location.Contacts.Add(new Contact { Email = "owner@example.com" });
             store.Save(location);
             var login = app.WaitForLogin();
-            var intent = new Intent(login, typeof(ProgressCircleFragmentTests.FrameActivity));
+            var intent = new Intent(login, typeof(CompleteOrder));
             intent.PutExtra(ExtraId.WORKORDER_ID, 2001);
             AndroidHost.OnMainThread(() => login.StartActivity(intent));
-            AndroidHost.PumpUntil(() => AndroidHost.TopActivity is ProgressCircleFragmentTests.FrameActivity);
-            var host = (ProgressCircleFragmentTests.FrameActivity)AndroidHost.TopActivity;
-            var fragment = new EmailReportFragment();
-            AndroidHost.OnMainThread(() => host.SupportFragmentManager.BeginTransaction().Add(ProgressCircleFragmentTests.FrameActivity.Frame, fragment).Commit());
+            AndroidHost.PumpUntil(() => AndroidHost.TopActivity is CompleteOrder);
+            var host = (CompleteOrder)AndroidHost.TopActivity;
 
             var rows = OfficeScreens.Rows(host, Resource.Id.emailRecipientsList);
             CheckBox Box(string email) => rows.Single(r => r.FindViewById<TextView>(Resource.Id.lookup_title).Text == email).FindViewById<CheckBox>(Resource.Id.lookup_checkbox);
             Assert.True(Box("bakery@example.com").Checked);
             OfficeScreens.Tap(Box("bakery@example.com"));
             OfficeScreens.Tap(Box("owner@example.com"));
-            System.Threading.Tasks.Task<bool> sent = null;
-            AndroidHost.OnMainThread(() => sent = fragment.SendReportEmail());
-            AndroidHost.PumpUntil(() => sent.IsCompleted);
+            AndroidHost.SelectMenuItem(Resource.Id.menu_send);
+            var client = TinyIoCContainer.Current.Resolve<PersistentClient>();
+            AndroidHost.PumpUntil(() => client.PendingMessages.Any(m => m.Url.EndsWith("/EmailReport")));
 
-            Assert.True(sent.Result);
-            var message = TinyIoCContainer.Current.Resolve<PersistentClient>().PendingMessages.Single(m => m.Url.EndsWith("/EmailReport"));
+            var message = client.PendingMessages.Single(m => m.Url.EndsWith("/EmailReport"));
             var body = JObject.Parse(message.Body);
             Assert.Equal(2001, (int)body["OrderId"]);
             Assert.Equal(new[] { "owner@example.com" }, body["Emails"].Select(e => (string)e));
