@@ -47,6 +47,7 @@ namespace PP.Mobile.Tests.App.Inspection
 
             var note = visit.Posted("NoteCreatedOrUpdated").Single();
             Assert.Equal(("Baited the loft.", 2001), ((string)note["Note"]["Content"], (int)note["Note"]["OrderId"]));
+            Assert.NotEqual(default, (System.DateTime)note["Note"]["Date"]);
             Assert.True(AndroidHost.PumpUntil(() => screen.IsFinishing));
             var reopened = visit.Open<CommentWorkOrder>(i => i.PutExtra(ExtraId.WORKORDER_ID, 2001),
                 s => s != screen && s.FindViewById<EditText>(Resource.Id.commentText).Text != "");

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using BrateMex.API.Models;
 using Mobile.Core.DL;
@@ -23,6 +24,7 @@ namespace PP.Mobile.Common
         /// <summary>Puts the comment on its stored order (the note's OrderId) and queues NoteCreatedOrUpdated.</summary>
         public async Task UpsertTechCommentAsync(Note techComment)
         {
+            techComment.Date = DateTime.UtcNow;
             await Task.Run(() =>
             {
                 var order = Db.Get<WorkOrder>(techComment.OrderId);
