@@ -42,7 +42,7 @@ namespace Mobile.Models
         {
             get
             {
-                techComment ??= new Note { MobileGuid = Guid.NewGuid().ToString() };
+                techComment ??= new Note { MobileGuid = Guid.NewGuid().ToString(), Content = "" };
                 if (techComment.OrderId == 0)
                     techComment.OrderId = WorkOrderId;
                 return techComment;
