@@ -100,6 +100,33 @@ namespace PP.Mobile.Tests.App.Reports
         }
 
         [Fact]
+        public void TheUnitSummaryReportOfAnOrderWithNoCommentCountsTheUnitsInsideABuilding()
+        {
+            using var app = new AppOnHost();
+            using var store = new ReportStore();
+            ChangeSession(store, s => s.AccessRights.UseMultiUnit = true);
+            var location = store.Location;
+            location.Areas = new() {
+                new() { MobileGuid = "b9", Title = "Pier lofts", Category = "Building", Areas = new() {
+                    new() { MobileGuid = "u8", ParentGuid = "b9", Title = "Loft 1", Category = "Unit" },
+                    new() { MobileGuid = "u9", ParentGuid = "b9", Title = "Loft 2", Category = "Unit" } } },
+                new() { MobileGuid = "u7", Title = "Guest cottage", Category = "Unit" } };
+            store.Save(location);
+            var order = store.WorkOrder;
+            order.TechComment = null;
+            order.AreaActivities = new() { new() { AreaGuid = "u7" }, new() { AreaGuid = "u8" } };
+            store.Save(order);
+            var host = Open(app);
+            var printed = PrintSpooler.Jobs.Count;
+
+            OfficeScreens.Tap(OfficeScreens.Rows(host, Resource.Id.recyclerView).Single(r => RowText(r) == "Unit Summary Report (Multi-Unit) - Offline"));
+
+            Assert.True(AndroidHost.PumpUntil(() => PrintSpooler.Jobs.Count > printed));
+            var text = ReportStore.Text(PrintSpooler.Jobs.Last().Bytes);
+            Assert.Contains("Serviced Building Unit Signature Comment Pier Loft 1 lofts Guest cottage Not Serviced Building Unit Reason Pier lofts Loft 2 Total", text);
+        }
+
+        [Fact]
         public void WithoutPricesTheInspectionLayoutsAreThoseWithoutPrices()
         {
             using var app = new AppOnHost();

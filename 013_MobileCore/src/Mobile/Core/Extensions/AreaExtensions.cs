@@ -54,7 +54,7 @@ namespace Mobile.Core.Extensions
         /// with their activity.
         /// </summary>
         public static IEnumerable<(Area area, AreaActivity activity)> UnitsServiced(this IEnumerable<Area> areas, WorkOrder workOrder)
-            => from area in areas.Where(a => a.Category == "Unit")
+            => from area in areas.InTree().Where(a => a.Category == "Unit")
                let activity = workOrder.AreaActivities.FirstOrDefault(aa => aa.AreaGuid == area.MobileGuid)
                where activity != null && workOrder.AreasSkipped?.Any(s => s.AreaGuid == area.MobileGuid) != true
                select (area, activity);
@@ -62,7 +62,7 @@ namespace Mobile.Core.Extensions
         public static IEnumerable<Area> UnitsNotServiced(this IEnumerable<Area> areas, WorkOrder workOrder)
         {
             var serviced = areas.UnitsServiced(workOrder).Select(u => u.area).ToList();
-            return areas.Where(a => a.Category == "Unit" && !serviced.Contains(a));
+            return areas.InTree().Where(a => a.Category == "Unit" && !serviced.Contains(a));
         }
     }
 }
