@@ -50,7 +50,7 @@ namespace Com.Calranix.Api.Paymentsdk.Dialogs {
     public unsafe CustomAlertDialog (global::Android.Content.Context? context, global::Com.Calranix.Api.Paymentsdk.Callback.IUserDialogListner? userDialogListner) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
       // A handle that is already bound means the Java object exists, so construction is skipped.
-      if (((Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+      if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
         return;
 
       try {
