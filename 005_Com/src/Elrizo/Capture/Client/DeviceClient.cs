@@ -703,11 +703,14 @@ namespace Com.Elrizo.Capture.Client {
 			}
 			
 			/// <summary>
-			/// Only defers to the base class. The global class_ref taken in the constructor is not
-			/// released here.
+			/// Releases the global class_ref taken in the constructor, then defers to the base
+			/// class.
 			/// </summary>
 			protected override void Dispose (bool disposing)
 			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
 				base.Dispose (disposing);
 			}
 
@@ -872,6 +875,9 @@ namespace Com.Elrizo.Capture.Client {
 			
 			protected override void Dispose (bool disposing)
 			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
 				base.Dispose (disposing);
 			}
 
@@ -1109,6 +1115,9 @@ namespace Com.Elrizo.Capture.Client {
 			
 			protected override void Dispose (bool disposing)
 			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
 				base.Dispose (disposing);
 			}
 
@@ -1268,6 +1277,9 @@ namespace Com.Elrizo.Capture.Client {
 			
 			protected override void Dispose (bool disposing)
 			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
 				base.Dispose (disposing);
 			}
 
@@ -1552,6 +1564,9 @@ namespace Com.Elrizo.Capture.Client {
 			
 			protected override void Dispose (bool disposing)
 			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
 				base.Dispose (disposing);
 			}
 
@@ -1628,6 +1643,9 @@ namespace Com.Elrizo.Capture.Client {
 			
 			protected override void Dispose (bool disposing)
 			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
 				base.Dispose (disposing);
 			}
 
