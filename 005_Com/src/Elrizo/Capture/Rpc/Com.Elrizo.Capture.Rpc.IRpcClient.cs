@@ -139,6 +139,14 @@ namespace Com.Elrizo.Capture.Rpc {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static Delegate cb_onConnected_I;
 			/// <summary>
 			/// Found by the name given in the Register attribute on IListener.OnConnected, so the
