@@ -129,6 +129,14 @@ namespace Com.Elrizo.Capture.Rpc
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static Delegate? cb_onError;
 #pragma warning disable 0169
 			static Delegate GetOnErrorHandler ()
@@ -262,6 +270,14 @@ namespace Com.Elrizo.Capture.Rpc
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static Delegate? cb_transportConnectionFailure;
 #pragma warning disable 0169
 			static Delegate GetTransportConnectionFailureHandler ()
@@ -353,6 +369,14 @@ namespace Com.Elrizo.Capture.Rpc
 				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
 			}
 
 			static Delegate? cb_transportReceivedNotification_Ljava_lang_String_;
