@@ -69,6 +69,14 @@ namespace Com.Elrizo.Capture.Rpc.Http {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static Delegate? cb_getNextCall;
 #pragma warning disable 0169
 			static Delegate GetGetNextCallHandler ()
