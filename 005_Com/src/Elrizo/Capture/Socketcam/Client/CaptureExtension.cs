@@ -721,6 +721,14 @@ namespace Com.Elrizo.Capture.Socketcam.Client {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static Delegate? cb_onError_Lcom_elrizo_capture_CaptureError_;
 #pragma warning disable 0169
 			static Delegate GetOnError_Lcom_elrizo_capture_CaptureError_Handler ()
