@@ -109,6 +109,14 @@ namespace Com.Elrizo.Capture.Socketcam.Client {
 			JNIEnv.DeleteLocalRef (__peerType);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate cb_getDataSourceStates_I;
 #pragma warning disable 0169
 		/// <summary>
