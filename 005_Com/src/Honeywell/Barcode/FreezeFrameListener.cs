@@ -71,6 +71,14 @@ namespace Com.Honeywell.Barcode {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate? cb_onFreezeFrame;
 #pragma warning disable 0169
 		static Delegate GetOnFreezeFrameHandler ()
