@@ -526,7 +526,7 @@ namespace Com.Honeywell.Barcode {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.honeywell.barcode']/class[@name='Symbology']/field[@name='UPCA']"
 		[Register ("UPCA")]
-		public const int Upca = (int) 436273169;
+		public const int Upca = (int) 436273153;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.honeywell.barcode']/class[@name='Symbology']/field[@name='UPCA_2CHAR_ADDENDA']"
 		[Register ("UPCA_2CHAR_ADDENDA")]
