@@ -175,7 +175,7 @@ namespace ElriZo.Capture
 										}
 									}
 									return resSocket.Result; // This return resolves CreateWebSocket().ContinueWith
-								});
+								}).Wait();
 							}
 							else
 							{

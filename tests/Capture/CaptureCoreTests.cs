@@ -52,6 +52,18 @@ namespace PP.Mobile.Tests.Capture
 			Assert.False(CaptureErrors.SKTSUCCESS(result));
 		}
 
+		[Fact]
+		public async Task OpenClient_WhoseWebSocketCannotConnect_ReturnsTheWebSocketsError()
+		{
+			var appKey = "test-key-" + Guid.NewGuid();
+			server.AcceptAppKey(appKey);
+			// The service serves no WebSocket on this path, so the client is closed again.
+			var client = new CaptureCore { captureWebSocketUrl = "ws://127.0.0.1:18481/Capture/v1/none" };
+			var result = await client.OpenAsync(AppInfo("test-app", "test-developer", appKey), CancellationToken.None);
+
+			Assert.False(CaptureErrors.SKTSUCCESS(result));
+		}
+
 		[Theory]
 		[InlineData(false)] // events over the WebSocket
 		[InlineData(true)]  // events through long polling

@@ -42,18 +42,22 @@ namespace Mobile.Core.Scanning.Droid
 
             var client = new CaptureCore();
             client.CaptureEventReceived += OnCaptureEvent;
+            // The service may announce its devices before the open returns, so the client is kept from the start.
+            Client = client;
 
             try
             {
                 var result = await client.OpenAsync(AppInfo, CancellationToken.None);
 
-                if (CaptureErrors.SKTSUCCESS(result))
-                    Client = client;
-                else
+                if (!CaptureErrors.SKTSUCCESS(result))
+                {
+                    Client = null;
                     Logger.Warn($"The Capture service refused the app ({result})");
+                }
             }
             catch (Exception e)
             {
+                Client = null;
                 Logger.Error(e, "The Capture service cannot be reached");
             }
         }
