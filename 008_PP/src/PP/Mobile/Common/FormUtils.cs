@@ -1238,10 +1238,9 @@ namespace PP.Mobile.Common
                                 doc = CaliforniaWdoToggleStatus(doc, status.Value, sectionName);
                             }
 
-                            // Writes count+1 into the hidden counter on every pass, so the final
-                            // value depends only on sectionCount, not on how many rows were
-                            // created.
-                            doc.GetElementbyId($"Section{r}Count").SetAttributeValue("value", (sectionCount + 1).ToString());
+                            // Writes the number of rows now present into the hidden counter on
+                            // every pass, so the final value matches the rows shown.
+                            doc.GetElementbyId($"Section{r}Count").SetAttributeValue("value", (k + 1).ToString());
                         }
                     }
                 }
