@@ -109,17 +109,17 @@ namespace PP.Mobile.Common
                 ).ToDictionary(g => g.Key, g => g.ToList<ITask>()))
             {
 
-                // Add throws if an attribute category below produces a key already used by a task
-                // type group.
+                // An attribute category below that produces a key already used by a task type
+                // group is merged into that group.
                 res.Add(item.Key, item.Value);
             }
 
             foreach (var item in workOrderAttributes.GroupBy(x =>
                 {
                     // Attributes with no matching category, upper-cased like the other keys, are
-                    // grouped under OTHER; the attribute itself is looked up without a null check.
+                    // grouped under OTHER, as are attributes missing from the attribute document.
                     var attribute = workOrderAttributeDocument.Attributes.FirstOrDefault(y => (y.AttributeId == x.AttributeId));
-                    var attributeCategory = workOrderAttributeDocument.AttributeCategories.FirstOrDefault(ac => ac.CategoryID == attribute.CategoryId);
+                    var attributeCategory = workOrderAttributeDocument.AttributeCategories.FirstOrDefault(ac => ac.CategoryID == attribute?.CategoryId);
 
                     if (attributeCategory.IsNull())
                     {
@@ -129,7 +129,10 @@ namespace PP.Mobile.Common
                 }).OrderBy(g => g.Key)
             .ToDictionary(g => g.Key, g => g.ToList<ITask>()))
             {
-                res.Add(item.Key, item.Value);
+                if (res.TryGetValue(item.Key, out var existing))
+                    existing.AddRange(item.Value);
+                else
+                    res.Add(item.Key, item.Value);
             }
             // Rebuilds the result in key order so task-type and attribute groups appear
             // interleaved alphabetically.
