@@ -54,6 +54,16 @@ namespace PP.Mobile.Tests.Reports
         }
 
         [Fact]
+        public async Task InspectionReportGivesTheUndilutedAmountInItsOwnUnit()
+        {
+            using var store = new ReportStore();
+
+            var text = ReportStore.Text(await new InspectionReport().CreateAsync(2001, "Detail With Prices"));
+
+            Assert.Contains("0.2500 gal", text);
+        }
+
+        [Fact]
         public async Task InspectionReportWithoutPricesListsTheOrdersLinesOnly()
         {
             using var store = new ReportStore();

@@ -28,9 +28,9 @@ namespace PP.Mobile.Common.Reports
             var materialApplications = WorkOrder.MaterialApplications.Select(ma => new
             { ma = ma, Material = MaterialDocument.Materials.Single(x => x.LookupId() == ma.MaterialId) })
                 .Select(a => new
-                { ma = a.ma, m = a.Material, uom = MaterialDocument.UnitsOfMeasure.SingleOrDefault(x => x.Key == a.Material.UnitOfMeasureId).Value })
+                { ma = a.ma, m = a.Material, uom = MaterialDocument.UnitsOfMeasure.SingleOrDefault(x => x.Key == a.ma.UnitOfMeasureId).Value })
                 .Select(a => new
-                { ma = a.ma, m = a.m, uom = a.uom, uuom = MaterialDocument.UnitsOfMeasure.SingleOrDefault(x => x.Key == a.m.UnitOfMeasureId).Value })
+                { ma = a.ma, m = a.m, uom = a.uom, uuom = MaterialDocument.UnitsOfMeasure.SingleOrDefault(x => x.Key == a.ma.UndilutedUnitOfMeasureId).Value })
                 .Select(a => new
                 { ma = a.ma, m = a.m, uom = a.uom, uuom = a.uuom, moa = MaterialDocument.ApplicationMethods.SingleOrDefault(x => x.Key == a.ma.ApplicationMethodId).Value })
                 .Select(a => new
