@@ -34,6 +34,19 @@ namespace PP.Mobile.Tests.Reports
         }
 
         [Fact]
+        public async Task DallanixReportGivesAFindingOfATargetMissingFromTheTargetList()
+        {
+            using var store = new ReportStore();
+            var order = store.WorkOrder;
+            order.AreaActivities[0].PestFindings.Add(new PestFinding { TargetId = 99, FindingType = "Sighted", NumCaught = 1 });
+            store.Save(order);
+
+            var text = ReportStore.Text(await new InspectionReportDallanix().CreateAsync(2001, new ReportUtil().GetReportTypeName(Enums.ReportTypes.InspectionDetailWithPrices)));
+
+            Assert.Contains("- 1 S", text);
+        }
+
+        [Fact]
         public async Task InspectionReportWithPricesGivesEachMaterialApplicationAndListsTheOrdersLinesAndTotalsAfterTheConditionsMaterialsAndPestsFound()
         {
             using var store = new ReportStore();

@@ -79,9 +79,9 @@ namespace PP.Mobile.Common.Reports
                             {
                                 // A page break inside the findings list moves both columns to the
                                 // top of the new page.
-                                if (CheckPage(y))
+                                if (CheckPage(targetY))
                                 {
-                                    y = HandlePageBreak(y);
+                                    y = HandlePageBreak(targetY);
                                     targetY = y;
                                 }
                                 var target = TargetDocument.Targets.FirstOrDefault(t => t.TargetId == pest.TargetId);
@@ -95,7 +95,7 @@ namespace PP.Mobile.Common.Reports
                                     evidence += TargetDocument.TargetEvidenceTypes.FirstOrDefault(et => et.TargetEvidenceTypeId == pest.TargetEvidenceTypeId)?.Description ?? "Evidence";
                                 // The target name is cut to 18 characters, then the whole line to
                                 // 33, so it fits the column.
-                                DrawText($"{target.Description.Truncate(18)} - {evidence}".Truncate(33), 5.4, targetY);
+                                DrawText($"{target?.Description.Truncate(18)} - {evidence}".Truncate(33), 5.4, targetY);
                                 targetY += 0.13;
                             }
                         }
