@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Threading.Tasks;
+using Mobile.Models;
 using PP.Mobile.Common.Resources;
 using PP.Mobile.Common.Reports;
 using ZENRIREN.Mobile.Common.Reports;
@@ -31,6 +32,19 @@ namespace PP.Mobile.Tests.Reports
             Assert.Contains("4.000 blocks", text);
             Assert.Contains("Subtotal: $120.00 Tax: $7.80", text);
             Assert.Contains("Total: $127.80", text);
+        }
+
+        [Fact]
+        public async Task DallanixSummaryGivesAnOrdersSubtotalOnceForAllItsLines()
+        {
+            using var store = new ReportStore();
+            var order = store.WorkOrder;
+            order.Lines.Add(new WorkOrderLine { Description = "Bait refill", Quantity = 2, UnitPrice = 15m });
+            store.Save(order);
+
+            var text = ReportStore.Text(await new InspectionReportDallanix().CreateAsync(2001, "Summary With Prices"));
+
+            Assert.Contains("Monthly service 1.0 $120.00 $150.00 Bait refill 2.0 $15.00 Subtotal: $150.00", text);
         }
 
         [Fact]

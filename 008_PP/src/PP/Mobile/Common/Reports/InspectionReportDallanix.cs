@@ -87,7 +87,7 @@ namespace PP.Mobile.Common.Reports
                     {
                         DrawText(Math.Round(line.UnitPrice * line.Quantity, 2).ToString("c"), 7.75, y);
                     }
-                    else if (!PrintLinePrices && ShowPrices)
+                    else if (!PrintLinePrices && ShowPrices && ReferenceEquals(line, o.Lines.First()))
                     {
                         DrawText(o.Subtotal.ToString("c"), 7.75, y);
                     }
@@ -282,7 +282,7 @@ namespace PP.Mobile.Common.Reports
                 // Associated instructions that match the main order's instructions, ignoring case
                 // and surrounding whitespace, are skipped so the same text is not printed twice.
                 // Duplicates among the associated orders themselves are still printed.
-                associatedComments = AssociatedOrders.Where(o => o.OrderInstructions.Trim().ToLower() != WorkOrder.OrderInstructions.Trim().ToLower()).Select(o => o.OrderInstructions).ToList();
+                associatedComments = AssociatedOrders.Where(o => !o.OrderInstructions.IsEmpty() && o.OrderInstructions.Trim().ToLower() != WorkOrder.OrderInstructions?.Trim().ToLower()).Select(o => o.OrderInstructions).ToList();
             }
             if (!WorkOrder.OrderInstructions.IsEmpty() || associatedComments.Any())
             {
