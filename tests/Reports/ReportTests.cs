@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Mobile.Models;
 using PP.Mobile.Common.Resources;
@@ -45,6 +46,20 @@ namespace PP.Mobile.Tests.Reports
             var text = ReportStore.Text(await new InspectionReportDallanix().CreateAsync(2001, "Summary With Prices"));
 
             Assert.Contains("Monthly service 1.0 $120.00 $150.00 Bait refill 2.0 $15.00 Subtotal: $150.00", text);
+        }
+
+        [Fact]
+        public async Task DallanixReportListsEachApplicationUnderItsOwnGroupOnly()
+        {
+            using var store = new ReportStore();
+            var order = store.WorkOrder;
+            order.MaterialApplications.Add(new MaterialApplication { MaterialId = 10, UnitOfMeasureId = 1, UndilutedUnitOfMeasureId = 2, Quantity = 3m, UndilutedQuantity = 0.06m, Concentration = 2m, LotNumber = "L1", AreaGuids = { "a1" } });
+            store.Save(order);
+
+            var text = ReportStore.Text(await new InspectionReportDallanix().CreateAsync(2001, new ReportUtil().GetReportTypeName(Enums.ReportTypes.InspectionDetailWithPrices)));
+
+            Assert.Single(Regex.Matches(text, "12.500 fl oz"));
+            Assert.Single(Regex.Matches(text, "3.000 fl oz"));
         }
 
         [Fact]

@@ -241,16 +241,20 @@ namespace PP.Mobile.Common.Reports
 
                     y += 0.05;
 
-                    // Detail rows match on material, trimmed case-insensitive lot, method and
-                    // equipment only. Applications that differ just in concentration, footage or
-                    // rate fall into several groups and are therefore listed under each of those
-                    // groups.
+                    // Detail rows match on material, lot, method, equipment, concentration,
+                    // footages and rate, the same settings that form the header groups, so each
+                    // application is listed under exactly one group.
                     foreach (var chem in materialGroup2)
                     {
                         if (item.Material.Id == chem.Material.Id &&
-                            item.MaterialApplication.LotNumber.Trim().ToLower() == chem.MaterialApplication.LotNumber.Trim().ToLower() &&
+                            item.MaterialApplication.LotNumber == chem.MaterialApplication.LotNumber &&
                             item.ApplicationMethod.Id == chem.ApplicationMethod.Id &&
-                            item.ApplicationEquipment.Id == chem.ApplicationEquipment.Id)
+                            item.ApplicationEquipment.Id == chem.ApplicationEquipment.Id &&
+                            item.MaterialApplication.Concentration == chem.MaterialApplication.Concentration &&
+                            item.MaterialApplication.SquareFootage == chem.MaterialApplication.SquareFootage &&
+                            item.MaterialApplication.CubicFootage == chem.MaterialApplication.CubicFootage &&
+                            item.MaterialApplication.LinearFootage == chem.MaterialApplication.LinearFootage &&
+                            item.MaterialApplication.RateId == chem.MaterialApplication.RateId)
                         {
                             // Page breaks inside detail rows are handled as the subsection, so
                             // continuation headers fit the rows.
