@@ -49,14 +49,18 @@ namespace PP.Mobile.Droid
 
                 // Returns the multiple view types for adapter wrapper implementing classes
                 if(adapter is IAdapterWrapper wrapper) {
-                    // Each adapter gets a block of Count()+1 slots; with 3 adapters, adapter 1
-                    // view k maps to 4+k. Count() re-enumerates Adapters on every item.
-                    return wrapper.ViewTypeRegistry.Select((item, k) => new RegistryItem(adapter, item.CurrentAdapterMapping, i * (Adapters.Count() + 1) + k));
+                    // Each adapter gets a block of at least Count()+1 slots (more if a wrapper has more view types);
+                    // with 3 small adapters, adapter 1 view k maps to 4+k. Count() re-enumerates Adapters on every item.
+                    return wrapper.ViewTypeRegistry.Select((item, k) => new RegistryItem(adapter, item.CurrentAdapterMapping, i * BlockSize(Adapters) + k));
                 }
 
                 // Returns the default view holder as the view type
-                return new List<RegistryItem> { new RegistryItem(adapter, 0, i * (Adapters.Count() + 1)) };
+                return new List<RegistryItem> { new RegistryItem(adapter, 0, i * BlockSize(Adapters)) };
             });
+        }
+
+        private static int BlockSize(IEnumerable<RecyclerView.Adapter> adapters) {
+            return Math.Max(adapters.Count() + 1, adapters.Select(a => a is IAdapterWrapper w ? w.ViewTypeRegistry.Count() : 1).DefaultIfEmpty(0).Max());
         }
 
         /// <summary>
@@ -66,9 +70,9 @@ namespace PP.Mobile.Droid
         /// <returns></returns>
         public static IEnumerable<RegistryItem> MergeRegistry(params IEnumerable<RegistryItem>[] registryItems) {
             return registryItems.SelectMany((x, i) =>  {
-                // Same block numbering across registries: with 2 registries, entry k of the second
-                // maps to 3+k. The original view type is kept.
-                return x.Select((y, k) => new RegistryItem(y.AdapterItem, y.AdapterItemViewType, i * (registryItems.Count() + 1) + k));
+                // Same block numbering across registries: with 2 small registries, entry k of the second
+                // maps to 3+k; larger registries get larger blocks. The original view type is kept.
+                return x.Select((y, k) => new RegistryItem(y.AdapterItem, y.AdapterItemViewType, i * Math.Max(registryItems.Count() + 1, registryItems.Select(r => r.Count()).DefaultIfEmpty(0).Max()) + k));
             });
         }
     }
