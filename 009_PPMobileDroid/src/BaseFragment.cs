@@ -147,13 +147,14 @@ namespace PP.Mobile.Droid
             }
             catch (OAuthException)
             {
-                // Activity is not null-checked here, so a fragment that is detached by the time
-                // the task fails will throw inside this catch.
-                this.Activity.RunOnUiThread(() => Toast.MakeText(this.Activity, AppStrings.forceLogout, ToastLength.Short)?.Show());
+                // Activity is null once the fragment is detached, and then the notice is skipped.
+                var activity = this.Activity;
+                activity?.RunOnUiThread(() => Toast.MakeText(activity, AppStrings.forceLogout, ToastLength.Short)?.Show());
             }
             catch (System.Exception)
             {
-                this.Activity.RunOnUiThread(() => Toast.MakeText(this.Activity, AppStrings.offlineError, ToastLength.Long)?.Show());
+                var activity = this.Activity;
+                activity?.RunOnUiThread(() => Toast.MakeText(activity, AppStrings.offlineError, ToastLength.Long)?.Show());
             }
 
             return default(T);
@@ -167,11 +168,13 @@ namespace PP.Mobile.Droid
             }
             catch (OAuthException)
             {
-                this.Activity.RunOnUiThread(() => Toast.MakeText(this.Activity, AppStrings.forceLogout, ToastLength.Short)?.Show());
+                var activity = this.Activity;
+                activity?.RunOnUiThread(() => Toast.MakeText(activity, AppStrings.forceLogout, ToastLength.Short)?.Show());
             }
             catch (System.Exception)
             {
-                this.Activity.RunOnUiThread(() => Toast.MakeText(this.Activity, AppStrings.offlineError, ToastLength.Long)?.Show());
+                var activity = this.Activity;
+                activity?.RunOnUiThread(() => Toast.MakeText(activity, AppStrings.offlineError, ToastLength.Long)?.Show());
             }
         }
         

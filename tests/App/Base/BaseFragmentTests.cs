@@ -45,6 +45,22 @@ namespace PP.Mobile.Tests.App.Base
         }
 
         [Fact]
+        public void RunOfflineOfAFragmentTakenOffBeforeItsTaskFailsAnswersTheDefault()
+        {
+            using var app = new AppOnHost();
+            var fragment = Host(app);
+            var host = fragment.Activity;
+            var failing = new TaskCompletionSource<int>();
+            Task<int> result = null;
+
+            AndroidHost.OnMainThread(() => result = fragment.Offline(() => failing.Task));
+            AndroidHost.OnMainThread(() => host.SupportFragmentManager.BeginTransaction().Remove(fragment).Commit());
+            AndroidHost.OnMainThread(() => failing.SetException(new InvalidOperationException()));
+
+            Assert.Equal(0, result.Result);
+        }
+
+        [Fact]
         public void AnErrorWithNoMessageOrTitleIsHeadedWithItsType()
         {
             using var app = new AppOnHost();
