@@ -118,9 +118,9 @@ namespace PP.Mobile.Droid
             InputPhoneExtension.Hint = AppStrings.extension;
             InputAltPhoneExtension.Hint = AppStrings.extension;
 
-            // This compares against the localized AppStrings.location, not the "Location" literal
-            // used above, so the name fields are only locked when the two strings match.
-            if(!contactGuid.IsEmpty() && contactGuid == AppStrings.location)
+            // This compares against the same "Location" sentinel literal used above, so the name
+            // fields are locked for the location's own contact.
+            if(!contactGuid.IsEmpty() && contactGuid == "Location")
             {
                 InputCompany.Focusable = false;
                 InputFirstName.Focusable = false;
@@ -276,12 +276,12 @@ namespace PP.Mobile.Droid
                 input.SetSelection(phone.Length);
             }
 
-            return input.Text.IsValidPhone(Thread.CurrentThread.CurrentCulture, allowEmpty: false);
+            return input.Text.IsValidPhone(Thread.CurrentThread.CurrentCulture, allowEmpty: input != InputPhone);
         }
 
         bool ValidatePhoneExtension(EditText input)
         {
-            return input.Text.IsDigit(allowEmpty: false);
+            return input.Text.IsDigit(allowEmpty: true);
         }
 
         public override bool OnOptionsItemSelected(IMenuItem item)

@@ -100,5 +100,31 @@ namespace PP.Mobile.Tests.App.Office
                 server.Stop();
             }
         }
+
+        [Fact]
+        public void ANewContactWithOnlyAMainPhoneAndNoExtensionIsSaved()
+        {
+            var (server, app) = SignedIn();
+            try
+            {
+                var screen = Open(app, null);
+                AndroidHost.OnMainThread(() =>
+                {
+                    screen.FindViewById<EditText>(Resource.Id.input_company).Text = "Corner Bakery";
+                    screen.FindViewById<EditText>(Resource.Id.input_phone).Text = "5552223333";
+                });
+
+                AndroidHost.SelectMenuItem(Resource.Id.menu_save);
+
+                var phones = AppOnHost.Posted(server, "ContactCreatedOrUpdated").Single()["Contact"]["PhoneNumbers"];
+                Assert.Equal(new[] { "(555) 222-3333", "", "" }, phones.Select(p => (string)p["Number"]));
+                Assert.True(AndroidHost.PumpUntil(() => screen.IsFinishing));
+            }
+            finally
+            {
+                app.Dispose();
+                server.Stop();
+            }
+        }
     }
 }
