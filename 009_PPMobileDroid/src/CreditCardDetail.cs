@@ -281,7 +281,7 @@ namespace PP.Mobile.Droid
             // is enabled again only when no URL comes back.
             EnableProceedButton(false);
             var url = await RunOfflineWithProgressDialog(() => CardOnFileManager.GetStoreCardUrl(
-                Location.BillToId,
+                ChargeAndSave ? WorkOrder.BillToId : Location.BillToId,
                 NameOnCard.Text.Trim(),
                 $"{AddressControl.Street.Text.Trim()} {AddressControl.City.Text.Trim()} {AddressControl.StateOrProvidence.Text.Trim()}",
                 AddressControl.ZipCode.Text.Trim()), AppStrings.loading);
@@ -582,7 +582,7 @@ namespace PP.Mobile.Droid
         
         private void MobileTerminalDialogCancelHandler()
         {
-            MobileWalletDialogCancellationToken.Cancel();
+            MobileWalletDialogCancellationToken?.Cancel();
             MobileWalletTransactionEnd(AppStrings.errorCancelledTitle, AppStrings.errorCancelledDetail, false);
         }
 
@@ -592,7 +592,7 @@ namespace PP.Mobile.Droid
         /// </summary>
         private async void MobileTerminalDialogManualHandler()
         {
-            MobileWalletDialogCancellationToken.Cancel();
+            MobileWalletDialogCancellationToken?.Cancel();
             IsManualProcessForced = true;
             await ProceedToWebView();
         }

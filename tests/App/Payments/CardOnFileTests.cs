@@ -1,5 +1,6 @@
 using System.Linq;
 using Android.Widget;
+using Newtonsoft.Json.Linq;
 using PP.Mobile.Common;
 using PP.Mobile.Droid;
 using PP.Mobile.Droid.Utilities;
@@ -40,6 +41,26 @@ namespace PP.Mobile.Tests.App.Payments
             Assert.Equal("Corner Bakery Ltd.", card.NameOnCard);
             Assert.Equal(card.CardPointer, (string)payments.Posted("CreditCardCreatedOrUpdated").Single()["Payment"]["CardPointer"]);
             Assert.True(AndroidHost.PumpUntil(() => OfficeScreens.Rows(screen, Resource.Id.CardsOnFileList).Count == 1));
+        }
+
+        [Fact]
+        public void ANewCardToChargeAndKeepIsStoredUnderTheOrdersBillTo()
+        {
+            using var payments = new PaymentScreens(data =>
+            {
+                data["Users"][0]["Profile"]["AccessRights"]["IsAddCardOnFileAllowed"] = true;
+                data["WorkOrders"][0]["BillToId"] = 501;
+                ((JArray)data["BillTos"]).Add(JObject.Parse("{ 'BillToId': 501, 'BillToName': 'Baker Holdings' }"));
+            });
+            var screen = payments.OpenPayment();
+            OfficeScreens.Tap(screen.FindViewById<RadioButton>(Resource.Id.CreditOrBank));
+            PaymentScreens.Type(screen.FindViewById(Resource.Id.Amount), "160.00");
+            OfficeScreens.Tap(screen.FindViewById<Switch>(Resource.Id.SaveNewCardSwitch));
+            OfficeScreens.Tap(screen.FindViewById<Button>(Resource.Id.ProcessPayment));
+            payments.ProceedOnCardDetail();
+
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is CreditCardStoreWebView));
+            Assert.Equal(501, (int)payments.Asked("cardstorage/api/storesetup").Single()["BillToId"]);
         }
 
         [Fact]

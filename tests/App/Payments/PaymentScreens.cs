@@ -61,6 +61,13 @@ namespace PP.Mobile.Tests.App.Payments
             var screen = OpenPayment();
             OfficeScreens.Tap(screen.FindViewById(Resource.Id.CreditOrBank));
             OfficeScreens.Tap(screen.FindViewById(Resource.Id.AddCard));
+            ProceedOnCardDetail();
+            return screen;
+        }
+
+        /// <summary>Proceed on the card detail screen, once it shows, with the bill-to's address.</summary>
+        public void ProceedOnCardDetail()
+        {
             Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is CreditCardDetail));
             var detail = AndroidHost.TopActivity;
             var address = detail.FindViewById<global::Mobile.Core.Common.Droid.Views.AddressControl>(Resource.Id.Address);
@@ -69,7 +76,6 @@ namespace PP.Mobile.Tests.App.Payments
             Type(address.StateOrProvidence, "TX");
             Type(address.ZipCode, "78702");
             OfficeScreens.Tap(detail.FindViewById(Resource.Id.ProceedButton));
-            return screen;
         }
 
         /// <summary>The client actions of the type that the server took (waiting for the first).</summary>
