@@ -339,6 +339,7 @@ namespace PP.Mobile.Droid
         {
             // The switch changes whether a replacement needs the smart-trap workflow, so the menu
             // is rebuilt.
+            _preventBackNav = (IsReplacement() || IsRemoval()) && ((Activity as DeviceInspection).Device.IsSmart || e.IsChecked);
             Activity.InvalidateOptionsMenu();
         }
         
@@ -375,7 +376,7 @@ namespace PP.Mobile.Droid
 
         protected override async void OnActivityResult(AndroidX.Activity.Result.ActivityResult activityResult)
         {
-            var requestCode = activityResult.Data.GetIntExtra(ExtraId.REQUEST_CODE, 0);
+            var requestCode = activityResult.Data?.GetIntExtra(ExtraId.REQUEST_CODE, 0) ?? 0;
 
             // The wizard reports which workflow finished through the REQUEST_CODE extra.
             // Activation and deactivation results return early so they never reach the
@@ -421,7 +422,7 @@ namespace PP.Mobile.Droid
             // the current answers.
             if (activityResult.ResultCode == (int) Result.Ok)
             {
-                var serializedQuestionResponses = activityResult.Data.GetStringExtra(ExtraId.QUESTION_RESPONSE);
+                var serializedQuestionResponses = activityResult.Data?.GetStringExtra(ExtraId.QUESTION_RESPONSE);
                 if (!serializedQuestionResponses.IsEnumerableNullOrEmpty())
                 {
                     QuestionResponses = JsonConvert.DeserializeObject<List<QuestionResponse>>(serializedQuestionResponses);
@@ -771,7 +772,7 @@ namespace PP.Mobile.Droid
 
                         if (bellActivationData?.Keys?.ServiceKeys?.Exists(k => k.Serial.Equals(activity.Device.SmartTrapVendorBarcode, StringComparison.InvariantCultureIgnoreCase)) == true)
                         {
-                            activity.Device.SmartTrapObject.UpdateServiceKeyInfo(bellActivationData?.Keys?.ServiceKeys.Where(k => k.Serial.Equals(activity.Device.SmartTrapVendorBarcode)).FirstOrDefault());
+                            activity.Device.SmartTrapObject.UpdateServiceKeyInfo(bellActivationData?.Keys?.ServiceKeys.Where(k => k.Serial.Equals(activity.Device.SmartTrapVendorBarcode, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault());
 
                             // A device that gets its service key here moves from Activated to
                             // Balanced. Other states are left as they are.
