@@ -49,7 +49,7 @@ namespace PP.Mobile.Droid
         /// </summary>
         protected override void OnSaveInstanceState(Bundle outState)
         {
-            string serialized = JsonConvert.SerializeObject(Adapter.GetResponses());
+            string serialized = Adapter != null ? JsonConvert.SerializeObject(Adapter.GetResponses()) : JsonConvert.SerializeObject(QuestionResponses);
             outState.PutString(ExtraId.QUESTION_RESPONSE, serialized);
         }
         /// <summary>
@@ -58,14 +58,21 @@ namespace PP.Mobile.Droid
         /// </summary>
         public async void Refresh()
         {
-            Location location = await DownloadManager.GetOrDownloadLocationAsync(LocationId);
-            Device device = location.Devices.FirstOrDefault(x => x.MobileGuid == DeviceGuid);
-            // First throws if the device type is missing from the document, and device is null
-            // when no device matches the GUID.
-            IEnumerable<DeviceQuestion> questions = DocumentManager.GetDocument<DeviceTypeDocument>().DeviceTypes.First(dt => dt.DeviceTypeId == device.DeviceTypeId).Questions;
-            Adapter = new DeviceQuestionListAdapter(this, questions, QuestionResponses);
-            QuestionsList.SetAdapter(Adapter);
-            Adapter.NotifyDataSetChanged();
+            try
+            {
+                Location location = await DownloadManager.GetOrDownloadLocationAsync(LocationId);
+                Device device = location.Devices.FirstOrDefault(x => x.MobileGuid == DeviceGuid);
+                // First throws if the device type is missing from the document, and device is null
+                // when no device matches the GUID.
+                IEnumerable<DeviceQuestion> questions = DocumentManager.GetDocument<DeviceTypeDocument>().DeviceTypes.First(dt => dt.DeviceTypeId == device.DeviceTypeId).Questions;
+                Adapter = new DeviceQuestionListAdapter(this, questions, QuestionResponses);
+                QuestionsList.SetAdapter(Adapter);
+                Adapter.NotifyDataSetChanged();
+            }
+            catch (System.Exception ex)
+            {
+                Logger.Error(ex);
+            }
         }
         /// <summary>
         /// The edited answers go back as JSON to the activity that started this one, and the result
@@ -74,7 +81,7 @@ namespace PP.Mobile.Droid
         public override void GoBack()
         {
             Intent data = new Intent();
-            string serialized = JsonConvert.SerializeObject(Adapter.GetResponses());
+            string serialized = Adapter != null ? JsonConvert.SerializeObject(Adapter.GetResponses()) : JsonConvert.SerializeObject(QuestionResponses);
             data.PutExtra(ExtraId.QUESTION_RESPONSE, serialized);
             SetResult(Result.Ok, data);
             base.GoBack();

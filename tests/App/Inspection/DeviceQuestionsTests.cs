@@ -48,6 +48,26 @@ namespace PP.Mobile.Tests.App.Inspection
         }
 
         [Fact]
+        public void ADeviceOfATypeNotInTheDocumentGoesBackWithItsAnswersAsTheyWere()
+        {
+            using var visit = new InspectionVisit(data =>
+            {
+                data["Locations"][0]["Devices"][0]["DeviceTypeId"] = 3;
+                data["Documents"]["DeviceTypeDocument"] = JObject.Parse(@"{ 'DeviceTypes': [ { 'DeviceTypeId': 4, 'Description': 'Glue board' } ] }");
+            });
+            TinyIoCContainer.Current.Resolve<DocumentManager>().GetOrDownloadDocumentAsync<DeviceTypeDocument>().Wait();
+
+            var screen = visit.Open<DeviceQuestions>(i => i.PutExtra(ExtraId.LOCATION_ID, 100).PutExtra(ExtraId.DEVICE_GUID, "device-1")
+                .PutExtra(ExtraId.QUESTION_RESPONSE, "[ { 'QuestionId': 2, 'Answer': 'Half eaten' } ]"), forResult: true);
+            AndroidHost.Pump();
+            AndroidHost.OnMainThread(() => screen.OnBackPressed());
+
+            Assert.True(AndroidHost.PumpUntil(() => ResultOpener.AnswerCode == Android.App.Result.Ok));
+            var answers = JArray.Parse(ResultOpener.AnswerData.GetStringExtra(ExtraId.QUESTION_RESPONSE));
+            Assert.Equal(new[] { "Half eaten" }, answers.Select(a => (string)a["Answer"]));
+        }
+
+        [Fact]
         public void ARowReboundToAnotherQuestionTypesIntoThatQuestionAlone()
         {
             using var visit = new InspectionVisit(data =>
