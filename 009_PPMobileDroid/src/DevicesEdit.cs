@@ -341,7 +341,11 @@ namespace PP.Mobile.Droid
             // Activation only starts once all inputs are valid, because the wizard result is saved
             // together with these field values.
             if (!ContentView.AllInputsAreValid())
+            {
+                // Rebuilding the menu enables Next again so activation can be retried.
+                InvalidateOptionsMenu();
                 return;
+            }
 
             Intent wizardIntent = new Intent(this, typeof(WizardActivity));
             wizardIntent.PutExtra(ExtraId.LOCATION_ID, Location.LocationId);
