@@ -40,7 +40,8 @@ public class DrawableCenterTextView : TextView
 				var bodyWidth = textWidth + drawableWidth + drawablePadding;
 				// Shifts the whole canvas so text plus icon sit centred together, e.g. width 300,
 				// body 120 gives a shift of 90.
-				canvas.Translate((Width - bodyWidth) / 2, 0);
+				var offset = (Width - bodyWidth) / 2;
+				canvas.Translate(drawableLeft != null ? offset : -offset, 0);
 			}
 		}
 		base.OnDraw(canvas);
