@@ -291,7 +291,9 @@ namespace PP.Mobile.Droid
 
             alert.SetNegativeButton(AppStrings.cancel, (sender, args) => { });
 
-            alert.SetPositiveButton(AppStrings.add, (sender, args) =>
+            alert.SetPositiveButton(AppStrings.add, (sender, args) => { });
+
+            EventHandler<Android.Content.DialogClickEventArgs> addHandler = (sender, args) =>
             {
                 // The sender of the button callback is the dialog itself, and the input is looked
                 // up through it.
@@ -345,9 +347,11 @@ namespace PP.Mobile.Droid
                     // is entered or the dialog is cancelled.
                     inputText.Error = AppStrings.emailError;
                 }
-            });
+            };
 
             var alertInstance = alert.Show();
+
+            alertInstance.GetButton((int)Android.Content.DialogButtonType.Positive).Click += (s, e) => addHandler(alertInstance, null);
         }
 
         public async Task<bool> SendReportEmail()

@@ -64,13 +64,26 @@ namespace Android.Views
 
 		public virtual ScrollbarStyles ScrollBarStyle { get; set; }
 
-		public event EventHandler Click;
+		EventHandler click;
+
+		/// <summary>The click listener set on the Java side, as a dialog sets its buttons'; the first Click handler replaces it, as SetOnClickListener does.</summary>
+		internal EventHandler OwnClickListener;
+
+		public event EventHandler Click {
+			add {
+				if (click == null)
+					OwnClickListener = null;
+				click += value;
+			}
+			remove => click -= value;
+		}
 
 		public virtual bool PerformClick ()
 		{
-			if (!Enabled || !Clickable || Click == null)
+			var listener = click ?? OwnClickListener;
+			if (!Enabled || !Clickable || listener == null)
 				return false;
-			Click (this, EventArgs.Empty);
+			listener (this, EventArgs.Empty);
 			return true;
 		}
 

@@ -62,7 +62,7 @@ namespace AndroidX.AppCompat.App
 		void AddButton (DialogButtonType which, string text, EventHandler<DialogClickEventArgs> handler)
 		{
 			var button = new Button (Context) { Text = text };
-			button.Click += (s, e) => {
+			button.OwnClickListener = (s, e) => {
 				Dismiss ();
 				handler?.Invoke (this, new DialogClickEventArgs ((int) which));
 			};

@@ -50,6 +50,37 @@ namespace PP.Mobile.Tests.App.Reports
         }
 
         [Fact]
+        public void AnAddressTypedWrongKeepsTheAddDialogOpenAndOnceRightIsAddedChosen()
+        {
+            using var app = new AppOnHost();
+            using var store = new ReportStore();
+            var login = app.WaitForLogin();
+            var intent = new Intent(login, typeof(CompleteOrder));
+            intent.PutExtra(ExtraId.WORKORDER_ID, 2001);
+            AndroidHost.OnMainThread(() => login.StartActivity(intent));
+            AndroidHost.PumpUntil(() => AndroidHost.TopActivity is CompleteOrder);
+            var host = (CompleteOrder)AndroidHost.TopActivity;
+
+            OfficeScreens.Tap(host.FindViewById(Resource.Id.emailRecipientsAddButton));
+            var dialog = AndroidHost.Dialogs.Last();
+            var input = dialog.FindViewById<EditText>(Resource.Id.inputLayoutInput);
+            void Add(string text) => AndroidHost.OnMainThread(() =>
+            {
+                input.Text = text;
+                dialog.GetButton((int)DialogButtonType.Positive).PerformClick();
+            });
+
+            Add("owner.example.com");
+            Assert.True(dialog.IsShowing);
+            Assert.Equal(PP.Mobile.Common.Resources.AppStrings.emailError, input.Error);
+
+            Add("owner@example.com");
+            Assert.False(dialog.IsShowing);
+            var row = OfficeScreens.Rows(host, Resource.Id.emailRecipientsList).Single(r => r.FindViewById<TextView>(Resource.Id.lookup_title).Text == "owner@example.com");
+            Assert.True(row.FindViewById<CheckBox>(Resource.Id.lookup_checkbox).Checked);
+        }
+
+        [Fact]
         public void WithNoAddressChosenNothingIsSent()
         {
             using var app = new AppOnHost();
