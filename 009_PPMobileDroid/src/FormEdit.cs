@@ -142,7 +142,7 @@ namespace PP.Mobile.Droid
 					if (resultCode == Result.Ok)
 					{
 						var mobileGuid = data.GetStringExtra(ExtraId.SELECTED_ITEM);
-						var picture = Form.Pictures.FirstOrDefault(p => p.MobileGuid == mobileGuid);
+						var picture = Form?.Pictures.FirstOrDefault(p => p.MobileGuid == mobileGuid);
 
 						JavascriptInterface.SetFieldValue(TargetField, picture?.Name);
 						// The picture fields come in pairs: the name goes to the target and the
