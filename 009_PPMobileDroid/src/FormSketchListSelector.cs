@@ -135,8 +135,8 @@ namespace PP.Mobile.Droid
                 intent.PutExtra(ExtraId.SKETCH, Newtonsoft.Json.JsonConvert.SerializeObject(sketch));
                 intent.PutExtra(ExtraId.SAVE_PICTURE, true);
                 intent.PutExtra(ExtraId.WORKORDER_ID, WorkOrder.WorkOrderId);
-                // Form.MobileGuid is read unguarded here, so this path expects a matched form.
-                intent.PutExtra(ExtraId.FORM_GUID, Form.MobileGuid);
+                // Form is null when no form matched; the form guid extra is then left null.
+                intent.PutExtra(ExtraId.FORM_GUID, Form?.MobileGuid);
                 intent.PutExtra(SketchBase.SAVE_FLAT_SKETCH, true);
 
                 EnsureRunOnUiThread(() =>
