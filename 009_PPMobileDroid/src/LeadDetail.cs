@@ -52,6 +52,7 @@ namespace PP.Mobile.Droid
         TextView AttachmentsText;
         List<string> LeadStatusList;
         bool ViewOnlyMode;
+        View ViewOnlyStatusRow;
 
         [Inject] public LeadManager LeadManager { get; set; }
         [Inject] public DocumentManager DocumentManager { get; set; }
@@ -83,9 +84,9 @@ namespace PP.Mobile.Droid
             PrimaryName = FindViewById<TextView>(Resource.Id.tvPrimaryName);
             CreatedDate = FindViewById<TextView>(Resource.Id.tvCreatedDate);
 
-            // The indexes in this list match spinner positions only while the adapter's filter
-            // hides no status; the filter removes LeadNew.
-            LeadStatusList = LeadStatus.LeadStatusList().Select(x => x.StatusServerValue).ToList();
+            // The indexes in this list match spinner positions because, like the adapter's
+            // filter, it leaves out LeadNew.
+            LeadStatusList = LeadStatus.LeadStatusList().Where(x => x.GetType() != typeof(LeadNew)).Select(x => x.StatusServerValue).ToList();
 
             if (!ViewOnlyMode)
             {
@@ -217,9 +218,9 @@ namespace PP.Mobile.Droid
                 Lead.WonStatus = "Open";
                 if (ViewOnlyMode)
                 {
-                    // In view-only mode the status row is added to lvStatus, not replaced, and
-                    // Refresh reaches the later SetViewOnlyLeadStatus call as well, so a lead that
-                    // was "New" gets two status rows on this pass.
+                    // In view-only mode the status row in lvStatus is replaced, and Refresh
+                    // reaches the later SetViewOnlyLeadStatus call as well, which replaces it
+                    // again.
                     SetViewOnlyLeadStatus(LeadStatus.GetLeadStatus(Lead.WonStatus));
                 }
                 else
@@ -253,8 +254,8 @@ namespace PP.Mobile.Droid
 
             if (ViewOnlyMode)
             {
-                // Each Refresh, including every OnResume, adds another status row to lvStatus,
-                // because SetViewOnlyLeadStatus only ever calls AddView.
+                // Each Refresh, including every OnResume, replaces the status row in lvStatus,
+                // because SetViewOnlyLeadStatus removes the row it added before.
                 SetViewOnlyLeadStatus(LeadStatus.GetLeadStatus(leadStatus.StatusServerValue));
             }
             else
@@ -462,7 +463,11 @@ namespace PP.Mobile.Droid
             title.Text = leadStatus.StatusText;
             image.SetImageDrawable(GetDrawable(leadStatus.ImageResource));
 
-            FindViewById<LinearLayout>(Resource.Id.lvStatus).AddView(rowViewView);
+            var statusLayout = FindViewById<LinearLayout>(Resource.Id.lvStatus);
+            if (ViewOnlyStatusRow != null)
+                statusLayout.RemoveView(ViewOnlyStatusRow);
+            statusLayout.AddView(rowViewView);
+            ViewOnlyStatusRow = rowViewView;
         }
     }
 }
