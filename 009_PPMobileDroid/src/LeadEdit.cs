@@ -36,7 +36,7 @@ namespace PP.Mobile.Droid
     /// Orientation and keyboard changes do not recreate the activity, so the loaded screen and
     /// validator subscriptions survive rotation.
     /// </summary>
-    [Android.App.Activity(ConfigurationChanges = Android.Content.PM.ConfigChanges.KeyboardHidden | Android.Content.PM.ConfigChanges.Orientation)]
+    [Android.App.Activity(ConfigurationChanges = Android.Content.PM.ConfigChanges.KeyboardHidden | Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.ScreenSize)]
     public class LeadEdit : BaseActivity
     {
         public ViewGroup Root;
@@ -213,7 +213,7 @@ namespace PP.Mobile.Droid
         {
             // Loads the lead once here just to read LocationId; SetUp loads it again for the
             // chosen mode.
-            if (this.LeadMobileId != null && (await GetLead()).LocationId.HasValue)
+            if (this.LeadMobileId != null && (await GetLead())?.LocationId.HasValue == true)
             {
                 await this.SetUp(new LocationLeadEdit(this));
             }
@@ -232,7 +232,7 @@ namespace PP.Mobile.Droid
                     // The button is disabled only when the main phone number is an empty string
                     // and the email is an empty string. If there is no main phone entry, the
                     // comparison is against null, so the button is not disabled.
-                    if (location.PhoneNumbers.FirstOrDefault(x => x.Description == Constants.PhoneNumberMainDesc)?.Number == "" && location.Email == "")
+                    if (location != null && location.PhoneNumbers.FirstOrDefault(x => x.Description == Constants.PhoneNumberMainDesc)?.Number == "" && location.Email == "")
                     {
                         Toast.MakeText(this, AppStrings.salescenter_existinglocation_error, ToastLength.Short)
                             .Show();
@@ -526,8 +526,9 @@ namespace PP.Mobile.Droid
             LastName.Text = lead.LastName;
             AddressControl.City.Text = lead.Address?.City;
             AddressControl.StateOrProvidence.Text = lead.Address?.State;
-            AddressControl.Street.Text = lead.Address?.Street;
-            AddressControl.SuiteOrAppt.Text = lead.Address?.StreetLine2();
+            string[] streetLines = lead.Address?.Street?.Split(new[] { Environment.NewLine }, 2, StringSplitOptions.None);
+            AddressControl.Street.Text = streetLines?[0];
+            AddressControl.SuiteOrAppt.Text = streetLines?.Length > 1 ? streetLines[1] : lead.Address?.StreetLine2();
             AddressControl.ZipCode.Text = lead.Address.PostalCode;
             LocationAddressText.Text = lead.Address.FormatAddress();
             this.Email.Text = lead.Email;

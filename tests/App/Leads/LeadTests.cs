@@ -23,7 +23,7 @@ namespace PP.Mobile.Tests.App.Leads
     public class LeadTests
     {
         /// <summary>The server stand-in holding lead-1 (Ann Lee of Corner Bakery, with the status, lines, notes and next appointment given) and the services.</summary>
-        static Server StartServer(string lines = "[]", string notes = "[]", string status = "Open", string nextEvent = "'2024-03-05T15:00:00Z'") => AppOnHost.StartServer(data =>
+        static Server StartServer(string lines = "[]", string notes = "[]", string status = "Open", string nextEvent = "'2024-03-05T15:00:00Z'", string suite = "null") => AppOnHost.StartServer(data =>
         {
             data["Documents"]["ServiceDocument"] = JObject.Parse(@"{
                 'ServiceClasses': [ { 'Id': 3, 'Description': 'Termite' } ],
@@ -31,7 +31,7 @@ namespace PP.Mobile.Tests.App.Leads
                               { 'Id': 31, 'Code': 'BS', 'Description': 'Bait station check', 'ClassId': 3, 'Price': 45 } ] }");
             data["Leads"] = JArray.Parse($@"[ {{ 'MobileGuid': 'lead-1', 'Company': 'Corner Bakery', 'FirstName': 'Ann', 'LastName': 'Lee',
                 'Email': 'ann@example.com', 'PhoneNumbers': [ {{ 'Description': 'Main', 'Number': '(555) 123-4567' }} ],
-                'Address': {{ 'Street': '12 Main St', 'City': 'Springfield', 'State': 'IL', 'PostalCode': '62701' }},
+                'Address': {{ 'Street': '12 Main St', 'Suite': {suite}, 'City': 'Springfield', 'State': 'IL', 'PostalCode': '62701' }},
                 'WonStatus': '{status}', 'StartDate': '2024-03-01T10:00:00Z', 'NextEventDate': {nextEvent},
                 'Lines': {lines}, 'Notes': {notes} }} ]");
         });
@@ -135,6 +135,37 @@ namespace PP.Mobile.Tests.App.Leads
                 Assert.Equal(("lead-1", "orders@cornerbakery.example", "Open"), ((string)lead["MobileGuid"], (string)lead["Email"], (string)lead["WonStatus"]));
                 Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == detail && Text(detail, Resource.Id.tvEmailAddress) == "orders@cornerbakery.example"));
                 Assert.Equal("(555) 987-6543", Text(detail, Resource.Id.tvMobilePhoneNumber));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void ALeadWithASuiteEditedTwiceKeepsTheSuiteOnce()
+        {
+            var server = StartServer(suite: "'Apt 4'");
+            try
+            {
+                using var app = new AppOnHost();
+                SignIn(app, server);
+                var detail = OpenLead(app);
+
+                for (int edits = 0; edits < 2; edits++)
+                {
+                    AndroidHost.SelectMenuItem(Resource.Id.tbOverflowMenuItemEditLead);
+                    Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity is LeadEdit));
+                    var edit = AndroidHost.TopActivity;
+                    var address = edit.FindViewById<AddressControl>(Resource.Id.address_control);
+                    Assert.True(AndroidHost.PumpUntil(() => address.Street.Text == "12 Main St"));
+                    Assert.Equal("Apt 4", address.SuiteOrAppt.Text);
+                    Tap(edit.FindViewById(Resource.Id.add_or_edit));
+                    Assert.True(AndroidHost.PumpUntil(() => AndroidHost.TopActivity == detail));
+                }
+
+                Assert.True(AndroidHost.PumpUntil(() => { lock (server.Posted) return server.Posted.Count(p => p.Type == "LeadCreatedOrUpdated") == 2; }));
+                Assert.Equal("12 Main St" + Environment.NewLine + "Apt 4", (string)AppOnHost.Posted(server, "LeadCreatedOrUpdated").Last()["Lead"]["Address"]["Street"]);
             }
             finally
             {
