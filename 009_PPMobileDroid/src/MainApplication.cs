@@ -326,6 +326,8 @@ namespace PP.Mobile.Droid
                 // visible there.
                 if (topActivity != null && !(topActivity is NotificationScreen))
                 {
+                    topActivity.RunOnUiThread(() =>
+                    {
                     var myView = topActivity.Window.DecorView.FindViewById(Android.Resource.Id.Content);
 
                     var snackbar = Snackbar.Make(myView, $"{notificationList.Count} {(notificationList.Count == 1 ? AppStrings.notificationUnread : AppStrings.notificationsUnread)}", Snackbar.LengthLong)
@@ -343,6 +345,7 @@ namespace PP.Mobile.Droid
                     textView.SetTypeface(null, TypefaceStyle.Bold);
 
                     snackbar.Show();
+                    });
                 }
             }
             else
