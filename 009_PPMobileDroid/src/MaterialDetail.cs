@@ -197,7 +197,7 @@ namespace PP.Mobile.Droid
                 case COMMENT_LIST:
                     if (resultCode == Result.Ok)
                     {
-                        Comment.Text += $"{Environment.NewLine}{Environment.NewLine}{data.GetStringExtra(ExtraId.SELECTED_ITEM)}".Trim();
+                        Comment.Text = $"{Comment.Text}{Environment.NewLine}{Environment.NewLine}{data.GetStringExtra(ExtraId.SELECTED_ITEM)}".Trim();
                     }
                     break;
                 case TARGET_GROUP_LIST:
