@@ -191,13 +191,17 @@ namespace PP.Mobile.Droid
         {
             if (item.ItemId == Resource.Id.action_save)
             {
-                // Save runs in the background, so the item is enabled again before Save finishes.
+                // Save runs in the background, so the item is enabled again only after Save finishes.
                 item.SetEnabled(false);
 
                 if (Validate())
-                    Task.Run(Save);
-
-                item.SetEnabled(true);
+                    Task.Run(async () =>
+                    {
+                        try { await Save(); }
+                        finally { RunOnUiThread(() => item.SetEnabled(true)); }
+                    });
+                else
+                    item.SetEnabled(true);
                 return true;
             }
 
