@@ -74,7 +74,7 @@ namespace PP.Mobile.Droid
 
             searchView.QueryTextSubmit += delegate (object s, SearchView.QueryTextSubmitEventArgs e)
             {
-                DelayedSearcher.Search(e.NewText.Trim());
+                DelayedSearcher.Search(e.Query.Trim());
                 e.Handled = true;
             };
             // Collapsing the search view leaves the screen. It opens expanded so typing can start

@@ -50,15 +50,15 @@ namespace AndroidX.AppCompat.Widget
 
 		public partial class QueryTextSubmitEventArgs : EventArgs
 		{
-			public QueryTextSubmitEventArgs (bool handled, string newText)
+			public QueryTextSubmitEventArgs (bool handled, string query)
 			{
 				Handled = handled;
-				NewText = newText;
+				Query = query;
 			}
 
 			public bool Handled { get; set; }
 
-			public string NewText { get; }
+			public string Query { get; }
 		}
 	}
 }
