@@ -1023,7 +1023,7 @@ namespace PP.Mobile.Droid
                         .SetCancelable(false)
                         .SetPositiveButton(AppStrings.dismiss, (sender, e) =>
                         {
-                            this.Dispose();
+                            (sender as IDialogInterface)?.Dismiss();
                         })
                         .Show();
                 }
@@ -1162,7 +1162,7 @@ namespace PP.Mobile.Droid
                                 .SetCancelable(false)
                                 .SetPositiveButton(AppStrings.dismiss, (sender, e) =>
                                 {
-                                    this.Dispose();
+                                    (sender as IDialogInterface)?.Dismiss();
                                 })
                                 .Show();
                         }
@@ -1181,10 +1181,16 @@ namespace PP.Mobile.Droid
 
         private async void ChargeACHAccount()
         {
+            if (ACHOnFileAdapter.SelectedItem == null)
+            {
+                DisplayErrorMessage(PaymentUtils.ErrorMessageTypeEnum.ACH, PaymentType);
+                return;
+            }
+
             await RunWithProgressDialog(AppStrings.loading, async () =>
             {
-                // The Charge ACH button is enabled only while an ACH account is selected, so this
-                // item is expected to be non-null here.
+                // An ACH account on file must be selected, which is checked before this runs, so
+                // this item is expected to be non-null here.
                 CreditCard selectedCard = ACHOnFileAdapter.SelectedItem;
 
                 decimal amount = this.PaymentAmountInputDecimal;
@@ -1305,7 +1311,7 @@ namespace PP.Mobile.Droid
         {
             if (!ConnectivityStatus.IsConnected())
             {
-                ShowMobileWalletError(AppStrings.noInternet, AppStrings.checkScanningNeedsInternet);
+                ShowError(AppStrings.noInternet, AppStrings.checkScanningNeedsInternet);
                 return;
             }
 
@@ -1742,7 +1748,7 @@ namespace PP.Mobile.Droid
 
                 // The button text depends only on the save switch, not on the connection state
                 // passed in.
-                CreditCardProcessButton?.SetText(SaveNewCardSwitch.Checked ? AppStrings.chargeSaveNewCard : AppStrings.saveNewCard, TextView.BufferType.Normal);
+                CreditCardProcessButton?.SetText(SaveNewCardSwitch.Checked ? AppStrings.chargeSaveNewCard : AppStrings.chargeNewCard, TextView.BufferType.Normal);
             });
         }
 

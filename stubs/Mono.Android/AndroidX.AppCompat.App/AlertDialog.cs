@@ -9,7 +9,7 @@ using StandIn;
 namespace AndroidX.AppCompat.App
 {
 	[Register ("androidx/appcompat/app/AlertDialog", DoNotGenerateAcw = true)]
-	public class AlertDialog : Java.Lang.Object
+	public class AlertDialog : Java.Lang.Object, IDialogInterface
 	{
 		readonly Dictionary<int, Button> buttons = new Dictionary<int, Button> ();
 		EventHandler<DialogClickEventArgs> itemsHandler;

@@ -77,5 +77,20 @@ namespace PP.Mobile.Tests.App.Payments
             Assert.Equal(token, (string)payments.Asked("ftni/api/ach/charges").Single()["AccountToken"]);
             Assert.Equal(string.Format(AppStrings.achApprovalMessage, "*****6789"), screen.FindViewById<TextView>(Resource.Id.PaymentApprovalMessage).Text);
         }
+
+        [Fact]
+        public void AnAchChargeWithNoAccountOnFileSelectedSaysSoAndChargesNothing()
+        {
+            using var payments = new PaymentScreens(data => data["Users"][0]["Profile"]["AccessRights"].Replace(JObject.Parse("{ 'ShowPrices': true, 'TakeCreditCardPayments': true, 'UseACHBilling': true, 'IsSubs': true }")));
+            var screen = payments.OpenPayment();
+            OfficeScreens.Tap(screen.FindViewById<RadioButton>(Resource.Id.ACH));
+            PaymentScreens.Type(screen.FindViewById(Resource.Id.Amount), "160.00");
+            PaymentScreens.Type(screen.FindViewById(Resource.Id.ACHRoutingNumber), "011000015");
+            PaymentScreens.Type(screen.FindViewById(Resource.Id.ACHAccountNumber), "123456789");
+            OfficeScreens.Tap(screen.FindViewById<Button>(Resource.Id.ProcessACH));
+
+            Assert.True(AndroidHost.PumpUntil(() => AndroidHost.Toasts.Contains(AppStrings.achAccountNotSelected)));
+            Assert.Empty(payments.Asked("ftni/api/ach/charges"));
+        }
     }
 }
