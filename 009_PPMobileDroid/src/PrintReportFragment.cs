@@ -105,9 +105,9 @@ namespace PP.Mobile.Droid
 				{
 					UnitSummaryReportWithPermissions();
 				}
-				else if (selectedItem.Contains("Form"))
+				else if (selectedItem.EndsWith(" Form", StringComparison.Ordinal) && Location.Forms.Any(f => f.OrderId == WorkOrder.WorkOrderId && f.Name + " Form" == selectedItem))
 				{
-					var formName = selectedItem.Replace("Form", string.Empty).Trim();
+					var formName = selectedItem.Substring(0, selectedItem.Length - " Form".Length);
 					PrintForm(formName);
 				}
 				else
@@ -328,16 +328,39 @@ namespace PP.Mobile.Droid
 				html = FormUtils.RemoveButtons(html);
 				html = FormUtils.SetValues(formName, html, form.Data, signatures, PathUtility);
 
-				// The WebView is disposed as soon as Print returns.
-				using (var webView = new WebView(Activity))
+				// The WebView is kept alive for the print job; the adapter is created once the page has loaded.
+				var webView = new WebView(Activity);
+				printWebView = webView;
+				webView.SetWebViewClient(new PrintWebViewClient(loaded =>
 				{
-					webView.LoadDataWithBaseURL(null, html, "text/html", "UTF-8", null);
 					var printManager = Activity.GetSystemService(Android.Content.Context.PrintService) as PrintManager;
-					printManager.Print($"print_form", webView.CreatePrintDocumentAdapter(formName), null);
-				}
+					printManager.Print($"print_form", loaded.CreatePrintDocumentAdapter(formName), null);
+				}));
+				webView.LoadDataWithBaseURL(null, html, "text/html", "UTF-8", null);
 			}
 
 			RunWithProgressDialog(AppStrings.generatingReport, PreviewFormOffline);
+		}
+
+		private WebView? printWebView;
+
+		private class PrintWebViewClient : WebViewClient
+		{
+			private readonly Action<WebView> onFinished;
+			private bool done;
+
+			public PrintWebViewClient(Action<WebView> onFinished)
+			{
+				this.onFinished = onFinished;
+			}
+
+			public override void OnPageFinished(WebView? view, string? url)
+			{
+				base.OnPageFinished(view, url);
+				if (done || view == null) return;
+				done = true;
+				onFinished(view);
+			}
 		}
 
 		private void PrintForm(string formName)

@@ -39,12 +39,17 @@ namespace Android.Webkit
 		{
 			Html = data;
 			Url = baseUrl;
+			PageLoaded (baseUrl);
 		}
+
+		/// <summary>As on Android, the client hears that the page has loaded later, on the main thread.</summary>
+		void PageLoaded (string url) => Android.OS.Looper.MainLooper.Enqueue (() => WebViewClient?.OnPageFinished (this, url), 0);
 
 		public virtual void LoadUrl (string url)
 		{
 			Url = url;
 			Html = null;
+			PageLoaded (url);
 		}
 
 		/// <summary>The scripts run on the page, oldest first; the stand-in runs none, so the callback is not called.</summary>

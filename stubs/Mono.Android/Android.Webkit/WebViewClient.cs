@@ -20,5 +20,10 @@ namespace Android.Webkit
 
 		[Obsolete]
 		public virtual bool ShouldOverrideUrlLoading (WebView view, string url) => false;
+
+		/// <summary>The page has loaded.</summary>
+		public virtual void OnPageFinished (WebView view, string url)
+		{
+		}
 	}
 }
