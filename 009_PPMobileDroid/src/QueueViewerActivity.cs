@@ -87,21 +87,27 @@ namespace PP.Mobile.Droid
 
         /// <summary>
         /// Shows the body as indented JSON, preferring Body over the multipart form content, with
-        /// any error text appended after a newline. The chosen content must parse as JSON or
-        /// DeserializeObject throws.
+        /// any error text appended after a newline. Content that does not parse as JSON is shown
+        /// as it is.
         /// </summary>
         void ViewMessage (global::Mobile.Core.DL.QueuableHttpMessage msg)
         {
             var deserializedBody = JsonConvert.DeserializeObject ("");
 
-            if (msg.Body != null) {
-                deserializedBody = JsonConvert.DeserializeObject (msg.Body);
-            }
-            else if (msg.MpFormDataContent != null) {
-                deserializedBody = JsonConvert.DeserializeObject (msg.MpFormDataContent);
-            }
+            string formattedBody;
+            try {
+                if (msg.Body != null) {
+                    deserializedBody = JsonConvert.DeserializeObject (msg.Body);
+                }
+                else if (msg.MpFormDataContent != null) {
+                    deserializedBody = JsonConvert.DeserializeObject (msg.MpFormDataContent);
+                }
 
-            var formattedBody = JsonConvert.SerializeObject (deserializedBody, Formatting.Indented);
+                formattedBody = JsonConvert.SerializeObject (deserializedBody, Formatting.Indented);
+            }
+            catch (JsonException) {
+                formattedBody = msg.Body ?? msg.MpFormDataContent;
+            }
 
             if (!msg.ErrorData.IsEmpty ()) {
                 formattedBody += $"{System.Environment.NewLine}{msg.ErrorData}";
