@@ -89,10 +89,20 @@ namespace PP.Mobile.Droid
             if (item.ItemId == Resource.Id.action_save)
             {
                 item.SetEnabled(false);
-                // The save runs in the background, so the item is enabled again before saving
-                // ends.
-                Task.Run(async () => await SaveSignature());
-                item.SetEnabled(true);
+                // The save runs in the background, so the item stays disabled until saving ends
+                // and is enabled again only if saving fails.
+                Task.Run(async () =>
+                {
+                    try
+                    {
+                        await SaveSignature();
+                    }
+                    catch
+                    {
+                        EnsureRunOnUiThread(() => item.SetEnabled(true));
+                        throw;
+                    }
+                });
                 return true;
             }
 
