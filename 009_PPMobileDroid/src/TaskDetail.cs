@@ -115,6 +115,10 @@ namespace PP.Mobile.Droid
                 Location = await DownloadManager.GetOrDownloadLocationAsync(locationId);
                 // The match is by mobile GUID. If no task matches, Task is null.
                 Task = Location.Tasks.FirstOrDefault(t => t.MobileGuid == taskGuid);
+                if (Task == null)
+                {
+                    return;
+                }
 
                 TaskDocument taskDocument = DocumentManager.GetDocument<TaskDocument>();
                 LocationTaskDetailWrapper locationTask = new(Location, Task, taskDocument);
@@ -187,6 +191,10 @@ namespace PP.Mobile.Droid
 
         private void AddNote()
         {
+            if (Location == null || Task == null)
+            {
+                return;
+            }
             Intent intent = new(this, typeof(NoteEdit));
             intent.PutExtra(ExtraId.LOCATION_ID, Location.LocationId);
             intent.PutExtra(ExtraId.MOBILE_GUID, Task.MobileGuid);

@@ -60,6 +60,26 @@ namespace PP.Mobile.Tests.App.Office
         }
 
         [Fact]
+        public void ATaskNoLongerAtTheLocationOpensAndAddNoteDoesNothing()
+        {
+            var (server, app) = SignedIn();
+            try
+            {
+                var screen = OfficeScreens.Open<TaskDetail>(app, new Intent(null, typeof(TaskDetail)).PutExtra(ExtraId.LOCATION_ID, 100).PutExtra(ExtraId.MOBILE_GUID, "task-gone"));
+                AndroidHost.PumpUntil(() => false, 500);
+
+                OfficeScreens.Tap(screen.FindViewById(Resource.Id.task_detail_fab_add_note));
+                AndroidHost.PumpUntil(() => false, 300);
+                Assert.Same(screen, AndroidHost.TopActivity);
+            }
+            finally
+            {
+                app.Dispose();
+                server.Stop();
+            }
+        }
+
+        [Fact]
         public void AnOrderAttributeCanBeDeletedAndTheDeleteIsSent()
         {
             var (server, app) = SignedIn();
