@@ -43,6 +43,7 @@ namespace PP.Mobile.Droid
                 editText.Enable(enable, enable ? 1f : 0.5f);
                 // Clearing Focusable as well keeps a disabled field from taking focus.
                 editText.Focusable = enable;
+                editText.FocusableInTouchMode = enable;
             }
         }
 
@@ -54,6 +55,7 @@ namespace PP.Mobile.Droid
             {
                 editText.Enable(enable, enable ? 1f : 0.5f);
                 editText.Focusable = enable;
+                editText.FocusableInTouchMode = enable;
             }
         }
 

@@ -31,7 +31,27 @@ namespace Android.Views
 		/// <summary>A selected row is drawn highlighted.</summary>
 		public virtual bool Selected { get; set; }
 
-		public virtual bool Focusable { get; set; } = true;
+		bool focusable = true, focusableInTouchMode = true;
+
+		/// <summary>As on Android, a view that is not focusable is not focusable in touch mode either.</summary>
+		public virtual bool Focusable {
+			get => focusable;
+			set {
+				focusable = value;
+				if (!value)
+					focusableInTouchMode = false;
+			}
+		}
+
+		/// <summary>As on Android, a view focusable in touch mode is focusable.</summary>
+		public virtual bool FocusableInTouchMode {
+			get => focusableInTouchMode;
+			set {
+				focusableInTouchMode = value;
+				if (value)
+					focusable = true;
+			}
+		}
 
 		public virtual float Alpha { get; set; } = 1f;
 
