@@ -77,6 +77,14 @@ namespace EvviRa.UI.Inspector.Views {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static Delegate? cb_onPrecisionPicked_Lcom_evvira_annotations_measurements_FloatPrecision_;
 #pragma warning disable 0169
 			static Delegate GetOnPrecisionPicked_Lcom_evvira_annotations_measurements_FloatPrecision_Handler ()
