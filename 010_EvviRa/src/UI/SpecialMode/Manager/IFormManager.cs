@@ -277,6 +277,14 @@ namespace EvviRa.UI.SpecialMode.Manager {
 				return handle;
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			/// <summary>
 			/// Validate runs as the argument to the base constructor. A handle of the wrong type
 			/// therefore throws before the base takes over the reference or any peer is set up.
@@ -542,6 +550,14 @@ namespace EvviRa.UI.SpecialMode.Manager {
 				return handle;
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			public IOnFormElementDeselectedListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
 				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
@@ -733,6 +749,14 @@ namespace EvviRa.UI.SpecialMode.Manager {
 					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 							JNIEnv.GetClassNameFromInstance (handle), "com.evvira.ui.special_mode.manager.FormManager.OnFormElementEditingModeChangeListener"));
 				return handle;
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
 			}
 
 			public IOnFormElementEditingModeChangeListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
@@ -1013,7 +1037,7 @@ namespace EvviRa.UI.SpecialMode.Manager {
 		}
 
 		/// <summary>
-		/// Invoker for OnFormElementSelectedListener. Unlike the first three invokers, it releases
+		/// Invoker for OnFormElementSelectedListener. Like the first three invokers, it releases
 		/// its class reference on disposal.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/evvira/ui/special_mode/manager/FormManager$OnFormElementSelectedListener", DoNotGenerateAcw=true)]
