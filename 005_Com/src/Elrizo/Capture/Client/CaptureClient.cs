@@ -556,6 +556,14 @@ namespace Com.Elrizo.Capture.Client {
                 JNIEnv.DeleteLocalRef (local_ref);
             }
 
+            protected override void Dispose (bool disposing)
+            {
+                if (class_ref != IntPtr.Zero)
+                    JNIEnv.DeleteGlobalRef (class_ref);
+                class_ref = IntPtr.Zero;
+                base.Dispose (disposing);
+            }
+
             /// <summary>
             /// The marshalling delegate lives in a static field so it stays reachable for as long
             /// as Java may call through it. It is created on first request and reused after that.
@@ -852,6 +860,14 @@ namespace Com.Elrizo.Capture.Client {
                 IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
                 class_ref = JNIEnv.NewGlobalRef (local_ref);
                 JNIEnv.DeleteLocalRef (local_ref);
+            }
+
+            protected override void Dispose (bool disposing)
+            {
+                if (class_ref != IntPtr.Zero)
+                    JNIEnv.DeleteGlobalRef (class_ref);
+                class_ref = IntPtr.Zero;
+                base.Dispose (disposing);
             }
 
             static Delegate cb_onData_Lcom_elrizo_capture_client_DataEvent_;
