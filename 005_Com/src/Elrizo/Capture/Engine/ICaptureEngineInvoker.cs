@@ -75,6 +75,14 @@ namespace Com.Elrizo.Capture.Engine {
 			JNIEnv.DeleteLocalRef (lref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate cb_getBatteryLevel;
 		/// <summary>
 		/// Method IDs are cached per instance and looked up on first use; IntPtr.Zero means not yet
