@@ -517,6 +517,14 @@ namespace Com.Elrizo.Capture.Jrpc
                 JNIEnv.DeleteLocalRef(local_ref);
             }
 
+            protected override void Dispose(bool disposing)
+            {
+                if (class_ref != IntPtr.Zero)
+                    JNIEnv.DeleteGlobalRef(class_ref);
+                class_ref = IntPtr.Zero;
+                base.Dispose(disposing);
+            }
+
             static IntPtr java_class_ref
             {
                 get { return _members.JniPeerType.PeerReference.Handle; }
