@@ -71,6 +71,14 @@ namespace Com.Elrizo.Capture.Rpc {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate? cb_getPollingRequest;
 #pragma warning disable 0169
 		static Delegate GetGetPollingRequestHandler ()
