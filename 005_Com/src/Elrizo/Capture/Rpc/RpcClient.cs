@@ -64,6 +64,14 @@ namespace Com.Elrizo.Capture.Rpc
 			class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
 		
 		/// <summary>
 		/// Binds the Java name com/elrizo/capture/rpc/RpcClient to this type. JniPeerMembers and
