@@ -73,6 +73,14 @@ namespace Com.Elrizo.Capture.Rpc {
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (c);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate? cb_send_Ljava_lang_String_Lcom_elrizo_capture_rpc_RpcTransport_Callback_;
 #pragma warning disable 0169
 		static Delegate GetSend_Ljava_lang_String_Lcom_elrizo_capture_rpc_RpcTransport_Callback_Handler ()
