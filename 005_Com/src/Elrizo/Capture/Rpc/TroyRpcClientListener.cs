@@ -73,6 +73,14 @@ namespace Com.Elrizo.Capture.Rpc {
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (c);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate? cb_onGetPropertyRequest_Lorg_json_JSONObject_;
 #pragma warning disable 0169
 		static Delegate GetOnGetPropertyRequest_Lorg_json_JSONObject_Handler ()
