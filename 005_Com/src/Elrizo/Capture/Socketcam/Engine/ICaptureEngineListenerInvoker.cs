@@ -77,6 +77,14 @@ namespace Com.Elrizo.Capture.Socketcam.Engine
             JNIEnv.DeleteLocalRef(local_ref);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (class_ref != IntPtr.Zero)
+                JNIEnv.DeleteGlobalRef(class_ref);
+            class_ref = IntPtr.Zero;
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// Created on first use and kept in a static field, so the delegate stays reachable and
         /// later lookups return the same instance.
