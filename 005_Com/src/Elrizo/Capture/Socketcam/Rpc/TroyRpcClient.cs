@@ -71,6 +71,14 @@ namespace Com.Elrizo.Capture.Socketcam.Rpc {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		/// <summary>
 		/// The marshalling delegate is static and shared across instances because it depends only
 		/// on the signature. The method ID below is per instance because it is looked up on each
