@@ -74,6 +74,14 @@ namespace Com.Elrizo.Capture.Socketcam.Zxing.Scanner.Camera
 			Android.Runtime.JNIEnv.DeleteLocalRef (c);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				Android.Runtime.JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		/// <summary>
 		/// Cached so the delegate is made once and stays reachable while Java may call it.
 		/// </summary>
