@@ -71,6 +71,14 @@ namespace Com.Elrizo.Capture.Socketcam.Zxing.Scanner.Camera
 			Android.Runtime.JNIEnv.DeleteLocalRef (c);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				Android.Runtime.JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		/// <summary>
 		/// Made once and kept in a static field, so the delegate is not collected while Java still
 		/// holds it.
