@@ -952,6 +952,14 @@ namespace Com.Elrizo.Capture.Socketcam.Zxing.Scanner {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static Delegate? cb_cameraClosed;
 #pragma warning disable 0169
 			static Delegate GetCameraClosedHandler ()
