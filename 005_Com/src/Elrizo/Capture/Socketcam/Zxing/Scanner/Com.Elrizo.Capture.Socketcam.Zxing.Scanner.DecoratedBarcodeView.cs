@@ -739,6 +739,14 @@ namespace Com.Elrizo.Capture.Socketcam.Zxing.Scanner {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static Delegate? cb_onTorchOff;
 #pragma warning disable 0169
 			static Delegate GetOnTorchOffHandler ()
