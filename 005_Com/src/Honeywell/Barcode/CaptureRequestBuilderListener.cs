@@ -72,6 +72,14 @@ namespace Com.Honeywell.Barcode {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate? cb_OnCaptureRequestBuilderAvailable_Landroid_hardware_camera2_CaptureRequest_Builder_;
 #pragma warning disable 0169
 		static Delegate GetOnCaptureRequestBuilderAvailable_Landroid_hardware_camera2_CaptureRequest_Builder_Handler ()
