@@ -56,6 +56,14 @@ namespace Com.Honeywell.Plugins.AR
 			Android.Runtime.JNIEnv.DeleteLocalRef (c);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				Android.Runtime.JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate? cb_onStockResult_Ljava_util_ArrayList_;
 #pragma warning disable 0169
 		static Delegate GetOnStockResult_Ljava_util_ArrayList_Handler ()
