@@ -62,6 +62,14 @@ namespace Com.Honeywell.Plugins.Decode {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate GetOnPanoramicDecodeResult_arrayLcom_honeywell_barcode_HSMDecodeResult_arrayLandroid_graphics_Bitmap_Handler ()
 		{
 			// The delegate is built on first request and then reused.
