@@ -43,6 +43,14 @@ namespace EvviRa.Annotations.Configuration
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		/// <summary>
 		/// The delegate is created once and kept in a static field, so every registration reuses it
 		/// and it stays reachable while native code may still call it.
@@ -414,6 +422,14 @@ namespace EvviRa.Annotations.Configuration
 				var lref = JNIEnv.GetObjectClass (Handle);
 				class_ref = JNIEnv.NewGlobalRef (lref);
 				JNIEnv.DeleteLocalRef (lref);
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
 			}
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/annotations/configuration/AnnotationPrecisionConfiguration$Builder", typeof (IBuilderInvoker));
