@@ -206,6 +206,14 @@ namespace EvviRa.Bookmarks {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (lcl);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					global::Android.Runtime.JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static Delegate GetOnBookmarksChanged_Ljava_util_List_Handler ()
 			{
 				// Created on first request and kept in a static field, so the same delegate is
