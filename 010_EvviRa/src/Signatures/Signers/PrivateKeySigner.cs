@@ -263,6 +263,14 @@ namespace EvviRa.Signatures.Signers
         JNIEnv.DeleteLocalRef (local_ref);
       }
 
+      protected override void Dispose (bool disposing)
+      {
+        if (class_ref != IntPtr.Zero)
+          JNIEnv.DeleteGlobalRef (class_ref);
+        class_ref = IntPtr.Zero;
+        base.Dispose (disposing);
+      }
+
       static Delegate? cb_onPrivateKeyLoaded_Ljava_security_KeyStore_PrivateKeyEntry_;
       IntPtr id_onPrivateKeyLoaded_Ljava_security_KeyStore_PrivateKeyEntry_;
 #pragma warning disable format
