@@ -141,6 +141,14 @@ namespace EvviRa.UI.Audio {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			/// <summary>
 			/// One delegate is shared by all instances. Holding it in a static field keeps it alive
 			/// for as long as native code may call through it.
@@ -415,6 +423,14 @@ namespace EvviRa.UI.Audio {
 				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
 			}
 
 			static Delegate? cb_onChangeAudioRecordingMode_Lcom_evvira_ui_audio_AudioRecordingController_;
