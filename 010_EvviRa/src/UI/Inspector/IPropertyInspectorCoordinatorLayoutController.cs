@@ -125,6 +125,14 @@ namespace EvviRa.UI.Inspector {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != global::System.IntPtr.Zero)
+					global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = global::System.IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static global::System.Delegate GetOnDisplayPropertyInspector_Lcom_evvira_ui_inspector_PropertyInspector_Handler ()
 			{
 				if (cb_onDisplayPropertyInspector_Lcom_evvira_ui_inspector_PropertyInspector_ == null)
