@@ -318,6 +318,14 @@ namespace EvviRa.UI.SpecialMode.Manager {
                 this.class_ref = JNIEnv.NewGlobalRef (local_ref);
                 JNIEnv.DeleteLocalRef (local_ref);
             }
+
+            protected override void Dispose (bool disposing)
+            {
+                if (this.class_ref != IntPtr.Zero)
+                    JNIEnv.DeleteGlobalRef (this.class_ref);
+                this.class_ref = IntPtr.Zero;
+                base.Dispose (disposing);
+            }
         }
         
         [global::Android.Runtime.Register ("mono/com/evvira/ui/special_mode/manager/ContentEditingManager_OnContentEditingContentChangeListenerImplementor")]
@@ -445,6 +453,14 @@ namespace EvviRa.UI.SpecialMode.Manager {
                 IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
                 this.class_ref = JNIEnv.NewGlobalRef (local_ref);
                 JNIEnv.DeleteLocalRef (local_ref);
+            }
+
+            protected override void Dispose (bool disposing)
+            {
+                if (this.class_ref != IntPtr.Zero)
+                    JNIEnv.DeleteGlobalRef (this.class_ref);
+                this.class_ref = IntPtr.Zero;
+                base.Dispose (disposing);
             }
 
             static Delegate? cb_onEnterContentEditingMode_Lcom_evvira_ui_special_mode_controller_ContentEditingController_;
