@@ -119,6 +119,14 @@ namespace EvviRa.UI.SpecialMode.Manager {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static Delegate cb_onChangeAnnotationCreationMode_Lcom_evvira_ui_special_mode_controller_AnnotationCreationController_;
 			/// <summary>
 			/// The name of this getter must match the connector string in the Register attribute on
@@ -402,6 +410,14 @@ namespace EvviRa.UI.SpecialMode.Manager {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			static Delegate cb_onAnnotationCreationModeSettingsChange_Lcom_evvira_ui_special_mode_controller_AnnotationCreationController_;
 			/// <summary>
 			/// The name must match the connector string on OnAnnotationCreationModeSettingsChange.
@@ -553,6 +569,14 @@ namespace EvviRa.UI.SpecialMode.Manager {
 				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 				class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
 			}
 
 			static Delegate cb_onAnnotationDeselected_Lcom_evvira_annotations_Annotation_Z;
@@ -709,6 +733,14 @@ namespace EvviRa.UI.SpecialMode.Manager {
 				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 				class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
 			}
 
 			static Delegate cb_onChangeAnnotationEditingMode_Lcom_evvira_ui_special_mode_controller_AnnotationEditingController_;
@@ -958,6 +990,14 @@ namespace EvviRa.UI.SpecialMode.Manager {
 				IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 				class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
 			}
 
 			static Delegate cb_onAnnotationSelected_Lcom_evvira_annotations_Annotation_Z;
