@@ -59,6 +59,9 @@ namespace Com.Elrizo.Capture.Socketcam.Zxing.Scanner {
 
 		protected override void Dispose (bool disposing)
 		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
 			base.Dispose (disposing);
 		}
 
