@@ -97,8 +97,11 @@ namespace PP.Mobile.Droid
             if (item.ItemId == Resource.Id.menu_save)
             {
                 item.SetEnabled(false);
-                Task.Run(()=> Save());
-                item.SetEnabled(true);
+                Task.Run(async () =>
+                {
+                    try { await Save(); }
+                    finally { RunOnUiThread(() => item.SetEnabled(true)); }
+                });
                 return true;
             }
             return base.OnOptionsItemSelected(item);
