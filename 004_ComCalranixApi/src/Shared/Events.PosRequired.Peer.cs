@@ -1,5 +1,6 @@
-// The piece of the PosRequired Invoker that Events.8.cs does not hold: the call of signatureRequired
-// (Events.8.cs holds its handler and method ID).
+// The piece of the PosRequired Invoker that Events.OnMessageLoggedToPosRequiredInvokers.cs does not
+// hold: the call of signatureRequired (Events.OnMessageLoggedToPosRequiredInvokers.cs holds its
+// handler and method ID).
 using System;
 using Android.Runtime;
 using Java.Interop;
