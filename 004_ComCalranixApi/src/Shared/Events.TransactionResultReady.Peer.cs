@@ -1,4 +1,4 @@
-// The other piece of the Invoker whose method bodies Events.TransactionResultReady.cs holds: its class, fields and constructor.
+// The other piece of the Invoker whose method bodies Com.Calranix.Api.Shared.Events.cs holds: its class, fields and constructor.
 using System;
 using Android.Runtime;
 using Java.Interop;
