@@ -1,4 +1,4 @@
-// Binding of the Calranix SDK class whose additions DalmeTec.Shared.Additions.cs holds; no file holds the class itself.
+// Binding of the Calranix SDK class whose additions PaymentParameters.Additions.cs holds; no file holds the class itself.
 using System;
 using Android.Runtime;
 using Java.Interop;
