@@ -47,7 +47,7 @@ namespace SyriNo.Scanner
 			TransmitPower = metadata3[10];
 			RssiReference = metadata3[11];
 
-			LoRaSignalStatus = Utils.RedefinedLoRaSignalStatus(status.LoRaSignalStatus);
+			LoRaSignalStatus = Utils.RedefineLoRaSignalStatus(status.LoRaSignalStatus);
 			// The raw byte is offset by 128; for example 150 gives 22 and 100 gives -28.
 			Temperature = System.Convert.ToByte(metadata3[12] & 0xFF) - 128;
 			Battery = Utils.RedefineBatteryLevel(metadata3[13] & 0xFF);

@@ -73,7 +73,7 @@ namespace SyriNo.Scanner
                 _ => DeviceModel.Unknown
             });
         }
-        internal static LoRaSignalStatus RedefinedLoRaSignalStatus(Models.LoRaSignalStatus loRaSignalStatus)
+        internal static LoRaSignalStatus RedefineLoRaSignalStatus(Models.LoRaSignalStatus loRaSignalStatus)
         {
             // Any status not listed, including null, becomes Invalid, which is the value reserved
             // for an unparsable state.
