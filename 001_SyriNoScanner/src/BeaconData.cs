@@ -55,7 +55,7 @@ namespace SyriNo.Scanner
 			DetectionsSinceLastService = (int)status.Counter;
 			// ReferenceTime.Time is taken as milliseconds since the Unix epoch and gives a UTC
 			// DateTime.
-			ReferenceTime = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds(status.ReferenceTime.Time);
+			ReferenceTime = DateTime.UnixEpoch.AddMilliseconds(status.ReferenceTime.Time);
 			BaseSeconds = (int)status.TimeCounter;
 			Metadata3 = status.Metadata3;
 		}

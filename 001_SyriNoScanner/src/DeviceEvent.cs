@@ -24,8 +24,8 @@ namespace SyriNo.Scanner
 
 			return new DeviceEvent
 			{
-				Start = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds(value.Start.Time),
-                End = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds(value.Start.Time),
+				Start = DateTime.UnixEpoch.AddMilliseconds(value.Start.Time),
+                End = DateTime.UnixEpoch.AddMilliseconds(value.Start.Time),
 				Detections = detections
 			};
 		}
