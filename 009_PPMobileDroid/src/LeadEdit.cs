@@ -339,65 +339,59 @@ namespace PP.Mobile.Droid
             var leadsVersion = UserManager.GetLeadsVersion();
             // Street, city and state must be non-blank. First and last name follow
             // CustomValidtorFunc, which relaxes them under BrateMex20R3 when a company is given.
-            IEnumerable<ValidatorWrapperEditText> enumerable = from x in new List<EditText>
+            IEnumerable<ValidatorWrapperEditText> requiredFieldValidators = from x in new List<EditText>
                 { this.FirstName, this.LastName, this.AddressControl.Street, this.AddressControl.City, this.AddressControl.StateOrProvidence }
                                                                select new ValidatorWrapperEditText(x, () => this.CustomValidtorFunc(x), delegate
                                                                {
                                                                    x.Error = AppStrings.validationEmpty;
                                                                });
-            enumerable.ForEach(base.Disposables.Add);
+            requiredFieldValidators.ForEach(base.Disposables.Add);
 
             // Reformats the phone on every edit. DistinctUntilChanged plus moving the caret to the
             // end keep the reformatted text from re-triggering an endless loop and keep typing at
             // the end.
-            IDisposable disposable = this.Phone.GetAllEditingEventObservable().Select((EditText x) => x.Text)
+            IDisposable phoneFormatter = this.Phone.GetAllEditingEventObservable().Select((EditText x) => x.Text)
                 .DistinctUntilChanged()
                 .Subscribe(delegate (string x)
                 {
                     Phone.Text = x.FormatPhone(Thread.CurrentThread.CurrentCulture);
                     Phone.SetSelection(Phone.Text.Length);
                 });
-            base.Disposables.Add(disposable);
+            base.Disposables.Add(phoneFormatter);
 
-            ValidatorWrapperEditText validatorWrapperEditText = null;
-            ValidatorWrapperEditText validatorWrapperEditText2 = null;
+            ValidatorWrapperEditText phoneValidator = null;
+            ValidatorWrapperEditText emailValidator = null;
 
             if (leadsVersion == LeadsVersion.BrateMex20R3)
             {
                 // BrateMex20R3: an empty phone is accepted only if an email is present. A non-empty
                 // phone must be a valid phone for the current culture.
-                ValidatorWrapperEditText validatorWrapperEditText3 = new ValidatorWrapperEditText(Phone, () => (Phone.Text.Trim().Length <= 0 && Email.Text.Trim().Length > 0) || (Phone.Text.Trim().Length > 0 && PhoneUtils.IsValidPhone(Phone.Text, Thread.CurrentThread.CurrentCulture, true)), delegate
+                phoneValidator = new ValidatorWrapperEditText(Phone, () => (Phone.Text.Trim().Length <= 0 && Email.Text.Trim().Length > 0) || (Phone.Text.Trim().Length > 0 && PhoneUtils.IsValidPhone(Phone.Text, Thread.CurrentThread.CurrentCulture, true)), delegate
                 {
                     Phone.Error = AppStrings.validationError;
                 });
-
-                validatorWrapperEditText = validatorWrapperEditText3;
-                ValidatorWrapperEditText validatorWrapperEditText4 = new ValidatorWrapperEditText(Email, () => EmailUtils.ContainsValidEmails(Email.Text), delegate
+                emailValidator = new ValidatorWrapperEditText(Email, () => EmailUtils.ContainsValidEmails(Email.Text), delegate
                 {
                     Email.Error = AppStrings.validationError;
                 });
-                validatorWrapperEditText2 = validatorWrapperEditText4;
             }
             else
             {
-                ValidatorWrapperEditText validatorWrapperEditText5 = new ValidatorWrapperEditText(Phone, () => PhoneUtils.IsValidPhone(this.Phone.Text, Thread.CurrentThread.CurrentCulture, true), delegate
+                phoneValidator = new ValidatorWrapperEditText(Phone, () => PhoneUtils.IsValidPhone(this.Phone.Text, Thread.CurrentThread.CurrentCulture, true), delegate
                 {
                     Phone.Error = AppStrings.validationError;
                 });
-
-                validatorWrapperEditText = validatorWrapperEditText5;
-                ValidatorWrapperEditText validatorWrapperEditText6 = new ValidatorWrapperEditText(Email, () => EmailUtils.ContainsValidEmails(Email.Text), delegate
+                emailValidator = new ValidatorWrapperEditText(Email, () => EmailUtils.ContainsValidEmails(Email.Text), delegate
                 {
                     Email.Error = AppStrings.validationError;
                 });
-                validatorWrapperEditText2 = validatorWrapperEditText6;
             }
 
-            base.Disposables.Add(validatorWrapperEditText);
-            base.Disposables.Add(validatorWrapperEditText2);
+            base.Disposables.Add(phoneValidator);
+            base.Disposables.Add(emailValidator);
 
             // This subscription is not added to Disposables, unlike the main phone formatter.
-            IDisposable disposable2 = this.CellPhone.GetAllEditingEventObservable().Select((EditText x) => x.Text)
+            IDisposable cellPhoneFormatter = this.CellPhone.GetAllEditingEventObservable().Select((EditText x) => x.Text)
                 .DistinctUntilChanged()
                 .Subscribe(delegate (string x)
                 {
@@ -406,24 +400,24 @@ namespace PP.Mobile.Droid
                 });
             // The cell phone uses IsValidPhone's default, which allows an empty number, as the main
             // phone passes.
-            ValidatorWrapperEditText validatorWrapperEditText7 = new ValidatorWrapperEditText(CellPhone, () => PhoneUtils.IsValidPhone(CellPhone.Text, Thread.CurrentThread.CurrentCulture)
+            ValidatorWrapperEditText cellPhoneValidator = new ValidatorWrapperEditText(CellPhone, () => PhoneUtils.IsValidPhone(CellPhone.Text, Thread.CurrentThread.CurrentCulture)
             , delegate
             {
                 CellPhone.Error = AppStrings.validationError;
             });
-            base.Disposables.Add(validatorWrapperEditText7);
+            base.Disposables.Add(cellPhoneValidator);
 
-            ValidatorWrapperEditText validatorWrapperEditText8 = new ValidatorWrapperEditText(this.AddressControl.ZipCode, () => AddressControl.ZipCode.Text.IsValidZipCode(), delegate
+            ValidatorWrapperEditText zipCodeValidator = new ValidatorWrapperEditText(this.AddressControl.ZipCode, () => AddressControl.ZipCode.Text.IsValidZipCode(), delegate
             {
                 AddressControl.ZipCode.Error = AppStrings.validationError;
             });
-            base.Disposables.Add(validatorWrapperEditText8);
+            base.Disposables.Add(zipCodeValidator);
 
             if (leadsVersion == LeadsVersion.BrateMex20R3)
             {
                 // Valid when a company is given, or when both first and last name are given.
                 // Success clears the name errors and failure marks only the blank name fields.
-                ValidatorWrapperEditText validatorWrapperEditText9 = new ValidatorWrapperEditText(this.CompanyName, () => CompanyName.Text.Trim().Length > 0 || (FirstName.Text.Trim().Length > 0 && LastName.Text.Trim().Length > 0), delegate
+                ValidatorWrapperEditText companyOrNameValidator = new ValidatorWrapperEditText(this.CompanyName, () => CompanyName.Text.Trim().Length > 0 || (FirstName.Text.Trim().Length > 0 && LastName.Text.Trim().Length > 0), delegate
                 {
                     FirstName.Error = null;
                     LastName.Error = null;
@@ -439,12 +433,12 @@ namespace PP.Mobile.Droid
                         LastName.Error = AppStrings.validationEmpty;
                     }
                 });
-                base.Disposables.Add(validatorWrapperEditText9);
+                base.Disposables.Add(companyOrNameValidator);
 
                 // One wrapper each for Phone and Email sharing the rule "at least one of them is
                 // non-blank". On success, an error is cleared only when the other field is blank
                 // or valid, so format errors from the other validators are not wiped out.
-                IEnumerable<ValidatorWrapperEditText> enumerable2 = from x in new List<EditText>
+                IEnumerable<ValidatorWrapperEditText> phoneOrEmailValidators = from x in new List<EditText>
                     { this.Phone, this.Email }
                                                                     select new ValidatorWrapperEditText(x, () => Phone.Text.Trim().Length > 0 || Email.Text.Trim().Length > 0, delegate
                                                                     {
@@ -469,27 +463,27 @@ namespace PP.Mobile.Droid
                                                                             Phone.Error = AppStrings.validationEmpty;
                                                                         }
                                                                     });
-                enumerable2.ForEach(base.Disposables.Add);
+                phoneOrEmailValidators.ForEach(base.Disposables.Add);
 
                 // The order only sets the order of validation runs. Every item feeds the merged
                 // button validation.
                 return new List<IValidatorWrapper<View>>
                 {
-                    validatorWrapperEditText,
-                    validatorWrapperEditText7,
-                    validatorWrapperEditText8,
-                    validatorWrapperEditText9,
-                    validatorWrapperEditText2
-                }.Concat(enumerable).Concat(enumerable2);
+                    phoneValidator,
+                    cellPhoneValidator,
+                    zipCodeValidator,
+                    companyOrNameValidator,
+                    emailValidator
+                }.Concat(requiredFieldValidators).Concat(phoneOrEmailValidators);
             }
 
             return new List<IValidatorWrapper<View>>
             {
-                validatorWrapperEditText,
-                validatorWrapperEditText7,
-                validatorWrapperEditText8,
-                validatorWrapperEditText2
-            }.Concat(enumerable);
+                phoneValidator,
+                cellPhoneValidator,
+                zipCodeValidator,
+                emailValidator
+            }.Concat(requiredFieldValidators);
         }
 
         /// <summary>
