@@ -272,8 +272,8 @@ namespace PP.Mobile.Droid
                     await leadType.BuildScreen(lead);
                     break;
                 case PlainLeadEdit leadType:
-                    Lead lead2 = await this.GetLead();
-                    if (lead2 == null)
+                    Lead existingLead = await this.GetLead();
+                    if (existingLead == null)
                     {
                         EnsureRunOnUiThread(delegate
                         {
@@ -282,8 +282,8 @@ namespace PP.Mobile.Droid
                         return;
                     }
 
-                    leadType.MutateScreen(lead2, leadsVersion);
-                    await leadType.BuildScreen(lead2);
+                    leadType.MutateScreen(existingLead, leadsVersion);
+                    await leadType.BuildScreen(existingLead);
                     break;
                 case LocationLeadAdd leadType:
                     Location location = await this.GetLocation();
@@ -300,9 +300,9 @@ namespace PP.Mobile.Droid
                     await leadType.BuildScreen(location);
                     break;
                 case LocationLeadEdit leadType:
-                    Lead lead3 = await this.GetLead();
-                    leadType.MutateScreen(lead3, leadsVersion);
-                    await leadType.BuildScreen(lead3);
+                    Lead existingLocationLead = await this.GetLead();
+                    leadType.MutateScreen(existingLocationLead, leadsVersion);
+                    await leadType.BuildScreen(existingLocationLead);
                     break;
             }
 
@@ -510,11 +510,11 @@ namespace PP.Mobile.Droid
                 return Task.FromResult(result: false);
             }
 
-            PhoneNumber phoneNumber = lead.PhoneNumbers.FirstOrDefault((PhoneNumber x) => x.Description == Constants.PhoneNumberMainDesc);
-            PhoneNumber phoneNumber2 = lead.PhoneNumbers.FirstOrDefault((PhoneNumber x) => x.Description == Constants.PhoneNumberMobileDesc);
-            Phone.Text = phoneNumber?.Number;
-            PhoneExtension.Text = phoneNumber?.Extension;
-            CellPhone.Text = phoneNumber2?.Number;
+            PhoneNumber mainPhone = lead.PhoneNumbers.FirstOrDefault((PhoneNumber x) => x.Description == Constants.PhoneNumberMainDesc);
+            PhoneNumber mobilePhone = lead.PhoneNumbers.FirstOrDefault((PhoneNumber x) => x.Description == Constants.PhoneNumberMobileDesc);
+            Phone.Text = mainPhone?.Number;
+            PhoneExtension.Text = mainPhone?.Extension;
+            CellPhone.Text = mobilePhone?.Number;
             CompanyName.Text = lead.Company;
             FirstName.Text = lead.FirstName;
             LastName.Text = lead.LastName;
@@ -539,23 +539,23 @@ namespace PP.Mobile.Droid
         {
             if (!string.IsNullOrWhiteSpace(this.CellPhone.Text))
             {
-                PhoneNumber value = new PhoneNumber
+                PhoneNumber mobilePhone = new PhoneNumber
                 {
                     Description = Constants.PhoneNumberMobileDesc,
                     Number = this.CellPhone.Text
                 };
-                lead.PhoneNumbers.ReplaceIfExistsOrAdd(value, (PhoneNumber x) => x.Description);
+                lead.PhoneNumbers.ReplaceIfExistsOrAdd(mobilePhone, (PhoneNumber x) => x.Description);
             }
 
             if (!string.IsNullOrWhiteSpace(this.Phone.Text))
             {
-                PhoneNumber value2 = new PhoneNumber
+                PhoneNumber mainPhone = new PhoneNumber
                 {
                     Description = Constants.PhoneNumberMainDesc,
                     Number = this.Phone.Text,
                     Extension = this.PhoneExtension.Text
                 };
-                lead.PhoneNumbers.ReplaceIfExistsOrAdd(value2, (PhoneNumber x) => x.Description);
+                lead.PhoneNumbers.ReplaceIfExistsOrAdd(mainPhone, (PhoneNumber x) => x.Description);
             }
 
             lead.Company = this.CompanyName.Text;
@@ -584,23 +584,23 @@ namespace PP.Mobile.Droid
             lead.MobileGuid = Guid.NewGuid().ToString();
             if (!string.IsNullOrWhiteSpace(this.CellPhone.Text))
             {
-                PhoneNumber value = new PhoneNumber
+                PhoneNumber mobilePhone = new PhoneNumber
                 {
                     Description = Constants.PhoneNumberMobileDesc,
                     Number = this.CellPhone.Text
                 };
-                lead.PhoneNumbers.ReplaceIfExistsOrAdd(value, (PhoneNumber x) => x.Description);
+                lead.PhoneNumbers.ReplaceIfExistsOrAdd(mobilePhone, (PhoneNumber x) => x.Description);
             }
 
             if (!string.IsNullOrWhiteSpace(this.Phone.Text))
             {
-                PhoneNumber value2 = new PhoneNumber
+                PhoneNumber mainPhone = new PhoneNumber
                 {
                     Description = Constants.PhoneNumberMainDesc,
                     Number = this.Phone.Text,
                     Extension = this.PhoneExtension.Text
                 };
-                lead.PhoneNumbers.ReplaceIfExistsOrAdd(value2, (PhoneNumber x) => x.Description);
+                lead.PhoneNumbers.ReplaceIfExistsOrAdd(mainPhone, (PhoneNumber x) => x.Description);
             }
 
             lead.Company = this.CompanyName.Text;
@@ -613,11 +613,11 @@ namespace PP.Mobile.Droid
 
         public Task BuildScreenFromLocation(Location location)
         {
-            PhoneNumber phoneNumber = location.PhoneNumbers.FirstOrDefault((PhoneNumber x) => x.Description == Constants.PhoneNumberMainDesc);
-            PhoneNumber phoneNumber2 = location.PhoneNumbers.FirstOrDefault((PhoneNumber x) => x.Description == Constants.PhoneNumberMobileDesc);
-            Phone.Text = phoneNumber?.Number;
-            PhoneExtension.Text = phoneNumber?.Extension;
-            CellPhone.Text = phoneNumber2?.Number;
+            PhoneNumber mainPhone = location.PhoneNumbers.FirstOrDefault((PhoneNumber x) => x.Description == Constants.PhoneNumberMainDesc);
+            PhoneNumber mobilePhone = location.PhoneNumbers.FirstOrDefault((PhoneNumber x) => x.Description == Constants.PhoneNumberMobileDesc);
+            Phone.Text = mainPhone?.Number;
+            PhoneExtension.Text = mainPhone?.Extension;
+            CellPhone.Text = mobilePhone?.Number;
             CompanyName.Text = location.CustomerName;
             FirstName.Text = location.FirstName;
             LastName.Text = location.LastName;
