@@ -338,10 +338,10 @@ namespace PP.Mobile.Droid
         {
             var leadsVersion = UserManager.GetLeadsVersion();
             // Street, city and state must be non-blank. First and last name follow
-            // CustomValidtorFunc, which relaxes them under BrateMex20R3 when a company is given.
+            // CustomValidatorFunc, which relaxes them under BrateMex20R3 when a company is given.
             IEnumerable<ValidatorWrapperEditText> requiredFieldValidators = from x in new List<EditText>
                 { this.FirstName, this.LastName, this.AddressControl.Street, this.AddressControl.City, this.AddressControl.StateOrProvidence }
-                                                               select new ValidatorWrapperEditText(x, () => this.CustomValidtorFunc(x), delegate
+                                                               select new ValidatorWrapperEditText(x, () => this.CustomValidatorFunc(x), delegate
                                                                {
                                                                    x.Error = AppStrings.validationEmpty;
                                                                });
@@ -490,7 +490,7 @@ namespace PP.Mobile.Droid
         /// Under BrateMex20R3, a blank first or last name passes when a company name is present. All
         /// other fields must be non-blank after trimming.
         /// </summary>
-        private bool CustomValidtorFunc(EditText x)
+        private bool CustomValidatorFunc(EditText x)
         {
             if (UserManager.GetLeadsVersion() == LeadsVersion.BrateMex20R3 && (x == this.FirstName || x == this.LastName))
             {
