@@ -530,13 +530,13 @@ namespace PP.Mobile.Droid
         {
             // The barcode is rechecked whenever the type changes, since the rules depend on the
             // type.
-            var isWally = deviceType != null && deviceType.IsSentricon;
+            var isSentricon = deviceType != null && deviceType.IsSentricon;
 
             ValidateBarcode(BarcodeEditText);
 
             // Smart traps are never offered on Sentricon types. Hiding also unchecks the switch,
             // so the menu falls back to save.
-            if (isWally || !AccessRights.UseSmartTraps)
+            if (isSentricon || !AccessRights.UseSmartTraps)
             {
                 HideSmartTrapSwitch();
             }
@@ -562,7 +562,7 @@ namespace PP.Mobile.Droid
 
             // The bait section only appears for a new Sentricon device. Existing devices keep the
             // bait they already have.
-            IsNewSentriconDevice = IsNewDevice && isWally;
+            IsNewSentriconDevice = IsNewDevice && isSentricon;
             BaitSectionView.Visible(IsNewSentriconDevice);
         }
 
