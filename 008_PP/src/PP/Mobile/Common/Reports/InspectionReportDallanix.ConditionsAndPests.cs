@@ -212,11 +212,11 @@ namespace PP.Mobile.Common.Reports
 					foreach (var item in totalUniqueTargets)
 					{
 						var target = TargetDocument.Targets.SingleOrDefault(t => t.TargetId == item);
-						var search = areaTargets.SingleOrDefault(t => t.TargetId == item)?.NumCaught ?? 0;
-						var search2 = deviceTargets.SingleOrDefault(t => t.TargetId == item)?.NumCaught ?? 0;
-						var modifiedQty = search + search2;
-						if (modifiedQty > 0)
-							numCaught = modifiedQty.ToString();
+						var areaCaught = areaTargets.SingleOrDefault(t => t.TargetId == item)?.NumCaught ?? 0;
+						var deviceCaught = deviceTargets.SingleOrDefault(t => t.TargetId == item)?.NumCaught ?? 0;
+						var totalCaught = areaCaught + deviceCaught;
+						if (totalCaught > 0)
+							numCaught = totalCaught.ToString();
 						else
 							numCaught = "Evidence";
 
