@@ -59,7 +59,7 @@ namespace PP.Mobile.Common.Reports
 
             // This is a second, ungrouped pass with one entry per application, adding finished and
             // undiluted units of measure for the detail rows.
-            var materialGroup2 = from mAs in WorkOrder.MaterialApplications
+            var materialApplicationDetails = from mAs in WorkOrder.MaterialApplications
                                  select new { mAs, Material = MaterialDocument.Materials.Single(x => x.LookupId() == mAs.MaterialId) } into a
                                  select new { a.mAs, a.Material, uom = MaterialDocument.UnitsOfMeasure.SingleOrDefault(x => x.Key == a.Material.MaterialCalculation.Uom).Value } into a
                                  select new { a.mAs, a.Material, a.uom, uuom = MaterialDocument.UnitsOfMeasure.SingleOrDefault(x => x.Key == a.Material.MaterialCalculation.Uuom).Value } into a
@@ -84,7 +84,7 @@ namespace PP.Mobile.Common.Reports
                 y = HandlePageBreak(y);
             }
 
-            if (materialGroup2.Any())
+            if (materialApplicationDetails.Any())
             {
                 // If a break happens here, the header is left to HandlePageBreak rather than being
                 // drawn again.
@@ -244,17 +244,17 @@ namespace PP.Mobile.Common.Reports
                     // Detail rows match on material, lot, method, equipment, concentration,
                     // footages and rate, the same settings that form the header groups, so each
                     // application is listed under exactly one group.
-                    foreach (var chem in materialGroup2)
+                    foreach (var detail in materialApplicationDetails)
                     {
-                        if (item.Material.Id == chem.Material.Id &&
-                            item.MaterialApplication.LotNumber == chem.MaterialApplication.LotNumber &&
-                            item.ApplicationMethod.Id == chem.ApplicationMethod.Id &&
-                            item.ApplicationEquipment.Id == chem.ApplicationEquipment.Id &&
-                            item.MaterialApplication.Concentration == chem.MaterialApplication.Concentration &&
-                            item.MaterialApplication.SquareFootage == chem.MaterialApplication.SquareFootage &&
-                            item.MaterialApplication.CubicFootage == chem.MaterialApplication.CubicFootage &&
-                            item.MaterialApplication.LinearFootage == chem.MaterialApplication.LinearFootage &&
-                            item.MaterialApplication.RateId == chem.MaterialApplication.RateId)
+                        if (item.Material.Id == detail.Material.Id &&
+                            item.MaterialApplication.LotNumber == detail.MaterialApplication.LotNumber &&
+                            item.ApplicationMethod.Id == detail.ApplicationMethod.Id &&
+                            item.ApplicationEquipment.Id == detail.ApplicationEquipment.Id &&
+                            item.MaterialApplication.Concentration == detail.MaterialApplication.Concentration &&
+                            item.MaterialApplication.SquareFootage == detail.MaterialApplication.SquareFootage &&
+                            item.MaterialApplication.CubicFootage == detail.MaterialApplication.CubicFootage &&
+                            item.MaterialApplication.LinearFootage == detail.MaterialApplication.LinearFootage &&
+                            item.MaterialApplication.RateId == detail.MaterialApplication.RateId)
                         {
                             // Page breaks inside detail rows are handled as the subsection, so
                             // continuation headers fit the rows.
@@ -271,8 +271,8 @@ namespace PP.Mobile.Common.Reports
                                 // Quantities use three decimals with the unit appended, and the
                                 // whole string is truncated to 23 characters, so a long unit name
                                 // can be cut off.
-                                DrawText((chem.MaterialApplication.Quantity.ToString("f3") + " " + chem.UnitOfMeasure.Description).Truncate(23), 2.9, y);
-                                DrawText((chem.MaterialApplication.UndilutedQuantity.ToString("f3") + " " + chem.UndilutedUnitOfMeasure.Description).Truncate(23), 4.1, y);
+                                DrawText((detail.MaterialApplication.Quantity.ToString("f3") + " " + detail.UnitOfMeasure.Description).Truncate(23), 2.9, y);
+                                DrawText((detail.MaterialApplication.UndilutedQuantity.ToString("f3") + " " + detail.UndilutedUnitOfMeasure.Description).Truncate(23), 4.1, y);
                             }
 
                             if (PrintMaterialSection(Enums.MaterialSections.Technician))
@@ -286,7 +286,7 @@ namespace PP.Mobile.Common.Reports
                             {
                                 // AppliedDate is converted to the device's local time and printed
                                 // as a long time pattern.
-                                DrawText(chem.MaterialApplication.AppliedDate.ToLocalTime().ToString("T"), 6.7, y);
+                                DrawText(detail.MaterialApplication.AppliedDate.ToLocalTime().ToString("T"), 6.7, y);
                             }
 
                             if (PrintMaterialSection(Enums.MaterialSections.Areas))
@@ -297,9 +297,9 @@ namespace PP.Mobile.Common.Reports
                                 // A device reference takes precedence over area GUIDs, giving
                                 // "area path -> Device name" or just "Device name" when the device
                                 // has no area.
-                                if (!chem.MaterialApplication.DeviceGuid.IsEmpty())
+                                if (!detail.MaterialApplication.DeviceGuid.IsEmpty())
                                 {
-                                    var device = Location.Devices.FirstOrDefault(d => d.Guid == chem.MaterialApplication?.DeviceGuid);
+                                    var device = Location.Devices.FirstOrDefault(d => d.Guid == detail.MaterialApplication?.DeviceGuid);
 
                                     if (device?.AreaGuid != null)
                                         areaGuids = Location.Areas.FullName(device.AreaGuid) + " -> ";
@@ -308,7 +308,7 @@ namespace PP.Mobile.Common.Reports
                                 }
                                 else
                                 {
-                                    foreach (var areaGuid in chem.MaterialApplication.AreaGuids)
+                                    foreach (var areaGuid in detail.MaterialApplication.AreaGuids)
                                     {
                                         // Each area contributes its full name plus " -
                                         // description" when one is present, and entries are joined
@@ -338,9 +338,9 @@ namespace PP.Mobile.Common.Reports
 
                             // The comment line is skipped entirely when the comment is empty, so
                             // no blank "Comment:" label appears.
-                            if (PrintMaterialSection(Enums.MaterialSections.Comment) && !chem.MaterialApplication.Comment.IsEmpty())
+                            if (PrintMaterialSection(Enums.MaterialSections.Comment) && !detail.MaterialApplication.Comment.IsEmpty())
                             {
-                                y = DrawTextMultiLine(AppStrings.comment + ": " + chem.MaterialApplication.Comment, 1.25, y, maxCharPerLine: 125, overflowOffset: 0.13);
+                                y = DrawTextMultiLine(AppStrings.comment + ": " + detail.MaterialApplication.Comment, 1.25, y, maxCharPerLine: 125, overflowOffset: 0.13);
                             }
 
                             if (PrintMaterialSection(Enums.MaterialSections.Weather))
@@ -351,26 +351,26 @@ namespace PP.Mobile.Common.Reports
                                 // part is missing, nothing is drawn.
                                 var weather = string.Empty;
 
-                                if (chem.MaterialApplication.AirTemperature.HasValue)
+                                if (detail.MaterialApplication.AirTemperature.HasValue)
                                 {
-                                    weather = $"{chem.MaterialApplication.AirTemperature}°, ";
+                                    weather = $"{detail.MaterialApplication.AirTemperature}°, ";
                                 }
-                                if (!chem.MaterialApplication.SkyConditions.IsEmpty())
+                                if (!detail.MaterialApplication.SkyConditions.IsEmpty())
                                 {
-                                    weather += chem.MaterialApplication.SkyConditions + ", ";
+                                    weather += detail.MaterialApplication.SkyConditions + ", ";
                                 }
-                                if (chem.MaterialApplication.WindVelocity.HasValue)
+                                if (detail.MaterialApplication.WindVelocity.HasValue)
                                 {
                                     // KPH is used when the device region is metric or the company
                                     // locale is Canada. Otherwise MPH is used.
                                     if (System.Globalization.RegionInfo.CurrentRegion.IsMetric || Company.ServiceLocale == Locale.Canada.Code)
-                                        weather += $"{chem.MaterialApplication.WindVelocity} KPH,";
+                                        weather += $"{detail.MaterialApplication.WindVelocity} KPH,";
                                     else
-                                        weather += $"{chem.MaterialApplication.WindVelocity} MPH,";
+                                        weather += $"{detail.MaterialApplication.WindVelocity} MPH,";
                                 }
-                                if (!chem.MaterialApplication.WindDirection.IsEmpty())
+                                if (!detail.MaterialApplication.WindDirection.IsEmpty())
                                 {
-                                    weather += chem.MaterialApplication.WindDirection;
+                                    weather += detail.MaterialApplication.WindDirection;
                                 }
 
                                 weather = weather.Trim().TrimEnd(',');
