@@ -59,12 +59,12 @@ namespace PP.Mobile.Common.Reports
 
             var i = 0;
 
-            foreach (var ste in sortedAttributes)
+            foreach (var attributeEntry in sortedAttributes)
             {
                 // CurrentAttributeSection is a member field, so its value from earlier drawing
                 // carries into this loop. It must be set before SectionHeader runs, because the
                 // Attributes heading draws that field.
-                if (ste.Category.Description != CurrentAttributeSection)
+                if (attributeEntry.Category.Description != CurrentAttributeSection)
                 {
                     // Adds a blank line between categories but not above the first one.
                     if (!CurrentAttributeSection.IsEmpty())
@@ -72,7 +72,7 @@ namespace PP.Mobile.Common.Reports
                         y += BASELINE;
                     }
 
-                    CurrentAttributeSection = ste.Category.Description;
+                    CurrentAttributeSection = attributeEntry.Category.Description;
 
                     // HandlePageBreak ends by calling SectionHeader, so in either branch the
                     // category heading is drawn exactly once.
@@ -92,39 +92,39 @@ namespace PP.Mobile.Common.Reports
 
                 DrawText($"{i}.", 0.5, y);
                 FontBold = true;
-                DrawText(ste.Attribute.Description, 0.7, y);
+                DrawText(attributeEntry.Attribute.Description, 0.7, y);
                 FontBold = false;
 
                 y += BASELINE;
                 // Types other than FreeForm and YesNo draw nothing here. Each item still moves
                 // down two baselines.
-                switch (ste.Attribute.Type)
+                switch (attributeEntry.Attribute.Type)
                 {
                     //Freeform
                     case WorkOrderAttributeType.FreeForm:
-                        DrawText(ste.Assignment.Answer!, 0.7, y); break;
+                        DrawText(attributeEntry.Assignment.Answer!, 0.7, y); break;
                     case WorkOrderAttributeType.YesNo:
                         // Any answer other than exactly "Yes", including null, is printed as no.
-                        if (ste.Assignment.Answer == "Yes")
+                        if (attributeEntry.Assignment.Answer == "Yes")
                         {
-                            if (ste.Attribute.YesText.IsEmpty())
+                            if (attributeEntry.Attribute.YesText.IsEmpty())
                             {
                                 DrawText(AppStrings.yes, 0.7, y);
                             }
                             else
                             {
-                                DrawText(AppStrings.yes + ": " + ste.Attribute.YesText, 0.7, y);
+                                DrawText(AppStrings.yes + ": " + attributeEntry.Attribute.YesText, 0.7, y);
                             }
                         }
                         else
                         {
-                            if (ste.Attribute.NoText.IsEmpty())
+                            if (attributeEntry.Attribute.NoText.IsEmpty())
                             {
                                 DrawText(AppStrings.no, 0.7, y);
                             }
                             else
                             {
-                                DrawText(AppStrings.no + ": " + ste.Attribute.NoText, 0.7, y);
+                                DrawText(AppStrings.no + ": " + attributeEntry.Attribute.NoText, 0.7, y);
                             }
                         }
                         break;
