@@ -466,9 +466,9 @@ namespace PP.Mobile.Common.Reports
         private double BranchHeader(double x, double y)
         {
             DrawText(Branch.Company!, x, y);
-            var top1 = DrawTextMultiLine(Branch.Address.Street, x, y + 0.13, 35, 0.13, true);
-            DrawText(Branch.Address.CityStateZip(), x, top1);
-            DrawText(Branch.Phone!, x, top1 + 0.13);
+            var cityLineY = DrawTextMultiLine(Branch.Address.Street, x, y + 0.13, 35, 0.13, true);
+            DrawText(Branch.Address.CityStateZip(), x, cityLineY);
+            DrawText(Branch.Phone!, x, cityLineY + 0.13);
 
             return y;
         }
