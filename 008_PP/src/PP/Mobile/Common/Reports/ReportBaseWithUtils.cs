@@ -436,7 +436,7 @@ namespace PP.Mobile.Common.Reports
 
             }));
 
-            List<Func<(double x, double y), int, (Rectangle rectangle, Action printRec, int pages)>> lvops = new();
+            List<Func<(double x, double y), int, (Rectangle rectangle, Action printRec, int pages)>> chunkPrinters = new();
 
             // Lines are grouped into chunks of minLinesOnPage with no page break inside a chunk,
             // so a chunk moves to the next page as a unit; a value below 1 is raised to 1 so the
@@ -450,15 +450,15 @@ namespace PP.Mobile.Common.Reports
             {
                 var f = PrintVerticalNoPageBreak(blocks.Take(minLinesOnPage).ToArray());
 
-                lvops.Add(f);
+                chunkPrinters.Add(f);
 
                 blocks = blocks.Skip(minLinesOnPage);
             }
 
             // Capped output is never page-broken, so a limited list stays together.
-            return maxLines != 0 ? PrintVerticalNoPageBreak(lvops.ToArray()) :
+            return maxLines != 0 ? PrintVerticalNoPageBreak(chunkPrinters.ToArray()) :
 
-                PrintVertical(lvops.ToArray());
+                PrintVertical(chunkPrinters.ToArray());
         }
 
         protected Func<(double x, double y), int, (Rectangle rectangle, Action printRec, int pages)>
