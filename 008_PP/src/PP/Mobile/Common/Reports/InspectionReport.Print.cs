@@ -77,7 +77,7 @@ namespace PP.Mobile.Common.Reports
                 DrawText(item.Severity, 5.0, y);
                 DrawText(item.Status, 6.0, y);
                 DrawText(item.AddDate.ToLocalTime().ToString(LocalDateFormat()), 7.0, y);
-                y += 0.13;
+                y += BASELINE;
 
                 FontBold = true;
                 DrawText($"{AppStrings.condition}:", 0.65, y);
@@ -123,7 +123,7 @@ namespace PP.Mobile.Common.Reports
                 FontAlignment = PdfStringHorizontalAlign.Right;
                 DrawText(finding.NumCaught.ToString(), 7.7, y);
                 FontAlignment = PdfStringHorizontalAlign.Left;
-                y += 0.13;
+                y += BASELINE;
             }
 
             if (findings.Count == 0)
@@ -176,7 +176,7 @@ namespace PP.Mobile.Common.Reports
                 if (PrintLinePrices)
                     DrawText(Math.Round(line.UnitPrice * line.Quantity, 2).ToString("c"), 7.7, y);
                 FontAlignment = PdfStringHorizontalAlign.Left;
-                y += 0.13;
+                y += BASELINE;
             }
 
             if (WorkOrder.Lines.Count == 0)
@@ -205,7 +205,7 @@ namespace PP.Mobile.Common.Reports
             DrawText(amount.ToString("c"), 7.7, y);
             FontAlignment = PdfStringHorizontalAlign.Left;
             FontBold = false;
-            return y + 0.13;
+            return y + BASELINE;
         }
 
         private double NoneNoted(double y)

@@ -96,17 +96,17 @@ namespace PP.Mobile.Common.Reports
                                 // The target name is cut to 18 characters, then the whole line to
                                 // 33, so it fits the column.
                                 DrawText($"{target?.Description.Truncate(18)} - {evidence}".Truncate(33), 5.4, targetY);
-                                targetY += 0.13;
+                                targetY += BASELINE;
                             }
                         }
                         if (area.Area.LastChecked.HasValue)
                             DrawText(area.Area.LastChecked.Value.ToLocalTime().ToString("T"), 7, y);
-                        y += 0.13;
+                        y += BASELINE;
                         // The comment can only push y further down. targetY replaces y only when
                         // it is lower, so the next area starts below whichever column is longer.
                         var startingY = y;
                         if (!area.AreaActivity.Comment.IsEmpty())
-                            y = DrawTextMultiLine($"Comment: {area.AreaActivity.Comment.Replace(Environment.NewLine, "  ")}", 0.7, y, 80, 0.13, true);
+                            y = DrawTextMultiLine($"Comment: {area.AreaActivity.Comment.Replace(Environment.NewLine, "  ")}", 0.7, y, 80, BASELINE, true);
                         // If area has targets, do not allow the comment field to take precedence over the targets when determining a starting Y cordinate for a new area block on a new page.
                         if (startingY <= y)
                             y = Math.Max(y, targetY);
@@ -161,7 +161,7 @@ namespace PP.Mobile.Common.Reports
                         FontItalic = true;
                         DrawText(item.AreaFullName, 0.5, y);
                         FontItalic = false;
-                        y += 0.13;
+                        y += BASELINE;
                     }
                     var devName = item.Device.Name;
                     // An asterisk marks a device whose barcode was not scanned.
@@ -200,12 +200,12 @@ namespace PP.Mobile.Common.Reports
                             else if (pest.Finding.FindingType == "Evidence")
                                 numEvidence += pest.EvidenceType?.Description ?? "Evidence";
                             DrawText($"{pest.Target?.Description.Truncate(18)} - {numEvidence}".Truncate(33), 5.4, targetY);
-                            targetY += 0.13;
+                            targetY += BASELINE;
                             targetsPage = PageNumber;
                         }
                     }
 
-                    y += 0.13;
+                    y += BASELINE;
                     detailIndent = y;
                     detailPage = PageNumber;
                     if (!item.Activity.Comment.IsEmpty())
@@ -214,13 +214,13 @@ namespace PP.Mobile.Common.Reports
                         // A Removed or Replaced comment is labelled with that action. A Replaced
                         // device with no comment shows its action reason instead.
                         if (item.Activity.Activity == "Removed" || item.Activity.Activity == "Replaced")
-                            detailIndent = DrawTextMultiLine($"{item.Activity.Activity} Comment: {comment}", 0.85, detailIndent, 70, 0.13, true);
+                            detailIndent = DrawTextMultiLine($"{item.Activity.Activity} Comment: {comment}", 0.85, detailIndent, 70, BASELINE, true);
                         else
-                            detailIndent = DrawTextMultiLine($"{AppStrings.comment}: {comment}", 0.85, detailIndent, 70, 0.13, true);
+                            detailIndent = DrawTextMultiLine($"{AppStrings.comment}: {comment}", 0.85, detailIndent, 70, BASELINE, true);
                     }
                     else if (item.Activity.Activity == "Replaced")
                     {
-                        detailIndent = DrawTextMultiLine($"{AppStrings.replacedComment}: {item.Activity.DeviceActionReason}", 0.85, detailIndent, 70, 0.13, true);
+                        detailIndent = DrawTextMultiLine($"{AppStrings.replacedComment}: {item.Activity.DeviceActionReason}", 0.85, detailIndent, 70, BASELINE, true);
                     }
 
                     detailPage = PageNumber;

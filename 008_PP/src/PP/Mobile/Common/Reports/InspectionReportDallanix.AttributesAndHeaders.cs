@@ -466,9 +466,9 @@ namespace PP.Mobile.Common.Reports
         private double BranchHeader(double x, double y)
         {
             DrawText(Branch.Company!, x, y);
-            var cityLineY = DrawTextMultiLine(Branch.Address.Street, x, y + 0.13, 35, 0.13, true);
+            var cityLineY = DrawTextMultiLine(Branch.Address.Street, x, y + BASELINE, 35, BASELINE, true);
             DrawText(Branch.Address.CityStateZip(), x, cityLineY);
-            DrawText(Branch.Phone!, x, cityLineY + 0.13);
+            DrawText(Branch.Phone!, x, cityLineY + BASELINE);
 
             return y;
         }

@@ -84,7 +84,7 @@ namespace PP.Mobile.Common.Reports
 			
 			DrawText(item.Severity, 5.4, y);
 			DrawText($"{item.AddDate.ToLocalTime().ToString(LocalDateFormat())}", 7, y);
-			y += 0.13;
+			y += BASELINE;
 			DrawText(item.Responsibility, 5.4, y);
 			// When a condition has never been checked, its add date is shown in the last-checked
 			// position.
@@ -98,7 +98,7 @@ namespace PP.Mobile.Common.Reports
 			FontItalic = true;
 			// The area is drawn starting one line up, at the row that holds severity and add date,
 			// so it sits beside them on the left while those two stay at the right.
-			y = DrawTextMultiLine(area, 0.5, y - 0.13, 100, 0.13);
+			y = DrawTextMultiLine(area, 0.5, y - BASELINE, 100, BASELINE);
 			FontItalic = false;
 			FontBold = true;
 			DrawText($"{Resources.AppStrings.condition}:", 0.65, y);
@@ -180,10 +180,10 @@ namespace PP.Mobile.Common.Reports
 			// fit above half a unit before the page end.
 			int lines = Math.Max(totalUniqueTargets.Count(), devices.Count());
 			var breakY = PageEnd - 0.5;
-			if (lines > 0 && y >= breakY - (lines * 0.13))
+			if (lines > 0 && y >= breakY - (lines * BASELINE))
 			{
 				y = this.HandlePageBreak(y);
-				y += 0.13;
+				y += BASELINE;
 			}
 			// y1 tracks the pest column and y2 tracks the device column; both start on the same
 			// row, and the section continues below whichever ends lower.
@@ -202,7 +202,7 @@ namespace PP.Mobile.Common.Reports
 
 				FontAlignment = PdfStringHorizontalAlign.Center;
 				DrawText($"{Resources.AppStrings.quantity}", 1.9, y1);
-				y1 += 0.13;
+				y1 += BASELINE;
 				DrawLine(0.5, y1, 2.15, y1);
 
 				y1 += 0.05;
@@ -224,7 +224,7 @@ namespace PP.Mobile.Common.Reports
 						DrawText(target?.Description.Truncate(22), 0.5, y1);
 						FontAlignment = PdfStringHorizontalAlign.Right;
 						DrawText($"{numCaught}", 2.1, y1);
-						y1 += 0.13;
+						y1 += BASELINE;
 					}
 					FontAlignment = PdfStringHorizontalAlign.Left;
 				}
@@ -234,7 +234,7 @@ namespace PP.Mobile.Common.Reports
 					FontItalic = true;
 					DrawText($"{Resources.AppStrings.noneNoted}.", 0.5, y1);
 					FontItalic = false;
-					y1 += 0.13;
+					y1 += BASELINE;
 				}
 			}
 
@@ -252,9 +252,9 @@ namespace PP.Mobile.Common.Reports
 				// Column headings take two rows. The first row is drawn one line above y2, and
 				// "device exceptions" sits a little higher to span the replaced, removed and
 				// skipped columns.
-				DrawText(Resources.AppStrings.@with, 4.3, y2 - 0.13);
-				DrawText(Resources.AppStrings.without, 4.9, y2 - 0.13);
-				DrawText(Resources.AppStrings.total, 5.5, y2 - 0.13);
+				DrawText(Resources.AppStrings.@with, 4.3, y2 - BASELINE);
+				DrawText(Resources.AppStrings.without, 4.9, y2 - BASELINE);
+				DrawText(Resources.AppStrings.total, 5.5, y2 - BASELINE);
 				DrawText(Resources.AppStrings.deviceExceptions, 6.8, y2 - 0.16);
 
 				DrawText(Resources.AppStrings.activity, 4.3, y2);
@@ -263,7 +263,7 @@ namespace PP.Mobile.Common.Reports
 				DrawText(Resources.AppStrings.replaced, 6.2, y2);
 				DrawText(Resources.AppStrings.removed, 6.8, y2);
 				DrawText(Resources.AppStrings.skipped, 7.4, y2);
-				y2 += 0.13;
+				y2 += BASELINE;
 				DrawLine(2.45, y2, 7.75, y2);
 				y2 += 0.05;
 
@@ -287,7 +287,7 @@ namespace PP.Mobile.Common.Reports
 						DrawText($"{item.Replaced}", 6.4, y2);
 						DrawText($"{item.Removed}", 7, y2);
 						DrawText($"{item.Skipped}", 7.55, y2);
-						y2 += 0.13;
+						y2 += BASELINE;
 						totalActivity += item.Activity;
 						totalNoActivity += item.NoActivity;
 						totalInspected += item.Inspected;
@@ -307,7 +307,7 @@ namespace PP.Mobile.Common.Reports
 					DrawText($"{totalRemoved}", 7, y2);
 					DrawText($"{totalSkipped}", 7.55, y2);
 					FontBold = false;
-					y2 += 0.13;
+					y2 += BASELINE;
 				}
 				else
 				{
@@ -315,7 +315,7 @@ namespace PP.Mobile.Common.Reports
 					FontItalic = true;
 					DrawText($"{Resources.AppStrings.noneNoted}.", 2.45, y2);
 					FontItalic = false;
-					y2 += 0.13;
+					y2 += BASELINE;
 				}
 				FontAlignment = PdfStringHorizontalAlign.Left;
 			}

@@ -132,7 +132,7 @@ namespace PP.Mobile.Common.Reports
 
                     // Small fixed offsets in the same units as the x positions advance to the
                     // second header line.
-                    y += 0.13;
+                    y += BASELINE;
 
                     if (PrintMaterialSection(Enums.MaterialSections.EPA))
                     {
@@ -212,7 +212,7 @@ namespace PP.Mobile.Common.Reports
 
                     FontItalic = false;
 
-                    y += 0.13;
+                    y += BASELINE;
 
                     if (PrintMaterialSection(Enums.MaterialSections.Areas))
                     {
@@ -235,7 +235,7 @@ namespace PP.Mobile.Common.Reports
                         DrawText(AppStrings.time, 6.7, y);
                     }
 
-                    y += 0.13;
+                    y += BASELINE;
 
                     DrawLine(1.0, y, 7.2, y);
 
@@ -329,18 +329,18 @@ namespace PP.Mobile.Common.Reports
                                 // This advances y by the lines used, wrapping at 32 characters
                                 // with 0.13 per extra line. When areas are hidden, the else branch
                                 // advances a single line instead.
-                                y = DrawTextMultiLine(areaGuids, 1.0, y, maxCharPerLine: 32, overflowOffset: 0.13);
+                                y = DrawTextMultiLine(areaGuids, 1.0, y, maxCharPerLine: 32, overflowOffset: BASELINE);
                             }
                             else
                             {
-                                y += 0.13;
+                                y += BASELINE;
                             }
 
                             // The comment line is skipped entirely when the comment is empty, so
                             // no blank "Comment:" label appears.
                             if (PrintMaterialSection(Enums.MaterialSections.Comment) && !detail.MaterialApplication.Comment.IsEmpty())
                             {
-                                y = DrawTextMultiLine(AppStrings.comment + ": " + detail.MaterialApplication.Comment, 1.25, y, maxCharPerLine: 125, overflowOffset: 0.13);
+                                y = DrawTextMultiLine(AppStrings.comment + ": " + detail.MaterialApplication.Comment, 1.25, y, maxCharPerLine: 125, overflowOffset: BASELINE);
                             }
 
                             if (PrintMaterialSection(Enums.MaterialSections.Weather))
@@ -376,7 +376,7 @@ namespace PP.Mobile.Common.Reports
                                 weather = weather.Trim().TrimEnd(',');
 
                                 if (!weather.IsEmpty())
-                                    y = DrawTextMultiLine(AppStrings.weather + ": " + weather, 1.25, y, maxCharPerLine: 125, overflowOffset: 0.13);
+                                    y = DrawTextMultiLine(AppStrings.weather + ": " + weather, 1.25, y, maxCharPerLine: 125, overflowOffset: BASELINE);
                             }
                         }
                     }

@@ -80,7 +80,7 @@ public partial class InspectionReportDallanix : ReportBase
 				// The multi-line active ingredient is drawn last on the row because it is the only
 				// call here that advances y.
 				y = DrawTextMultiLine((item.Material.ActiveIngredient.Name.IsEmpty()) ? AppStrings.na : item.Material.ActiveIngredient.Name, 2.1, y, 10, .13, true);
-				y += 0.13;
+				y += BASELINE;
 
 				DrawText((item.Material.EPARegistrationNumber.IsEmpty()) ? AppStrings.na : item.Material.EPARegistrationNumber.Truncate(23), 0.5, y);
 				DrawText((item.LotNumber.IsEmpty()) ? AppStrings.na : item.LotNumber, 2.1, y);
@@ -100,7 +100,7 @@ public partial class InspectionReportDallanix : ReportBase
 					DrawText($"{item.SquareFootage}/{item.CubicFootage}/{item.LinearFootage}", 6.8, y);
 				else
 					DrawText(AppStrings.na, 6.8, y);
-				y += 0.13;
+				y += BASELINE;
 
 				// Each weather value is the group's maximum, so the pieces may come from different
 				// applications. Parts are joined with ", " only once text exists, so skipped parts
@@ -172,7 +172,7 @@ public partial class InspectionReportDallanix : ReportBase
 					y = DrawTextMultiLine(item.Disclaimer, 2.0, y, 130, .13, true);
 				}
 
-				y += 0.13;
+				y += BASELINE;
 			}
 		}
 		else

@@ -124,7 +124,7 @@ namespace PP.Mobile.Common.Reports
                     // same holds for PST over QST below.
                     if (GST != null)
                     {
-                        y += 0.13;
+                        y += BASELINE;
                         FontAlignment = PdfStringHorizontalAlign.Left;
                         DrawText("GST:", 6.5, y);
                         FontAlignment = PdfStringHorizontalAlign.Right;
@@ -132,7 +132,7 @@ namespace PP.Mobile.Common.Reports
                     }
                     else if (HST != null)
                     {
-                        y += 0.13;
+                        y += BASELINE;
                         FontAlignment = PdfStringHorizontalAlign.Left;
                         DrawText("HST:", 6.5, y);
                         FontAlignment = PdfStringHorizontalAlign.Right;
@@ -140,7 +140,7 @@ namespace PP.Mobile.Common.Reports
                     }
                     if (PST != null)
                     {
-                        y += 0.13;
+                        y += BASELINE;
                         FontAlignment = PdfStringHorizontalAlign.Left;
                         DrawText("PST:", 6.5, y);
                         FontAlignment = PdfStringHorizontalAlign.Right;
@@ -149,7 +149,7 @@ namespace PP.Mobile.Common.Reports
                     else if (QST != null)
                     {
 
-                        y += 0.13;
+                        y += BASELINE;
                         FontAlignment = PdfStringHorizontalAlign.Left;
                         DrawText("QST:", 6.5, y);
                         FontAlignment = PdfStringHorizontalAlign.Right;
