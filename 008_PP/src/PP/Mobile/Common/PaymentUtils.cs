@@ -76,8 +76,8 @@ namespace PP.Mobile.Common
                 {
                     // For Canadian locale the optional text must hold at least two space-separated
                     // words, and a trailing empty word is refused.
-                    var optionalText2 = (optionalText ?? string.Empty).Trim().Split(' ');
-                    if (optionalText.IsEmpty() || (isCanadaLocale && (optionalText2.Length < 2 || optionalText2.Length > 1 && optionalText2[optionalText2.Length - 1] == "")))
+                    var optionalWords = (optionalText ?? string.Empty).Trim().Split(' ');
+                    if (optionalText.IsEmpty() || (isCanadaLocale && (optionalWords.Length < 2 || optionalWords.Length > 1 && optionalWords[optionalWords.Length - 1] == "")))
                         return ErrorMessageTypeEnum.OPTIONAL;
                 }
                 else
