@@ -805,8 +805,8 @@ namespace ElriZo.Capture
 				} // switch dataType
 
 
-				var jToken = ((JToken)jsonObject).SelectToken("result.event.result") ??
-								((JToken)jsonObject).SelectToken("result.event.value.result");
+				var jToken = jsonObject.SelectToken("result.event.result") ??
+								jsonObject.SelectToken("result.event.value.result");
 				captureEvent.result = (int?)jToken ?? (int)CaptureErrors.SKTSUCCESS_OPERATION_COMPLETE;
 			}
 			else if (jsonObject["error"] != null && jsonObject["error"].HasValues && jsonObject["error"]["code"] != null)
