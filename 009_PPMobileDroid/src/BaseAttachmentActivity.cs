@@ -98,14 +98,14 @@ namespace PP.Mobile.Droid
                             Java.IO.File file = new Java.IO.File(filePath);
                             // The authority must match the FileProvider declared for this package,
                             // or GetUriForFile throws and the catch shows a toast.
-                            var uri = ((Context)this).PackageName + ".fileprovider";
+                            var uri = PackageName + ".fileprovider";
                             fileUri = FileProvider.GetUriForFile(this, uri, file);
                         }
                         else if (doc.Id != 0)
                         {
                             var filePath = await DownloadDocument(doc); // The service saves to local path and returns the path
                             Java.IO.File file = new Java.IO.File(filePath); // open the path that's previously returned
-                            var uri = ((Context)this).PackageName + ".fileprovider";
+                            var uri = PackageName + ".fileprovider";
                             fileUri = FileProvider.GetUriForFile(this, uri, file);
                         }
                         else

@@ -487,7 +487,7 @@ namespace PP.Mobile.Droid
             {
                 // TotalAmount arrives in minor units, so it is divided by 100 here; for example
                 // 1250 becomes 12.50. Only the integer value is read before dividing.
-                transactionResult.Amount = new decimal(((Java.Lang.Number)result.TotalAmount).IntValue())/100;
+                transactionResult.Amount = new decimal(result.TotalAmount.IntValue())/100;
                 creditCard = await MobileWalletManager.CompleteMobileWalletChargeAndStoreTransactionAsync(MobileWalletTransactionId, transactionResult, WorkOrder,NameOnCard.Text,Location);
             } else
             {

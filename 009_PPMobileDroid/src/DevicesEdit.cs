@@ -641,7 +641,7 @@ namespace PP.Mobile.Droid
                             // The bait is marked "Full" only when a real bait type with an id
                             // above zero is chosen; otherwise the remaining text stays null.
                             var isTrulyFull = bt?.BaitTypeId > 0;
-                            Device.SentriconBaitBarcode = ((TextView)BaitBarcodeEditText).Text.Trim().ToUpper();
+                            Device.SentriconBaitBarcode = BaitBarcodeEditText.Text.Trim().ToUpper();
                             Device.SentriconBaitRemainingText = isTrulyFull ? "Full" : null;
                             Device.SentriconBaitType = bt?.BaitTypeId ?? 0;
                         }

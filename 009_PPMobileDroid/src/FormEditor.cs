@@ -319,8 +319,8 @@ namespace PP.Mobile.Droid
             SketchListAlertDialog.SetCanceledOnTouchOutside(true);
             SketchListAlertDialog.RequestWindowFeature((int)WindowFeatures.NoTitle);
             Window window = SketchListAlertDialog.Window;
-            window.Attributes.Width = (int)ViewGroup.LayoutParams.MatchParent;
-            window.Attributes.Height = (int)ViewGroup.LayoutParams.MatchParent;
+            window.Attributes.Width = ViewGroup.LayoutParams.MatchParent;
+            window.Attributes.Height = ViewGroup.LayoutParams.MatchParent;
             SketchListAlertDialog = alertDialogBuilder.Show();
         }
 

@@ -76,53 +76,53 @@ namespace PP.Mobile.Droid
             Description = FindViewById<TextView>(Resource.Id.Description);
             EpaNumber = FindViewById<TextView>(Resource.Id.EpaNumber);
             Quantity = FindViewById<EditText>(Resource.Id.Quantity);
-            ((TextView)Quantity).Hint = AppStrings.quantity;
+            Quantity.Hint = AppStrings.quantity;
             UnitOfMeasure = FindViewById<Spinner>(Resource.Id.UnitOfMeasure);
             Concentration = FindViewById<Spinner>(Resource.Id.Concentration);
             UndilutedQuantity = FindViewById<EditText>(Resource.Id.UndilutedQuantity);
-            ((TextView)UndilutedQuantity).Hint = AppStrings.undilutedQuantity;
+            UndilutedQuantity.Hint = AppStrings.undilutedQuantity;
             Targets = FindViewById<EditText>(Resource.Id.Targets);
-            ((TextView)Targets).Hint = AppStrings.targets;
+            Targets.Hint = AppStrings.targets;
             Areas = FindViewById<EditText>(Resource.Id.Areas);
-            ((TextView)Areas).Hint = AppStrings.areas;
+            Areas.Hint = AppStrings.areas;
             Comment = FindViewById<EditText>(Resource.Id.Comment);
-            ((TextView)Comment).Hint = AppStrings.comment;
+            Comment.Hint = AppStrings.comment;
             Method = FindViewById<Spinner>(Resource.Id.Method);
             LotNumber = FindViewById<EditText>(Resource.Id.LotNumber);
-            ((TextView)LotNumber).Hint = AppStrings.lotNumber;
+            LotNumber.Hint = AppStrings.lotNumber;
             Equipment = FindViewById<Spinner>(Resource.Id.Equipment);
             Rate = FindViewById<Spinner>(Resource.Id.Rate);
             SquareFt = FindViewById<EditText>(Resource.Id.SquareFt);
             if (UserManager.GetCompany().ServiceLocale == global::Mobile.Models.Common.Locale.USA.Code)
             {
-                ((TextView)SquareFt).Hint = AppStrings.squareFt;
+                SquareFt.Hint = AppStrings.squareFt;
             }
             else
             {
-                ((TextView)SquareFt).Hint = AppStrings.squareM;
+                SquareFt.Hint = AppStrings.squareM;
             }
             CubicFt = FindViewById<EditText>(Resource.Id.CubicFt);
             if (UserManager.GetCompany().ServiceLocale == global::Mobile.Models.Common.Locale.USA.Code)
             {
-                ((TextView)CubicFt).Hint = AppStrings.cubicFt;
+                CubicFt.Hint = AppStrings.cubicFt;
             }
             else
             {
-                ((TextView)CubicFt).Hint = AppStrings.cubicM;
+                CubicFt.Hint = AppStrings.cubicM;
             }
             LinearFt = FindViewById<EditText>(Resource.Id.LinearFt);
             if (UserManager.GetCompany().ServiceLocale == global::Mobile.Models.Common.Locale.USA.Code)
             {
-                ((TextView)LinearFt).Hint = AppStrings.linearFt;
+                LinearFt.Hint = AppStrings.linearFt;
             }
             else
             {
-                ((TextView)LinearFt).Hint = AppStrings.linearM;
+                LinearFt.Hint = AppStrings.linearM;
             }
             WindVelocity = FindViewById<EditText>(Resource.Id.WindVelocity);
-            ((TextView)WindVelocity).Hint = AppStrings.windVelocity;
+            WindVelocity.Hint = AppStrings.windVelocity;
             AirTemperature = FindViewById<EditText>(Resource.Id.AirTemperature);
-            ((TextView)AirTemperature).Hint = AppStrings.airTemperature;
+            AirTemperature.Hint = AppStrings.airTemperature;
             WindDirection = FindViewById<Spinner>(Resource.Id.WindDirection);
             SkyConditions = FindViewById<Spinner>(Resource.Id.SkyConditions);
             FindViewById<TextView>(Resource.Id.MaterialApplicationLabel).Text = AppStrings.materialApplication;

@@ -458,7 +458,7 @@ namespace PP.Mobile.Droid
                                                                  },
                                                                  isRequired: false);
 
-            Disposables.Add((IDisposable)validatorCardName);
+            Disposables.Add(validatorCardName);
 
             SavePaymentButton.AddClickHandler(this.SavePayment, 1000);
 
@@ -519,7 +519,7 @@ namespace PP.Mobile.Droid
                             ApprovalNumber = activityResult.Data.GetStringExtra(ExtraId.CARD_APPROVAL_NUMBER),
                             CardNumber = activityResult.Data.GetStringExtra(ExtraId.CARD_MASKED_NUMBER),
                             CardPointer = activityResult.Data.GetStringExtra(ExtraId.CARD_TOKEN),
-                            NameOnCard = (string)CardNameInput.Text,
+                            NameOnCard = CardNameInput.Text,
                             PaymentType = PaymentType.ToString(),
                             WorkOrderId = WorkOrder.WorkOrderId.ToString()
                         };
