@@ -157,11 +157,11 @@ namespace PP.Mobile.Droid
                         var obj = JsonConvert.DeserializeObject(data.GetStringExtra(ExtraId.SELECTED_ITEM), new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.All });
                         switch (obj)
                         {
-                            case MaterialFavorite t:
-                                ShowMaterialDetail(t.ChemicalId, null, t.MobileGuid);
+                            case MaterialFavorite favorite:
+                                ShowMaterialDetail(favorite.ChemicalId, null, favorite.MobileGuid);
                                 break;
-                            case Material t1:
-                                ShowMaterialDetail(t1.Id, null, null);
+                            case Material material:
+                                ShowMaterialDetail(material.Id, null, null);
                                 break;
                             case string s:
                                 if (s == AppStrings.favorites)
