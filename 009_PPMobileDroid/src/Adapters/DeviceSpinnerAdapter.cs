@@ -47,8 +47,8 @@ public class DeviceSpinnerAdapter : ArrayAdapter<DeviceType>
         if (position >= 0 && position < Count)
         {
 
-            var ticData = GetItem(position);
-            if (ticData != null)
+            var deviceType = GetItem(position);
+            if (deviceType != null)
             {
                 if (convertView is TextView textView)
                 {
@@ -57,13 +57,13 @@ public class DeviceSpinnerAdapter : ArrayAdapter<DeviceType>
                     // recycled view.
                     if (position > 0)
                     {
-                        drawable = MakeDeviceIcon(Context, ticData.Icon, ticData.DeviceColor, false, false, true, true, RETURN.Large);
+                        drawable = MakeDeviceIcon(Context, deviceType.Icon, deviceType.DeviceColor, false, false, true, true, RETURN.Large);
                     }
 
                     textView.SetCompoundDrawablesWithIntrinsicBounds(drawable, null, null, null);
                     textView.Gravity = GravityFlags.CenterVertical;
 
-                    textView.Text = ticData.DisplayText();
+                    textView.Text = deviceType.DisplayText();
                 }
             }
         }
