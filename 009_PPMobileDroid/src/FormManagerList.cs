@@ -239,7 +239,7 @@ namespace PP.Mobile.Droid
 			// 112 is the request code this screen treats as the form flow finishing. An OK result
 			// is passed up to the caller and this screen closes. Any other code, or a cancelled
 			// result, leaves the screen open.
-			if (requestCode == 112 && resultCode == Result.Ok)
+			if (requestCode == FormUtil.FormEditorRequest && resultCode == Result.Ok)
 			{
 				var resultIntent = new Intent();
 				SetResult(Result.Ok, resultIntent);
