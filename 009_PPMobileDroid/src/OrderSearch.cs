@@ -13,6 +13,7 @@ namespace PP.Mobile.Droid
     using Android.Widget;
     using global::Mobile.Core.Common.Droid;
     using global::Mobile.Models;
+    using PP.Mobile.Common;
     using PP.Mobile.Common.Resources;
     using AndroidX.RecyclerView.Widget;
     using SearchView = AndroidX.AppCompat.Widget.SearchView;
@@ -91,7 +92,7 @@ namespace PP.Mobile.Droid
                 Results.Clear();
                 // Queries under three characters clear the list and show the not-found message.
                 // For example, "ab" shows no results.
-                if (!text.IsEmpty() && text.Length >= 3)
+                if (!text.IsEmpty() && text.Length >= Constants.CharsToStartApiSearch)
                     Results.AddRange(await AppointmentManager.SearchForAppointmentsAsync(text));
 
                 // The same Results list is cleared and refilled on every search and handed to the
