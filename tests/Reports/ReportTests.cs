@@ -1,7 +1,10 @@
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using Mobile.Core.Utilities;
 using Mobile.Models;
+using Mobile.Models.Documents;
+using PP.Mobile.Common;
 using PP.Mobile.Common.Resources;
 using PP.Mobile.Common.Reports;
 using ZENRIREN.Mobile.Common.Reports;
@@ -73,6 +76,24 @@ namespace PP.Mobile.Tests.Reports
             var text = ReportStore.Text(await new InspectionReportDallanix().CreateAsync(2001, new ReportUtil().GetReportTypeName(Enums.ReportTypes.InspectionDetailWithPrices)));
 
             Assert.Contains("- 1 S", text);
+        }
+
+        [Fact]
+        public async Task DallanixReportGivesEachDeviceAnswerUnderItsOwnQuestionOnly()
+        {
+            using var store = new ReportStore();
+            var session = store.SecureStore.Retrieve<SessionInfo>(UserManager.SessionKey);
+            session.PrinterDefaults.InspectionReportOptions = "0000111111111111";
+            store.SecureStore.Store(UserManager.SessionKey, session);
+            store.Save(new QuestionDocument { DeviceQuestions = { Accessor = { new DeviceQuestion { QuestionId = 1, Question = "Bait eaten?" }, new DeviceQuestion { QuestionId = 2, Question = "Station damaged?" } } } });
+            var order = store.WorkOrder;
+            order.DeviceActivities[0].QuestionResponses.Add(new QuestionResponse { QuestionId = 1, Answer = "Half" });
+            store.Save(order);
+
+            var text = ReportStore.Text(await new InspectionReportDallanix().CreateAsync(2001, new ReportUtil().GetReportTypeName(Enums.ReportTypes.InspectionDetailWithPrices)));
+
+            Assert.Single(Regex.Matches(text, "Half"));
+            Assert.Contains("Bait eaten?: Half", text);
         }
 
         [Fact]

@@ -226,7 +226,7 @@ namespace PP.Mobile.Common.Reports
                     detailPage = PageNumber;
                     if (PrintDeviceQuestions && item.Activity.GetType() == typeof(DeviceActivity))
                     {
-                        foreach (var q in (item.Activity as DeviceActivity).QuestionResponses.SelectMany(t => Documents.QuestionDocument.DeviceQuestions.Accessor.ToList(), (t, q) => new { t, q }).OrderBy(a => a.q.Question).Select(a => new { Question = a.q, Response = a.t }))
+                        foreach (var q in (item.Activity as DeviceActivity).QuestionResponses.SelectMany(t => Documents.QuestionDocument.DeviceQuestions.Accessor.Where(q => q.QuestionId == t.QuestionId), (t, q) => new { t, q }).OrderBy(a => a.q.Question).Select(a => new { Question = a.q, Response = a.t }))
                         {
                             // Blank answers and unchecked checkboxes ("0") are omitted. A checked
                             // box ("1") prints the localized yes.
